@@ -216,5 +216,44 @@ namespace INT69DB_2A
             Inspection,
             Others
         }
+
+        public enum EquipmentMode
+        {
+            Packer = 1, SideSorter = 2
+        }
+
+        /// <summary>
+        /// Board message codes: each value is the number in its name, the code DialogFormMessage
+        /// is given.
+        /// </summary>
+        public enum ErrorCode_01보드
+        {
+            E01_범위에러 = 1, E02_업데이트없음, E03_연속불량, E04_백업없음, E05_USB없음, E06_업데이트오류, E07_USB미장착,
+            E08_업데이트개수, E09_업데이트폴더, E10_메모리없음, E11_자동용량초과, E12_적체박스, E13_백업성공, E14_백업실패,
+            E15_가져오기에러, E16_저장에러, E17_초기화필요, E18_전원재투입,
+            E31_유저파일에러 = 31, E32_유저정보에러, E33_유저패스에러, E34_중복등록, E35_IDPW에러, E36_시간초과
+        }
+
+        public enum ErrorCode_02보드
+        {
+            E01_범위에러 = 1, E02_업데이트없음, E03_연속불량, E04_백업없음, E05_USB없음, E06_업데이트오류, E07_USB미장착,
+            E08_업데이트개수, E09_업데이트폴더, E10_메모리없음, E11_자동용량초과,
+            E17_초기화필요 = 17, E18_전원재투입,
+            E31_유저파일에러 = 31, E32_유저정보에러, E33_유저패스에러, E34_중복등록, E35_IDPW에러
+        }
+
+        /// <summary>
+        /// File and folder codes. They share DialogFormMessage's switches with the board codes, so
+        /// they start at 100, apart from those and from each other.
+        /// </summary>
+        public enum ErrorCode_Repository
+        {
+            E12_폴더없음 = 100, E12_파일생성에러, E13_폴더생성에러, E15_파일쓰기에러, E16_파일읽기에러, E19_파일없음, E20_잘못된파일
+        }
+
+        public enum WeightIndex
+        {
+            Top, Bottom
+        }
     }
 }

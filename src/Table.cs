@@ -1,6 +1,6 @@
 using System;
 
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 
 namespace INT69DB_2A
@@ -310,7 +310,7 @@ namespace INT69DB_2A
         double m_Weight = 0.0;
 
         JudgmentStatus m_JudgmentStatus = JudgmentStatus.Empty;
-        WeightStatus m_Status = WeightStatus.Idle;
+        WeightStatus m_Status = WeightStatus.Empty;
         string m_ADCValue = "";
         private int m_ProductionSpeed = 0;
         private int PreviousTimeTickCount = 0;

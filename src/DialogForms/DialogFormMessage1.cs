@@ -216,6 +216,10 @@ namespace INT69DB_2A.DialogForms
                         labelMessage2.Text = "";
                         break;
 
+                    case (int)DataStore.ErrorCode_01보드.E36_시간초과:
+                        labelErrorCode.Text = "Error 01_36";
+                        labelMessage1.Text = "시간 초과! 다시 시도해주세요";
+                        break;
                     // Catches every int with no case above, including values cast from other
                     // enums. It shows 01_99 and the same text as E06.
                     default:
@@ -352,6 +356,10 @@ namespace INT69DB_2A.DialogForms
                         labelMessage2.Text = "";
                         break;
 
+                    case (int)DataStore.ErrorCode_01보드.E36_시간초과:
+                        labelErrorCode.Text = "Error 01_36";
+                        labelMessage1.Text = "Timeout! Please try again";
+                        break;
                     default:
                         labelErrorCode.Text = "Error 01_99";
                         labelMessage1.Text = "Please contact a manufacturer";
@@ -482,6 +490,10 @@ namespace INT69DB_2A.DialogForms
                         labelMessage2.Text = "";
                         break;
 
+                    case (int)DataStore.ErrorCode_01보드.E36_시간초과:
+                        labelErrorCode.Text = "错误 01_36";
+                        labelMessage1.Text = "超时! 请重试";
+                        break;
                     default:
                         labelErrorCode.Text = "错误 01_99";
                         labelMessage1.Text = "请联系厂商";
@@ -627,6 +639,11 @@ namespace INT69DB_2A.DialogForms
                         labelErrorCode.Text = "Chybě 01_35";
                         labelMessage1.Text = "Zadejte 4–10 znaků";
                         labelMessage2.Text = "";
+                        break;
+
+                    case (int)DataStore.ErrorCode_01보드.E36_시간초과:
+                        labelErrorCode.Text = "Chybě 01_36";
+                        labelMessage1.Text = "Časový limit vypršel! Zkuste to znovu";
                         break;
                     default:
                         labelErrorCode.Text = "Chybě 01_99";

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 namespace INT69DB_2A.Part11_UserManager
 {
