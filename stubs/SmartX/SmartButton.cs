@@ -133,14 +133,11 @@ namespace SmartX
             bool down = status == BUTSTATUS.Down;
             Image image = !Enabled && disableImage != null ? disableImage : down && downImage != null ? downImage : upImage;
             var rect = ClientRectangle;
+            Color fill = !Enabled ? ControlPaint.Light(ButtonColor) : down ? ControlPaint.Dark(ButtonColor) : ButtonColor;
+            SmartPaint.Fill(e.Graphics, fill, fill, rect, false);
+            ControlPaint.DrawBorder3D(e.Graphics, rect, down ? Border3DStyle.Sunken : Border3DStyle.Raised);
             if (image != null)
                 SmartPaint.Image(e.Graphics, image, rect, !ButtonImageAutoSize);
-            else
-            {
-                Color fill = !Enabled ? ControlPaint.Light(ButtonColor) : down ? ControlPaint.Dark(ButtonColor) : ButtonColor;
-                SmartPaint.Fill(e.Graphics, fill, fill, rect, false);
-                ControlPaint.DrawBorder3D(e.Graphics, rect, down ? Border3DStyle.Sunken : Border3DStyle.Raised);
-            }
             Color textColor = !Enabled ? SystemColors.GrayText : down ? TextDownColor : TextColor;
             rect.Offset(TextLocation);
             SmartPaint.Text(e.Graphics, Text, Font, textColor, rect, (int)TextHAlign, (int)TextVAlign, true);
