@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A.Forms;
 using SmartX;
 using INT69DB_2A_ImageDll;
@@ -196,7 +196,7 @@ namespace INT69DB_2A.Controls
                 return;
             }
 
-            for (int index = 0; index < weights.Count; index++) {
+            for (int index = 0; index < CollectionLabelWeight.Count; index++) {
                 // Only the selected lane drives the help text, the command buttons and the lane
                 // buttons. Other lanes update their labels only.
                 if (CollectionButtonLine[index].ButtonStatus == SmartButton.BUTSTATUS.Down) {

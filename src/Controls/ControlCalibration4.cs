@@ -128,8 +128,8 @@ namespace INT69DB_2A.Controls
         {
             ImageDll image = new ImageDll();
 
-            // The designer text is Korean, so Korean returns with no change. Thai and Czech also
-            // keep the Korean designer text, because only English and Chinese replace it.
+            // The designer text is Korean, so Korean returns with no change. Czech and the others
+            // also keep the Korean designer text, because only English and Chinese replace it.
             if (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Korean)
             {
                 return;
@@ -146,7 +146,7 @@ namespace INT69DB_2A.Controls
                 this.labelStaticLineSelect.Text = "选择路线";
                 this.labelStaticWeight.Text = "重量";
             }
-            else if (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Thai)
+            else if (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Czech)
             {
                 return;
             }
@@ -330,7 +330,7 @@ namespace INT69DB_2A.Controls
                 return;
             }
 
-            for (int index = 0; index < weights.Count; index++)
+            for (int index = 0; index < CollectionLabelWeight.Count; index++)
             {
                 // A lane counts as checked only while its toggle button is Down. Only checked
                 // lanes change the help text and the calibration buttons.

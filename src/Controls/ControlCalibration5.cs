@@ -1091,7 +1091,7 @@ namespace INT69DB_2A.Controls
 				return;
             }
 
-			for (int i = 0; i < weights.Count; i++)
+			for (int i = 0; i < CollectionLabelWeight.Count; i++)
 			{
 				// A lane counts as selected when its button is down. Only selected lanes drive the
 				// help text and the page buttons.

@@ -337,7 +337,7 @@ namespace INT69DB_2A.Controls
                 return;
             }
 
-            for (int i = 0; i < weights.Count; i++)
+            for (int i = 0; i < CollectionLabelWeight.Count; i++)
             {
                 // The selection state of the matching lane button decides whether that lane drives
                 // the help list and the shared command buttons.

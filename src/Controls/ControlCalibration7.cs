@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
 using INT69DB_2A;
-using INT69DB_2A.Properties;
 
 namespace INT69DB_2A.Controls
 {
@@ -342,7 +341,7 @@ namespace INT69DB_2A.Controls
             if (CollectionLabelWeight == null || weights.Count < CollectionLabelWeight.Count || status == DataStore.EquipmentStatus.Start)
                 return;
 
-            for (int idx = 0; idx < weights.Count; idx++)
+            for (int idx = 0; idx < CollectionLabelWeight.Count; idx++)
             {
                 if (CollectionButtonLine[idx].ButtonStatus == SmartButton.BUTSTATUS.CHECKED)
                     UpdateLabelWeight(idx, CollectionLabelWeight[idx], CollectionLabelADC[idx], weights[idx], true);
@@ -780,6 +779,7 @@ namespace INT69DB_2A.Controls
             this.buttonLine7.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonLine7.TextVAlign = SmartX.SmartButton.TextVerAlign.MID;
             this.buttonLine7.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonLine7.UpImage")));
+            this.buttonLine7.Click += new System.EventHandler(this.buttonLine_Click);
             // 
             // buttonLine6
             // 
@@ -811,6 +811,7 @@ namespace INT69DB_2A.Controls
             this.buttonLine6.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonLine6.TextVAlign = SmartX.SmartButton.TextVerAlign.MID;
             this.buttonLine6.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonLine6.UpImage")));
+            this.buttonLine6.Click += new System.EventHandler(this.buttonLine_Click);
             // 
             // buttonLine5
             // 
@@ -842,6 +843,7 @@ namespace INT69DB_2A.Controls
             this.buttonLine5.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonLine5.TextVAlign = SmartX.SmartButton.TextVerAlign.MID;
             this.buttonLine5.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonLine5.UpImage")));
+            this.buttonLine5.Click += new System.EventHandler(this.buttonLine_Click);
             // 
             // smartLabel29
             // 
@@ -1165,6 +1167,7 @@ namespace INT69DB_2A.Controls
             this.buttonLine4.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonLine4.TextVAlign = SmartX.SmartButton.TextVerAlign.MID;
             this.buttonLine4.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonLine4.UpImage")));
+            this.buttonLine4.Click += new System.EventHandler(this.buttonLine_Click);
             // 
             // buttonLine3
             // 
@@ -1196,6 +1199,7 @@ namespace INT69DB_2A.Controls
             this.buttonLine3.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonLine3.TextVAlign = SmartX.SmartButton.TextVerAlign.MID;
             this.buttonLine3.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonLine3.UpImage")));
+            this.buttonLine3.Click += new System.EventHandler(this.buttonLine_Click);
             // 
             // buttonLine2
             // 
@@ -1227,6 +1231,7 @@ namespace INT69DB_2A.Controls
             this.buttonLine2.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonLine2.TextVAlign = SmartX.SmartButton.TextVerAlign.MID;
             this.buttonLine2.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonLine2.UpImage")));
+            this.buttonLine2.Click += new System.EventHandler(this.buttonLine_Click);
             // 
             // buttonLine1
             // 
@@ -1258,6 +1263,7 @@ namespace INT69DB_2A.Controls
             this.buttonLine1.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonLine1.TextVAlign = SmartX.SmartButton.TextVerAlign.MID;
             this.buttonLine1.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonLine1.UpImage")));
+            this.buttonLine1.Click += new System.EventHandler(this.buttonLine_Click);
             // 
             // smartLabel4
             // 

@@ -1170,14 +1170,14 @@ namespace INT69DB_2A.Controls
 
         public void UpdateWeightDisplay(DataStore.EquipmentStatus status, Collection<WeightData> weights)
         {
-            // Precondition: weights holds exactly one entry per lane. Fewer entries are rejected
-            // here; more would index past the eight lane buttons below. While equipment status is
+            // Precondition: weights holds at least one entry per lane. Fewer entries are rejected
+            // here; entries past the eight lanes are not read. While equipment status is
             // Start, the display is left as it is.
             if ((((this.CollectionLabelWeight == null) || (weights.Count < this.CollectionLabelWeight.Count)) || (status == DataStore.EquipmentStatus.Start)))
             {
                 return;
             }
-            for (int i = 0; (i <= (weights.Count - 1)); i++)
+            for (int i = 0; (i <= (this.CollectionLabelWeight.Count - 1)); i++)
             {
                 // Selection alone decides which lanes get prompts and button changes. This is why
                 // CalibrationStart locks the lane buttons.

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Windows.Forms;
 using INT69DB_2A_ImageDll;
 using INT69DB_2A.Forms;
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 namespace INT69DB_2A.Controls {
     public partial class ControlConfiguration : UserControl {

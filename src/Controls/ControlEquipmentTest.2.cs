@@ -33,7 +33,8 @@ namespace INT69DB_2A.Controls
 
             // Opened in append mode with the system's default ANSI code page. A save that reuses
             // an existing name adds its rows after that file's rows instead of replacing them.
-            StreamWriter sw = new StreamWriter(strFileName, true, Encoding.Default);
+            // Writing is shared, because smartFileIO opens the same file below.
+            StreamWriter sw = new StreamWriter(new FileStream(strFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite), Encoding.Default);
             System.IO.FileInfo fileInfo = new System.IO.FileInfo(strFileName);
 
             bVerify = fileInfo.Exists;

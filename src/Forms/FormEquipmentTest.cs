@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 
 
 using SmartX;
-using DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A.DialogForms;
 using INT69DB_2A_ImageDll;
 
@@ -459,8 +459,7 @@ namespace INT69DB_2A.Forms
         }
 
         /// <summary>
-        /// Sensor label i reads values[i + 8], so values must hold at least
-        /// CollectionLabelSensor.Count + 8 entries (18 for ten heads). Only the exact string "1"
+        /// Sensor label i reads values[i], as the I/O test's input i + 1. Only the exact string "1"
         /// turns a label on; anything else turns it off. A null or empty list leaves the labels as
         /// they are.
         /// </summary>
@@ -471,7 +470,7 @@ namespace INT69DB_2A.Forms
                 return;
 
             for (int i = 0; i < CollectionLabelSensor.Count; i++)
-                SetlabelOnOff(CollectionLabelSensor[i], ((values[i + 8] == "1") ? true : false));
+                SetlabelOnOff(CollectionLabelSensor[i], ((values[i] == "1") ? true : false));
         }
         /// <summary>
         /// Passed straight to the child control, which does the display work.

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A_ImageDll;
 using SmartX;
 
@@ -271,9 +271,9 @@ namespace INT69DB_2A.Forms
             if (btn == null)
                 return;
             
-            // An UP status sends value "0001" and any other status sends "0000". The Tag strings
-            // "7701" to "7716" are already four digits long.
-            if (btn.ButtonStatus == SmartButton.BUTSTATUS.UP)
+            // A DOWN status (the toggle just pressed on) sends value "0001" and any other status
+            // sends "0000". The Tag strings "7701" to "7716" are already four digits long.
+            if (btn.ButtonStatus == SmartButton.BUTSTATUS.Down)
                 ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, Helper.StringZeroFillDigits4(btn.Tag.ToString()), Helper.StringZeroFillDigits4("1"));
             else
                 ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, Helper.StringZeroFillDigits4(btn.Tag.ToString()), Helper.StringZeroFillDigits4("0"));
@@ -281,9 +281,9 @@ namespace INT69DB_2A.Forms
 
         private void buttonInputRead_Click(object sender, EventArgs e)
         {
-            // An UP status starts polling every 500 ms, as set on the timer in the designer. Any
+            // A DOWN status starts polling every 500 ms, as set on the timer in the designer. Any
             // other status stops polling.
-            if (buttonInputRead.ButtonStatus == SmartButton.BUTSTATUS.UP)
+            if (buttonInputRead.ButtonStatus == SmartButton.BUTSTATUS.Down)
                 timer.Enabled = true;
             else
                 timer.Enabled = false;

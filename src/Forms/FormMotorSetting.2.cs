@@ -484,7 +484,7 @@ namespace INT69DB_2A.Forms
             this.buttonEachUnlock.GroupID = 0;
             this.buttonEachUnlock.InitVisible = true;
             this.buttonEachUnlock.Location = new System.Drawing.Point(199, 55);
-            this.buttonEachUnlock.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonEachUnlock.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonEachUnlock.Name = "buttonEachUnlock";
             this.buttonEachUnlock.NestedClickEventPrevent = false;
             this.buttonEachUnlock.OutlinePixel = 1;
@@ -517,7 +517,7 @@ namespace INT69DB_2A.Forms
             this.buttonEachContinue.GroupID = 0;
             this.buttonEachContinue.InitVisible = true;
             this.buttonEachContinue.Location = new System.Drawing.Point(285, 55);
-            this.buttonEachContinue.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonEachContinue.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonEachContinue.Name = "buttonEachContinue";
             this.buttonEachContinue.NestedClickEventPrevent = false;
             this.buttonEachContinue.OutlinePixel = 1;
@@ -550,7 +550,7 @@ namespace INT69DB_2A.Forms
             this.buttonAllContinue.GroupID = 0;
             this.buttonAllContinue.InitVisible = true;
             this.buttonAllContinue.Location = new System.Drawing.Point(284, 55);
-            this.buttonAllContinue.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonAllContinue.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonAllContinue.Name = "buttonAllContinue";
             this.buttonAllContinue.NestedClickEventPrevent = false;
             this.buttonAllContinue.OutlinePixel = 1;
@@ -583,7 +583,7 @@ namespace INT69DB_2A.Forms
             this.buttonAllUnlock.GroupID = 0;
             this.buttonAllUnlock.InitVisible = true;
             this.buttonAllUnlock.Location = new System.Drawing.Point(198, 55);
-            this.buttonAllUnlock.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonAllUnlock.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonAllUnlock.Name = "buttonAllUnlock";
             this.buttonAllUnlock.NestedClickEventPrevent = false;
             this.buttonAllUnlock.OutlinePixel = 1;
@@ -1358,7 +1358,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine10.GroupID = 0;
             this.buttonDirectionLine10.InitVisible = true;
             this.buttonDirectionLine10.Location = new System.Drawing.Point(536, 23);
-            this.buttonDirectionLine10.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine10.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine10.Name = "buttonDirectionLine10";
             this.buttonDirectionLine10.NestedClickEventPrevent = false;
             this.buttonDirectionLine10.OutlinePixel = 1;
@@ -1391,7 +1391,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine9.GroupID = 0;
             this.buttonDirectionLine9.InitVisible = true;
             this.buttonDirectionLine9.Location = new System.Drawing.Point(480, 23);
-            this.buttonDirectionLine9.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine9.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine9.Name = "buttonDirectionLine9";
             this.buttonDirectionLine9.NestedClickEventPrevent = false;
             this.buttonDirectionLine9.OutlinePixel = 1;
@@ -1424,7 +1424,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine8.GroupID = 0;
             this.buttonDirectionLine8.InitVisible = true;
             this.buttonDirectionLine8.Location = new System.Drawing.Point(424, 23);
-            this.buttonDirectionLine8.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine8.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine8.Name = "buttonDirectionLine8";
             this.buttonDirectionLine8.NestedClickEventPrevent = false;
             this.buttonDirectionLine8.OutlinePixel = 1;
@@ -1457,7 +1457,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine7.GroupID = 0;
             this.buttonDirectionLine7.InitVisible = true;
             this.buttonDirectionLine7.Location = new System.Drawing.Point(368, 23);
-            this.buttonDirectionLine7.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine7.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine7.Name = "buttonDirectionLine7";
             this.buttonDirectionLine7.NestedClickEventPrevent = false;
             this.buttonDirectionLine7.OutlinePixel = 1;
@@ -1489,7 +1489,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine1.GroupID = 0;
             this.buttonDirectionLine1.InitVisible = true;
             this.buttonDirectionLine1.Location = new System.Drawing.Point(32, 23);
-            this.buttonDirectionLine1.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine1.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine1.Name = "buttonDirectionLine1";
             this.buttonDirectionLine1.NestedClickEventPrevent = false;
             this.buttonDirectionLine1.OutlinePixel = 1;
@@ -1521,7 +1521,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine2.GroupID = 0;
             this.buttonDirectionLine2.InitVisible = true;
             this.buttonDirectionLine2.Location = new System.Drawing.Point(88, 23);
-            this.buttonDirectionLine2.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine2.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine2.Name = "buttonDirectionLine2";
             this.buttonDirectionLine2.NestedClickEventPrevent = false;
             this.buttonDirectionLine2.OutlinePixel = 1;
@@ -1553,7 +1553,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine3.GroupID = 0;
             this.buttonDirectionLine3.InitVisible = true;
             this.buttonDirectionLine3.Location = new System.Drawing.Point(144, 23);
-            this.buttonDirectionLine3.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine3.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine3.Name = "buttonDirectionLine3";
             this.buttonDirectionLine3.NestedClickEventPrevent = false;
             this.buttonDirectionLine3.OutlinePixel = 1;
@@ -1585,7 +1585,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine4.GroupID = 0;
             this.buttonDirectionLine4.InitVisible = true;
             this.buttonDirectionLine4.Location = new System.Drawing.Point(200, 23);
-            this.buttonDirectionLine4.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine4.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine4.Name = "buttonDirectionLine4";
             this.buttonDirectionLine4.NestedClickEventPrevent = false;
             this.buttonDirectionLine4.OutlinePixel = 1;
@@ -1617,7 +1617,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine5.GroupID = 0;
             this.buttonDirectionLine5.InitVisible = true;
             this.buttonDirectionLine5.Location = new System.Drawing.Point(256, 23);
-            this.buttonDirectionLine5.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine5.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine5.Name = "buttonDirectionLine5";
             this.buttonDirectionLine5.NestedClickEventPrevent = false;
             this.buttonDirectionLine5.OutlinePixel = 1;
@@ -1649,7 +1649,7 @@ namespace INT69DB_2A.Forms
             this.buttonDirectionLine6.GroupID = 0;
             this.buttonDirectionLine6.InitVisible = true;
             this.buttonDirectionLine6.Location = new System.Drawing.Point(312, 23);
-            this.buttonDirectionLine6.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonDirectionLine6.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonDirectionLine6.Name = "buttonDirectionLine6";
             this.buttonDirectionLine6.NestedClickEventPrevent = false;
             this.buttonDirectionLine6.OutlinePixel = 1;

@@ -7,9 +7,6 @@ using System.IO;
 using InModbus;
 using System.Timers;
 using SmartX;
-using SmartXCommon;
-using SmartX.Uart;
-using SmartX.MODBUS;
 using INT69DB_2A_ImageDll;
 
 

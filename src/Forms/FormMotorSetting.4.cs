@@ -227,6 +227,8 @@ namespace INT69DB_2A.Forms
             ParentForm.SystemConfig.CurrentForm = DataStore.FormStore.FormMotorSetting;
 
             ParentForm.TransferData(CommunicationCommand.ModeIOTest, CommunicationID.MainBoard);
+            // The reply fills the direction buttons (FormMain, UpdateMotorDirectionDisplay).
+            ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress._1104_ImpellerMotorIndividualDirection, "");
 
             ParentForm.smartFileIO.FilePathName = ParentForm.PathProgramSaveFolder + "Impeller.txt";
 
@@ -366,10 +368,11 @@ namespace INT69DB_2A.Forms
         {
             SmartButton button = sender as SmartButton;
 
-            // Tag must be integer text. SelectImpellerNo is later cast to a byte as the frame
+            // Tag is one character, '0' + line number ("1" to "9", ":" for line 10), so the line
+            // number is its distance from '0'. SelectImpellerNo is later cast to a byte as the frame
             // address, and SelectImpellerTag prefixes the type 2 commands. Line N maps to the Nth
             // letter, A to J.
-            SelectImpellerNo = int.Parse(((SmartButton)sender).Tag.ToString());
+            SelectImpellerNo = ((SmartButton)sender).Tag.ToString()[0] - '0';
             SelectImpellerTag = ((SmartButton)sender).Tag.ToString();
 
             if (button == buttonLine1)

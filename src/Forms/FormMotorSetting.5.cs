@@ -27,7 +27,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonEachContinue_Click(object sender, EventArgs e)
         {
-            if (this.buttonEachContinue.ButtonStatus == SmartButton.BUTSTATUS._normal)
+            if (this.buttonEachContinue.ButtonStatus == SmartButton.BUTSTATUS.Down)
             {
                 // Must be an integer string. The keypad only accepts 1000 to 9999, so a tick comes
                 // every 1 to 10 seconds.
@@ -132,14 +132,14 @@ namespace INT69DB_2A.Forms
         }
 
         /// <summary>
-        /// When the button reads _normal, this sends a halt and locks the rest of the screen. The
+        /// When the button is pressed down, this sends a halt and locks the rest of the screen. The
         /// button itself stays enabled so it can undo the halt. Motor types other than 0, 1 and 2
         /// only change the screen.
         /// </summary>
         private void buttonAllUnlock_Click(object sender, EventArgs e)
         {
             string command = "";
-            if (this.buttonAllUnlock.ButtonStatus == SmartButton.BUTSTATUS._normal)
+            if (this.buttonAllUnlock.ButtonStatus == SmartButton.BUTSTATUS.Down)
             {
                 // HALT
                 if (this.ParentForm.SystemConfig.Language == DataStore.LanguageID.Czech) { this.buttonAllUnlock.Text = "Zamknout"; }
@@ -231,7 +231,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonAllContinue_Click(object sender, EventArgs e)
         {
-            if (this.buttonAllContinue.ButtonStatus == SmartButton.BUTSTATUS._normal)
+            if (this.buttonAllContinue.ButtonStatus == SmartButton.BUTSTATUS.Down)
             {
                 this.timerMotorContinuousAll.Interval = int.Parse(this.labelIntervalAll.Text);
                 this.timerMotorContinuousAll.Enabled = true;
@@ -725,8 +725,8 @@ namespace INT69DB_2A.Forms
 
         /// <summary>
         /// Packs the ten line-direction buttons into one field for the main board and writes the
-        /// pass and reject angles to the config file and the board. A line whose button is _HOT
-        /// gives bit 0, any other status gives bit 1.
+        /// pass and reject angles to the config file and the board. A line whose button is Up
+        /// gives bit 0, any other status gives bit 1, as UpdateMotorDirectionDisplay reads them.
         /// </summary>
         private void buttonSave_Click(object sender, EventArgs e)
         {
@@ -734,7 +734,7 @@ namespace INT69DB_2A.Forms
             string[] byteData = new string[12];
             string[] stringData = new string[3];
 
-            if (this.buttonDirectionLine1.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine1.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[11] = "0";
             }
@@ -742,7 +742,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[11] = "1";
             }
-            if (this.buttonDirectionLine2.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine2.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[10] = "0";
             }
@@ -750,7 +750,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[10] = "1";
             }
-            if (this.buttonDirectionLine3.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine3.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[9] = "0";
             }
@@ -758,7 +758,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[9] = "1";
             }
-            if (this.buttonDirectionLine4.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine4.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[8] = "0";
             }
@@ -766,7 +766,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[8] = "1";
             }
-            if (this.buttonDirectionLine5.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine5.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[7] = "0";
             }
@@ -774,7 +774,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[7] = "1";
             }
-            if (this.buttonDirectionLine6.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine6.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[6] = "0";
             }
@@ -782,7 +782,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[6] = "1";
             }
-            if (this.buttonDirectionLine7.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine7.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[5] = "0";
             }
@@ -790,7 +790,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[5] = "1";
             }
-            if (this.buttonDirectionLine8.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine8.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[4] = "0";
             }
@@ -798,7 +798,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[4] = "1";
             }
-            if (this.buttonDirectionLine9.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine9.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[3] = "0";
             }
@@ -806,7 +806,7 @@ namespace INT69DB_2A.Forms
             {
                 byteData[3] = "1";
             }
-            if (this.buttonDirectionLine10.ButtonStatus == SmartButton.BUTSTATUS._HOT)
+            if (this.buttonDirectionLine10.ButtonStatus == SmartButton.BUTSTATUS.Up)
             {
                 byteData[2] = "0";
             }
