@@ -4,7 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
-using DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A.DialogForms;
 using INT69DB_2A.Part11_Encryption;
 using SmartX;
@@ -115,14 +115,14 @@ namespace INT69DB_2A.Forms
             Diri = new DirectoryInfo(DisPath);
             if (Diri.Exists == false)
             {
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.DriveNotExist, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E05_USB없음, ParentForm.SystemConfig.Language);
                 DialogMsg.ShowDialog();
                 return;
             }
             FolderAllList = this.GetSeletedNodeList(view);
             if (FolderAllList.Count == 0)
             {
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.SelectItemNull, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E04_백업없음, ParentForm.SystemConfig.Language);
                 DialogMsg.ShowDialog();
                 return;
             }
@@ -135,7 +135,7 @@ namespace INT69DB_2A.Forms
             Diri = new DirectoryInfo(DisPath);
             if (Diri.Exists == false)
             {
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.DriveNotExist, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E05_USB없음, ParentForm.SystemConfig.Language);
                 this.SplashFinish();
                 DialogMsg.ShowDialog();
                 return;
@@ -176,7 +176,7 @@ namespace INT69DB_2A.Forms
             }
             catch
             {
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.DriveError, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E06_업데이트오류, ParentForm.SystemConfig.Language);
                 this.SplashFinish();
                 DialogMsg.ShowDialog();
             }
@@ -228,7 +228,7 @@ namespace INT69DB_2A.Forms
                     disName = string.Format("{0}{1}", copyPath, folderSplit[folderSplit.Length - 1]);
                     if (File.Exists(disName) == true)
                     {
-                        DialogFormYesNo diaYesNo = new DialogFormYesNo(ParentForm.SystemConfig.Language, E_DialogFormYNNum.AembedYesNo, Path.GetFileName(folderSplit[folderSplit.Length - 1]));
+                        DialogFormYesNo diaYesNo = new DialogFormYesNo(ParentForm.SystemConfig.Language, 15, Path.GetFileName(folderSplit[folderSplit.Length - 1]));
                         diaYesNo.BringToFront();
                         if (diaYesNo.ShowDialog() == DialogResult.Yes)
                         {
@@ -266,7 +266,7 @@ namespace INT69DB_2A.Forms
             catch
             {
                 DialogFormMessage DialogMsg;
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.DriveError, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E06_업데이트오류, ParentForm.SystemConfig.Language);
                 this.SplashFinish();
                 DialogMsg.ShowDialog();
             }
@@ -292,7 +292,7 @@ namespace INT69DB_2A.Forms
 
             if (this.listBoxOther.Items.Count == 0)
             {
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.SelectItemNull, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E04_백업없음, ParentForm.SystemConfig.Language);
                 DialogMsg.ShowDialog();
                 return;
             }
@@ -304,7 +304,7 @@ namespace INT69DB_2A.Forms
             Diri = new DirectoryInfo(DisPath);
             if (Diri.Exists == false)
             {
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.DriveNotExist, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E05_USB없음, ParentForm.SystemConfig.Language);
                 this.SplashFinish();
                 DialogMsg.ShowDialog();
                 return;
@@ -368,7 +368,7 @@ namespace INT69DB_2A.Forms
             }
             catch
             {
-                DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.DriveError, ParentForm.SystemConfig.Language);
+                DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E06_업데이트오류, ParentForm.SystemConfig.Language);
                 this.SplashFinish();
                 DialogMsg.ShowDialog();
             }
@@ -397,6 +397,7 @@ namespace INT69DB_2A.Forms
             // Resets the run state. SelecteDataType goes back to None, so nothing reading it
             // afterward sees the last type.
             this.Splash.Finish();
+            this.timerTimeout.Enabled = false;
             this.Enabled = true;
             this.EncFileName = "";
             this.labelFileName.Text = "-";
@@ -694,6 +695,8 @@ namespace INT69DB_2A.Forms
             {
                 this.labelFileName.Text = userName[userName.Length - 1];
                 this.EncFileName = sourceFilePath;
+                this.timerTimeout.Stop();
+                this.timerTimeout.Start();
             });
             Encryption.AesEncryption(sourceFilePath, dest_path, true, true);
         }
@@ -795,6 +798,8 @@ namespace INT69DB_2A.Forms
                 this.UI_Invoke(delegate
                 {
                     this.labelPercentage.Text = string.Format("{0} %", sender.percentage);
+                    this.timerTimeout.Stop();
+                    this.timerTimeout.Start();
                 });
                 if ((sender.percentage == 100) && (sender.status == 0))
                 {
@@ -834,7 +839,8 @@ namespace INT69DB_2A.Forms
         }
         private void buttonBack_Click(object sender, EventArgs e)
         {
-            ((FormMain)(this.Owner)).smartForm.Show((int)E_SubForm.FormPreference);
+            this.ParentForm.ChildFormMenu.DisplayRefresh();
+            ((FormMain)(this.Owner)).smartForm.Show(2);
         }
         private void treeViewInspection_AfterSelect(object sender, TreeViewEventArgs e)
         {
@@ -898,7 +904,7 @@ namespace INT69DB_2A.Forms
         {
             this.timerTimeout.Enabled = false;
             this.SplashFinish();
-            DialogFormMessage DialogMsg = new DialogFormMessage(E_DialogFormMessageNum.Timeout, this.ParentForm.SystemConfig.Language);
+            DialogFormMessage DialogMsg = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E36_시간초과, this.ParentForm.SystemConfig.Language);
             DialogMsg.ShowDialog();
         }
         #endregion

@@ -1,5 +1,3 @@
-using INT69DB_2A.Ethernet;
-using INT69DB_2A.Procedure;
 using System.Windows.Forms;
 
 using InModbus;

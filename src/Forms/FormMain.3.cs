@@ -679,7 +679,7 @@ namespace INT69DB_2A.Forms
 			{
 				switch(address)
 				{
-					case CommunicationAddress._1104_ProductionCounter:
+					case CommunicationAddress._1104_ImpellerMotorIndividualDirection:
 						motorControlData = new string[3];
 
 						int m = 0;
@@ -729,7 +729,7 @@ namespace INT69DB_2A.Forms
 						ChildFormMotorSetting.UpdateMotorDirectionDisplay(EquipmentStatus, CollectionIndividualDirection);
 						break;
 
-					case CommunicationAddress._1500_ProductVersion:
+					case CommunicationAddress._1500_ProgramVersion:
 						// One more four-char field than there are lanes is read. Data that is too
 						// short throws and returns -1.
 						for(int i = 0; i < SystemConfig.EquipmentColumns + 1; i++)
@@ -760,6 +760,7 @@ namespace INT69DB_2A.Forms
 						LoadProductFile(ref CurrentProductItem, SystemConfig.ProductNumber - 1);
 						LoadCounterFile(ref CollectionWeightData, SystemConfig.ProductNumber - 1);
 						LoadJudgmentSetFile(ref CurrentJudgmentSetItem, SystemConfig.ProductNumber - 1);
+						Update30000ModbusData();
 						foreach(WeightData item in CollectionWeightData)
 						{
 							item.ProductionSpeed = 0;
@@ -885,7 +886,7 @@ namespace INT69DB_2A.Forms
 						}
 						break;
 
-					case CommunicationAddress._4001_ZeroParameterTime:
+					case CommunicationAddress._4001_ZeroTime:
 						for(int i = 0; i < SystemConfig.EquipmentColumns; i++)
 						{
 							// Fixed four-char field per lane.
@@ -894,7 +895,7 @@ namespace INT69DB_2A.Forms
 						ChildFormConfiguration.UpdateZeroParameterTimeDisplay(EquipmentStatus, CollectionZeroParameterTime);
 						break;
 
-					case CommunicationAddress._4002_ZeroParameterRange:
+					case CommunicationAddress._4002_ZeroRange:
 						for(int i = 0; i < SystemConfig.EquipmentColumns; i++)
 						{
 							CollectionZeroParameterRange[i] = receiveData.Substring(i * 4, 4).Trim();
@@ -902,7 +903,7 @@ namespace INT69DB_2A.Forms
 						ChildFormConfiguration.UpdateZeroParameterRangeDisplay(EquipmentStatus, CollectionZeroParameterRange);
 						break;
 
-					case CommunicationAddress._4003_ZeroParameterVariate:
+					case CommunicationAddress._4003_ZeroVariate:
 						for(int i = 0; i < SystemConfig.EquipmentColumns; i++)
 						{
 							CollectionZeroParameterVariates[i] = receiveData.Substring(i * 4, 4).Trim();
@@ -982,7 +983,7 @@ namespace INT69DB_2A.Forms
 
 				switch(address)
 				{
-					case CommunicationAddress._9032_ProductVersion:
+					case CommunicationAddress._9032_ParameterSystem:
 
 						if(resultData == DataStore.ResponseData.ACK)
 						{
@@ -990,7 +991,7 @@ namespace INT69DB_2A.Forms
 						}
 						break;
 
-					case CommunicationAddress._9016_ProductNumber:
+					case CommunicationAddress._9016_ParameterProduct:
 						if(resultData == DataStore.ResponseData.ACK)
 						{
 							TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress._2001_ProductNumber, "");
@@ -1014,13 +1015,13 @@ namespace INT69DB_2A.Forms
 			{
 				switch(address)
 				{
-					case CommunicationAddress._1101_ButtonOn:
+					case CommunicationAddress._1101_ImpellerMotorAnglePass:
 						break;
 
-					case CommunicationAddress._1102_ButtonOff:
+					case CommunicationAddress._1102_ImpellerMotorBaudrate:
 						break;
 
-					case CommunicationAddress._1103_SelfChk:
+					case CommunicationAddress._1103_ImpellerMotorDirection:
 						break;
 				}
 			}

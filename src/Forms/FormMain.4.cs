@@ -1,15 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using InModbus.CommonDevice;
-using InModbus.Helper;
-using InModbus.Port;
-using InModbus.Port.SerialPortControl;
 using SmartX;
-using SmartX.IEC1000;
-using SmartX.Helper;
-using INT69DB_2A.Forms.Modbus.A7000;
-using INT69DB_2A.Forms.Modbus.A30000;
 using INT69DB_2A.Forms;
 
 namespace INT69DB_2A.Forms {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using INT69DB_2A.Properties;
 using InModbus;
 using SmartX;
 
@@ -121,7 +120,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         public void ModbusCommonDataSend()
         {
-            if ((SystemConfig.EthernetMode == DataStore.ETHERNETMODE.ModbusTCP))
+            if ((SystemConfig.EthernetMode == (int)DataStore.EthernetMode.f4_Modbus))
             {
                 if ((SystemConfig.EthernetOperationMode == 1))
                 {
@@ -159,7 +158,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         public void ModbusLaneTestDataSend(int lane)
         {
-            if ((SystemConfig.EthernetMode == DataStore.ETHERNETMODE.ModbusTCP))
+            if ((SystemConfig.EthernetMode == (int)DataStore.EthernetMode.f4_Modbus))
             {
                 if ((SystemConfig.EthernetOperationMode == 1))
                 {
@@ -335,9 +334,9 @@ namespace INT69DB_2A.Forms
                             // 1 starts the machine and any other nonzero value stops it. 0 is
                             // stored and ignored.
                             if (Current40000ModbusData._40013_Operation == 1)
-                                TransferData(DataStore.CommunicationCommand.Start, DataStore.CommunicationID.MainBoard);
+                                TransferData(CommunicationCommand.Start, CommunicationID.MainBoard);
                             else
-                                TransferData(DataStore.CommunicationCommand.Stop, DataStore.CommunicationID.MainBoard);
+                                TransferData(CommunicationCommand.Stop, CommunicationID.MainBoard);
                             Current40000ModbusData._40013_Operation = 0;
                             Current40000ModbusData._40014_OperationResult = 1;//PASS                            
                         }
@@ -372,7 +371,7 @@ namespace INT69DB_2A.Forms
                         {
                             // A product change is accepted only while the equipment is stopped.
                             // Otherwise the command is cleared and the result is 2.
-                            if ((int)EquipmentStatus == (int)DataStore.EQUIPMENTSTATUS.Stop)
+                            if ((int)EquipmentStatus == (int)DataStore.EquipmentStatus.Stop)
                             {
                                 // While stopped, the result is set to 1 whether or not the number
                                 // is in 1..1000. Only numbers in that range actually change the

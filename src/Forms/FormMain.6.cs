@@ -876,5 +876,62 @@ namespace INT69DB_2A.Forms
             smartFileIO.Close();
 
         }
+        /// <summary>
+        /// Reads the four records SaveUserGroupFile writes back into item (Level1, Level2, Level3
+        /// and NotLogin at positions 0 to 3), so the saved rights apply from start-up. A missing
+        /// file is first filled with defaults.
+        /// </summary>
+        public void LoadUserGroupFile(UserGroup item)
+        {
+            string path = PathSystemFileFolder2 + "UserGroup.int";
+            smartFileIO.FilePathName = path;
+
+            System.IO.FileInfo fileInfo = new System.IO.FileInfo(path);
+            if (fileInfo.Exists == true)
+            {
+                smartFileIO.Open(BufferSmartUart);
+            }
+            else
+            {
+                smartFileIO.Open(BufferSmartUart);
+                CreateUserGroupFile();
+            }
+
+            UserGroupItem[] levels = { item.Level1, item.Level2, item.Level3, item.NotLogin };
+            try
+            {
+                for (int i = 0; i < levels.Length; i++)
+                {
+                    StructUserGroupItem tmp = (StructUserGroupItem)smartFileIO.ReadStructure(i, typeof(StructUserGroupItem));
+                    levels[i].IsMainDisplayProductNo = tmp.IsMainDisplayProductNo;
+                    levels[i].IsMainDisplayWeightSetting = tmp.IsMainDisplayWeightSetting;
+                    levels[i].IsMainDisplayClear = tmp.IsMainDisplayClear;
+                    levels[i].IsMainDisplaySubMenu = tmp.IsMainDispalySubMenu;
+                    levels[i].IsMenuTime = tmp.IsMenuTime;
+                    levels[i].IsMenuInformation = tmp.IsMenuInformation;
+                    levels[i].IsMenuDataBackup = tmp.IsMenuDataBackup;
+                    levels[i].IsMenuCalibration = tmp.IsMenuCalibration;
+                    levels[i].IsMenuCommunication = tmp.IsMenuCommunication;
+                    levels[i].IsMenuConfiguration = tmp.IsMenuConfiguration;
+                    levels[i].IsMenuSystem = tmp.IsMenuSystem;
+                    levels[i].IsMenuMotor = tmp.IsMenuMotor;
+                    levels[i].IsMenuUpdate = tmp.IsMenuUpdate;
+                    levels[i].IsMenuInitialization = tmp.IsMenuInitialization;
+                    levels[i].IsMenuEquipment = tmp.IsMenuEquipment;
+                    levels[i].IsMenuIOTest = tmp.IsMenuIOTest;
+                    levels[i].IsMenuStatistics = tmp.IsMenuStatistics;
+                    levels[i].IsMenuUser = tmp.IsMenuUser;
+                    levels[i].IsMenuUserGroupEditor = tmp.IsMenuUserGroupEditor;
+                    levels[i].IsMenuViewer = tmp.IsMenuViewer;
+                }
+            }
+            catch
+            {
+                DialogFormMessage dialog = new DialogFormMessage(17, SystemConfig.Language);
+                dialog.Location = new Point(167, 207);
+                dialog.ShowDialog();
+            }
+            smartFileIO.Close();
+        }
     }
 }

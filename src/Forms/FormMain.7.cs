@@ -9,8 +9,7 @@ using SmartX.CIPSetting;
 
 using InModbus;
 
-using DataSet;
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 using SmartX;
 
@@ -712,6 +711,7 @@ namespace INT69DB_2A.Forms
             this.Controls.Add(this.smartForm);
             this.Name = "FormMain";
             this.Text = "FormMain";
+            this.Load += new System.EventHandler(this.FormMain_Load);
             ((System.ComponentModel.ISupportInitialize)(this.smartForm)).EndInit();
             this.ResumeLayout(false);
         }

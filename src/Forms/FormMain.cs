@@ -429,22 +429,22 @@ namespace INT69DB_2A.Forms
             IsLogProcessing = false;
             //-----------------------------------------------------------------------
 
-            PathLaunchFolder = "SD Card\\";
-            PathSystemFileFolder1 = PathLaunchFolder + "SystemFile1\\";
-            PathSystemFileFolder2 = PathLaunchFolder + "SystemFile2\\";
-            PathDataBackupFolder = PathLaunchFolder + "DataBackup\\";
-            PathProgramSaveFolder = PathLaunchFolder + "Program\\";
-            PathRemoveFileFolder = PathLaunchFolder + "RemoveFile\\";
-            PathDataStatisticsFolder = PathLaunchFolder + "DataStatistics\\";
-            PathDataFolder = PathLaunchFolder + "Data\\";
-            PathDataHistoryFolder = PathDataFolder + "History\\";
-            PathDataInspectionFolder = PathDataFolder + "Inspection\\";
-            PathDataOthersFolder = PathDataFolder + "Others\\";
-            PathEncryptionFolder = PathLaunchFolder + "Encryption\\";
-            PathHeaderFolder = PathLaunchFolder + "Header\\";
+            PathLaunchFolder = "SD Card/";
+            PathSystemFileFolder1 = PathLaunchFolder + "SystemFile1/";
+            PathSystemFileFolder2 = PathLaunchFolder + "SystemFile2/";
+            PathDataBackupFolder = PathLaunchFolder + "DataBackup/";
+            PathProgramSaveFolder = PathLaunchFolder + "Program/";
+            PathRemoveFileFolder = PathLaunchFolder + "RemoveFile/";
+            PathDataStatisticsFolder = PathLaunchFolder + "DataStatistics/";
+            PathDataFolder = PathLaunchFolder + "Data/";
+            PathDataHistoryFolder = PathDataFolder + "History/";
+            PathDataInspectionFolder = PathDataFolder + "Inspection/";
+            PathDataOthersFolder = PathDataFolder + "Others/";
+            PathEncryptionFolder = PathLaunchFolder + "Encryption/";
+            PathHeaderFolder = PathLaunchFolder + "Header/";
             // PathBinFolder is static, so this assignment is shared by every FormMain instance and
             // by static callers.
-            PathBinFolder = PathLaunchFolder + "Bin\\";
+            PathBinFolder = PathLaunchFolder + "Bin/";
 
             //-----------------------------------------------------------------------
 

@@ -2,13 +2,10 @@
 using System.Windows.Forms;
 using System.Drawing;
 using INT69DB_2A;
-using INT69DB_2A.DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A.Controls;
-using SmartXCommon.ApplicationControl;
 using INT69DB_2A.DialogForms;
-using INT69DB_2A.Language;
 using System.Security;
-using SmartXCommon.DisplayControl;
 using INT69DB_2A_ImageDll;
 
 #endregion

@@ -4,9 +4,8 @@ using System.Threading;
 
 using SmartX;
 
-using DataStore;
-using DataIO;
-using DataCalculate;
+using static INT69DB_2A.DataStore;
+using UserGroup = INT69DB_2A.DataStore.UserGroup;
 
 using INT69DB_2A.Forms;
 using INT69DB_2A.Controls;

@@ -1,4 +1,4 @@
-using DataStore;
+using static INT69DB_2A.DataStore;
 using SmartX;
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;

@@ -2,10 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using INT69DB_2A.DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A.DialogForms;
 
-using SmartXComLib;
 
 namespace INT69DB_2A.Forms
 {

@@ -11,7 +11,8 @@ using INT69DB_2A.DialogForms;
 using INT69DB_2A;
 using INT69DB_2A.Part11_UserManager;
 
-using DataStore;
+using static INT69DB_2A.DataStore;
+using UserGroup = INT69DB_2A.DataStore.UserGroup;
 
 #endregion
 
@@ -281,7 +282,7 @@ namespace INT69DB_2A.Forms
         {
             // The menu screen opens only while the equipment is stopped. While it is running, the
             // settings panel opens on this screen instead.
-            if (this.ParentForm.EquipmentStatus == FormMain.EquipmentStatusType.Stop)
+            if (this.ParentForm.EquipmentStatus == EquipmentStatus.Stop)
             {
                 // Leaving this screen pauses the automatic logout instead of resetting it as the
                 // other handlers do.

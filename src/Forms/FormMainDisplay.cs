@@ -15,98 +15,6 @@ namespace INT69DB_2A.Forms
 {
     public partial class FormMainDisplay : Form
     {
-        private System.ComponentModel.IContainer components;
-        private SmartX.SmartForm smartForm1;
-        private SmartX.SmartButton buttonUnder;
-        private SmartX.SmartButton buttonPass;
-        private SmartX.SmartButton buttonOver;
-        private SmartX.SmartButton buttonTare;
-        public SmartX.SmartButton buttonProductNo;
-        private SmartX.SmartLabel labelProductName;
-        private SmartX.SmartLabel labelNGCount;
-        private SmartX.SmartLabel labelTotalCount;
-        private SmartX.SmartLabel labelStaticTotalCount;
-        private SmartX.SmartLabel smartLabel3;
-        public System.Windows.Forms.PictureBox pictureBoxCommunicationStatus;
-        public System.Windows.Forms.PictureBox pictureBoxUSBBackOn;
-        public System.Windows.Forms.PictureBox pictureBoxStart;
-        public System.Windows.Forms.PictureBox pictureBoxStop;
-        private SmartX.SmartLabel labelTime;
-        private SmartX.SmartLabel labelLotNo;
-        private SmartX.SmartLabel labelIconBypassMode;
-        private System.Windows.Forms.Panel panelSetting;
-        private SmartX.SmartGroupBox groupBoxSorter;
-        private System.Windows.Forms.ComboBox comboBoxExternalOutputMode;
-        public SmartX.SmartLabel labelSorterRunTime;
-        public SmartX.SmartLabel labelSorterDelayTime;
-        private SmartX.SmartLabel labelStaticSorterDelayTime;
-        private SmartX.SmartLabel labelStaticSorterRunTime;
-        private SmartX.SmartGroupBox groupBoxConveyor;
-        public SmartX.SmartLabel labelFeedingConveyorOperatingTime;
-        public SmartX.SmartLabel labelDischargeConveyorDelayTime;
-        public SmartX.SmartLabel labelDischargeConveyorOperatingTime;
-        private SmartX.SmartLabel labelStaticRejectConveyorDelayTime;
-        public SmartX.SmartLabel labelFeedingConveyorDelayTime;
-        private SmartX.SmartLabel labelStaticFeedingRunTime;
-        private SmartX.SmartLabel labelStaticFeedingDelayTime;
-        private SmartX.SmartLabel labelStaticRejectConveyorRunTime;
-        private SmartX.SmartLabel labelStaticFeedingConveyor;
-        private SmartX.SmartLabel labelStaticRejectConveyor;
-        private System.Windows.Forms.Button buttonClose;
-        private SmartX.SmartLabel labelIconSerial3;
-        private SmartX.SmartButton buttonBarGraphForm;
-        private SmartX.SmartButton buttonDotGraphForm;
-        private SmartX.SmartButton buttonTableForm;
-        private SmartX.SmartLabel smartLabel5;
-        private SmartX.SmartLabel labelProductionSpeed;
-        private SmartX.SmartLabel smartLabel9;
-        private SmartX.SmartButton buttonScaleZero;
-        private SmartX.SmartButton buttonMenu;
-        private SmartX.SmartButton buttonClear;
-        private SmartX.SmartButton buttonUser;
-        private SmartX.SmartLabel labelUserID;
-        private SmartX.SmartLabel labelUserLevel;
-        private System.Windows.Forms.Panel panelSubMenu;
-        private SmartX.SmartLabel labelTitleBypass;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private SmartX.SmartButton buttonBypassRun;
-        private SmartX.SmartButton buttonBypassDirection;
-        private SmartX.SmartButton buttonBypassOnce;
-        private SmartX.SmartButton buttonSubMenu;
-        private SmartX.SmartButton buttonCut;
-        private SmartX.SmartButton buttonPrint;
-        private System.Windows.Forms.PictureBox pictureBoxEthernetDisconnection;
-        private System.Windows.Forms.PictureBox pictureBoxEthernetConnection;
-        private System.Windows.Forms.Timer timerServer;
-        private SmartX.SmartLabel labelExpireOfPassword;
-        private FormMain m_ParentForm;
-        private Color ColorButtonAccessTrue;
-        private Color ColorButtonAccessFalse;
-        private DataStore.FormMainDisplayStore MainDisplay;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph2 MainDisplayDotGraph2;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph3 MainDisplayDotGraph3;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph4 MainDisplayDotGraph4;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph5 MainDisplayDotGraph5;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph6 MainDisplayDotGraph6;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph7 MainDisplayDotGraph7;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph8 MainDisplayDotGraph8;
-        private INT69DB_2A.Controls.ControlMainDisplayDotGraph10 MainDisplayDotGraph10;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph2 MainDisplayEachBarGraph2;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph3 MainDisplayEachBarGraph3;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph4 MainDisplayEachBarGraph4;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph5 MainDisplayEachBarGraph5;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph6 MainDisplayEachBarGraph6;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph7 MainDisplayEachBarGraph7;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph8 MainDisplayEachBarGraph8;
-        private INT69DB_2A.Controls.ControlMainDisplayEachBarGraph10 MainDisplayEachBarGraph10;
-        private INT69DB_2A.Controls.ControlMainDisplayTable2 MainDisplayTable2;
-        private INT69DB_2A.Controls.ControlMainDisplayTable3 MainDisplayTable3;
-        private INT69DB_2A.Controls.ControlMainDisplayTable4 MainDisplayTable4;
-        private INT69DB_2A.Controls.ControlMainDisplayTable5 MainDisplayTable5;
-        private INT69DB_2A.Controls.ControlMainDisplayTable6 MainDisplayTable6;
-        private INT69DB_2A.Controls.ControlMainDisplayTable7 MainDisplayTable7;
-        private INT69DB_2A.Controls.ControlMainDisplayTable8 MainDisplayTable8;
-        private INT69DB_2A.Controls.ControlMainDisplayTable10 MainDisplayTable10;
 
         public FormMainDisplay()
         {
@@ -375,13 +283,5 @@ namespace INT69DB_2A.Forms
             TimerManager.DisplayServerTimerTick();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -32,11 +32,6 @@ namespace INT69DB_2A.Forms
         private string BeforeTextBox2;
         private string BeforeTextBox3;
 
-        private IContainer components;
-        private SmartForm smartForm1;
-        private SmartLabel labelTitle;
-        private SmartButton buttonBack;
-        private SmartButton buttonSave;
         private SmartGroupBox smartGroupBox1;
         private SmartCheckBox checkBoxNotLoginMenuStatistics;
         private SmartCheckBox checkBoxL3MenuStatistics;
@@ -446,7 +441,7 @@ namespace INT69DB_2A.Forms
         private void buttonBack_Click(object sender, EventArgs e)
         {
             this.ParentForm.ChildFormUserEditor.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show((int)DataStore.DisplayPage.MenuUser);
+            ((FormMain)this.Owner).smartForm.Show((int)DataStore.FormStore.FormUserEditor);
         }
     }
 }

@@ -520,21 +520,5 @@ namespace INT69DB_2A.Forms
                 buttonSave.Visible = true;
         }
        
-        /// <summary>
-        /// 사용되고 있는 모든 리소스를 정리합니다.
-        /// </summary>
-        protected override void Dispose( bool disposing )
-        {
-            // Managed components are released only on an explicit Dispose and not from the
-            // finalizer.
-            if( disposing )
-            {
-                if(components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose( disposing );
-        }		
     }
 }
