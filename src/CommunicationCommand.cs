@@ -96,87 +96,87 @@ namespace INT69DB_2A
         /// <summary>
         /// "0000" keeps the four-character width for the None entry.
         /// </summary>
-        public static readonly string None = "0000";
-        public static readonly string _1101_ImpellerMotorAnglePass = "1101";           //동력부 회전
-        public static readonly string _1102_ImpellerMotorBaudrate = "1102";             //ReadOnly
-        public static readonly string _1103_ImpellerMotorDirection = "1103";           //동력부 방향(정회전/역회전/하강/상승)
-        public static readonly string _1104_ImpellerMotorIndividualDirection = "1104";  //동력부 배출 방향
-        public static readonly string _1105_ImpellerMotorAngleNG = "1105";             //동력부 NG
-        public static readonly string _1107_ImpellerMotorTextAngle1 = "1107";
-        public static readonly string _1108_ImpellerMotorTextAngle2 = "1108";
+        public const string None = "0000";
+        public const string _1101_ImpellerMotorAnglePass = "1101";           //동력부 회전
+        public const string _1102_ImpellerMotorBaudrate = "1102";             //ReadOnly
+        public const string _1103_ImpellerMotorDirection = "1103";           //동력부 방향(정회전/역회전/하강/상승)
+        public const string _1104_ImpellerMotorIndividualDirection = "1104";  //동력부 배출 방향
+        public const string _1105_ImpellerMotorAngleNG = "1105";             //동력부 NG
+        public const string _1107_ImpellerMotorTextAngle1 = "1107";
+        public const string _1108_ImpellerMotorTextAngle2 = "1108";
 
-        public static readonly string _1201_Bypass = "1201";          //정리 TCP(1201) + Write(Pw)
+        public const string _1201_Bypass = "1201";          //정리 TCP(1201) + Write(Pw)
 
-        public static readonly string _1500_ProgramVersion = "1500";          //프로그램 버젼(현재 32 bit)
+        public const string _1500_ProgramVersion = "1500";          //프로그램 버젼(현재 32 bit)
 
-        public static readonly string _2001_ProductNumber = "2001";    //제품 번호(00 ~ 20)
-        public static readonly string _2002_UnderRange = "2002";       //과소 범위
-        public static readonly string _2003_PassRange = "2003";        //적정 범위
-        public static readonly string _2004_OverRange = "2004";        //과다 범위
-        public static readonly string _2005_TareRange = "2005";        //미만 범위
+        public const string _2001_ProductNumber = "2001";    //제품 번호(00 ~ 20)
+        public const string _2002_UnderRange = "2002";       //과소 범위
+        public const string _2003_PassRange = "2003";        //적정 범위
+        public const string _2004_OverRange = "2004";        //과다 범위
+        public const string _2005_TareRange = "2005";        //미만 범위
 
-        public static readonly string _3001_MaxWeight = "3001";        //최대 측정 무게
-        public static readonly string _3002_BalanceWeight = "3002";    //측정을 위한 밸런스 무게
-        public static readonly string _3003_Digit = "3003";            //측정단위
-        public static readonly string _3901_ParameterRead3901 = "3901";   //정리 TCP(3901) + Read(Pr)
+        public const string _3001_MaxWeight = "3001";        //최대 측정 무게
+        public const string _3002_BalanceWeight = "3002";    //측정을 위한 밸런스 무게
+        public const string _3003_Digit = "3003";            //측정단위
+        public const string _3901_ParameterRead3901 = "3901";   //정리 TCP(3901) + Read(Pr)
 
-        public static readonly string _4001_ZeroTime = "4001";         //자동 제로 시간
-        public static readonly string _4002_ZeroRange = "4002";        //자동 제로 범위
-        public static readonly string _4003_ZeroVariate = "4003";      //자동 제로 표준편차
-        public static readonly string _4004_ZeroMode = "4004";         //자동 제로 모드
-        public static readonly string _4501_ForcedZeroDelayTime = "4501";   //강제 제로 시간
-        public static readonly string _4901_ParameterRead4901 = "4901"; //정리 TCP(4901) + Read(Pr)
+        public const string _4001_ZeroTime = "4001";         //자동 제로 시간
+        public const string _4002_ZeroRange = "4002";        //자동 제로 범위
+        public const string _4003_ZeroVariate = "4003";      //자동 제로 표준편차
+        public const string _4004_ZeroMode = "4004";         //자동 제로 모드
+        public const string _4501_ForcedZeroDelayTime = "4501";   //강제 제로 시간
+        public const string _4901_ParameterRead4901 = "4901"; //정리 TCP(4901) + Read(Pr)
 
-        public static readonly string _5001_Filter = "5001";            //판정 필터(단계)
-        public static readonly string _5002_JudgmentDelayTime = "5002"; //판정 지연 시간
-        public static readonly string _5003_DoubleDelayTime = "5003";   //턱 확인 길이
-        public static readonly string _5004_JudgmentCount = "5004";     //판정 데이터 개수
-        public static readonly string _5006_DynamicCorrection = "5006"; //동가 보정
-        public static readonly string _5007_FeedingConveyorDelayTime = "5007";      //피딩 동력부 지연 시간
-        public static readonly string _5008_FeedingConveyorRunTime = "5008";        //피딩 동력부 동작 시간
-        public static readonly string _5009_DischargeConveyorDelayTime = "5009";    //배출 동력부 지연 시간
-        public static readonly string _5010_DischargeConveyorRunTime = "5010";      //배출 동력부 동작 시간
-        public static readonly string _5011_UpDelayTime = "5011";       //Up 지연 시간
-        public static readonly string _5012_DownDelayTime = "5012";     //Down 지연 시간
-        public static readonly string _5013_ImpellerDelayTime = "5013"; //동력부 회전 지연 시간
-        public static readonly string _5101_Sorter1Mode = "5101";       //1차 팔렛트GP_OTrue / Solenoid(Impeller)Continuous(계속)_1 / Single(단 1회)_2
-        public static readonly string _5102_Sorter1DelayTime = "5102";  //1차 팔렛트 / 통과 직후 지연시간
-        public static readonly string _5103_Sorter1RunTime = "5103";    //1차 팔렛트 / 가동시간
+        public const string _5001_Filter = "5001";            //판정 필터(단계)
+        public const string _5002_JudgmentDelayTime = "5002"; //판정 지연 시간
+        public const string _5003_DoubleDelayTime = "5003";   //턱 확인 길이
+        public const string _5004_JudgmentCount = "5004";     //판정 데이터 개수
+        public const string _5006_DynamicCorrection = "5006"; //동가 보정
+        public const string _5007_FeedingConveyorDelayTime = "5007";      //피딩 동력부 지연 시간
+        public const string _5008_FeedingConveyorRunTime = "5008";        //피딩 동력부 동작 시간
+        public const string _5009_DischargeConveyorDelayTime = "5009";    //배출 동력부 지연 시간
+        public const string _5010_DischargeConveyorRunTime = "5010";      //배출 동력부 동작 시간
+        public const string _5011_UpDelayTime = "5011";       //Up 지연 시간
+        public const string _5012_DownDelayTime = "5012";     //Down 지연 시간
+        public const string _5013_ImpellerDelayTime = "5013"; //동력부 회전 지연 시간
+        public const string _5101_Sorter1Mode = "5101";       //1차 팔렛트GP_OTrue / Solenoid(Impeller)Continuous(계속)_1 / Single(단 1회)_2
+        public const string _5102_Sorter1DelayTime = "5102";  //1차 팔렛트 / 통과 직후 지연시간
+        public const string _5103_Sorter1RunTime = "5103";    //1차 팔렛트 / 가동시간
 
-        public static readonly string _6001_BuzzerOnTime = "6001";      //부저 작동시간
-        public static readonly string _6002_RelayRunTime = "6002";      //릴레이 작동시간
-        public static readonly string _6005_DoubleEnter = "6005";       //입구이중 확인, 1~10, 0(미적용)
-        public static readonly string _6006_Chattering = "6006";        //챠타링 확인, 10 ~ 255, 0(미적용)
-        public static readonly string _6901_ParameterRead6901 = "6901"; //정리 TCP(6901) + Read(Pr)
+        public const string _6001_BuzzerOnTime = "6001";      //부저 작동시간
+        public const string _6002_RelayRunTime = "6002";      //릴레이 작동시간
+        public const string _6005_DoubleEnter = "6005";       //입구이중 확인, 1~10, 0(미적용)
+        public const string _6006_Chattering = "6006";        //챠타링 확인, 10 ~ 255, 0(미적용)
+        public const string _6901_ParameterRead6901 = "6901"; //정리 TCP(6901) + Read(Pr)
 
         /// <summary>
         /// Output n maps to 7700 + n, so Output10 is "7710".
         /// </summary>
-        public static readonly string _7500_InputAll = "7500";          //전체 입력 읽기
-        public static readonly string _7701_Output1 = "7701";           //출력1 동력부 회전 방향
-        public static readonly string _7702_Output2 = "7702";           //출력2 속도계 운전
-        public static readonly string _7703_Output3 = "7703";           //출력3 파손품 제외 경보
-        public static readonly string _7704_Output4 = "7704";           //출력4 공잡이 감지
-        public static readonly string _7705_Output5 = "7705";           //출력5 과다 불량 감지
-        public static readonly string _7706_Output6 = "7706";           //출력6 1차 팔렛트 상승
-        public static readonly string _7707_Output7 = "7707";           //출력7 1차 팔렛트 하강
-        public static readonly string _7708_Output8 = "7708";           //출력8 작동 램프 소등
-        public static readonly string _7709_Output9 = "7709";           //출력9 필터 과잉 경보
-        public static readonly string _7710_Output10 = "7710";          //출력10 팔렛트 전환 신호
-        public static readonly string _7711_Output11 = "7711";          //출력11
-        public static readonly string _7712_Output12 = "7712";          //출력12
-        public static readonly string _7713_Output13 = "7713";          //출력13
-        public static readonly string _7714_Output14 = "7714";          //출력14
-        public static readonly string _7715_Output15 = "7715";          //출력15
-        public static readonly string _7716_Output16 = "7716";          //출력16
+        public const string _7500_InputAll = "7500";          //전체 입력 읽기
+        public const string _7701_Output1 = "7701";           //출력1 동력부 회전 방향
+        public const string _7702_Output2 = "7702";           //출력2 속도계 운전
+        public const string _7703_Output3 = "7703";           //출력3 파손품 제외 경보
+        public const string _7704_Output4 = "7704";           //출력4 공잡이 감지
+        public const string _7705_Output5 = "7705";           //출력5 과다 불량 감지
+        public const string _7706_Output6 = "7706";           //출력6 1차 팔렛트 상승
+        public const string _7707_Output7 = "7707";           //출력7 1차 팔렛트 하강
+        public const string _7708_Output8 = "7708";           //출력8 작동 램프 소등
+        public const string _7709_Output9 = "7709";           //출력9 필터 과잉 경보
+        public const string _7710_Output10 = "7710";          //출력10 팔렛트 전환 신호
+        public const string _7711_Output11 = "7711";          //출력11
+        public const string _7712_Output12 = "7712";          //출력12
+        public const string _7713_Output13 = "7713";          //출력13
+        public const string _7714_Output14 = "7714";          //출력14
+        public const string _7715_Output15 = "7715";          //출력15
+        public const string _7716_Output16 = "7716";          //출력16
 
-        public static readonly string _9016_ParameterProduct = "9016"; //제품/ 정리 TCP(9016) + Read(Pr)
-        public static readonly string _9032_ParameterSystem = "9032";  //시스템/ 정리 TCP(9032) + Read(Pr)
+        public const string _9016_ParameterProduct = "9016"; //제품/ 정리 TCP(9016) + Read(Pr)
+        public const string _9032_ParameterSystem = "9032";  //시스템/ 정리 TCP(9032) + Read(Pr)
         /// <summary>
         /// Listed after 9032 although it is numerically lower. Declaration order has no effect,
         /// since each value is written out.
         /// </summary>
-        public static readonly string _9003_ParameterWeightRange = "9003"; //무게범위/ 정리 TCP(9003)
+        public const string _9003_ParameterWeightRange = "9003"; //무게범위/ 정리 TCP(9003)
 
     }
 
