@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 namespace INT69DB_2A.Forms
 {
@@ -124,7 +124,7 @@ namespace INT69DB_2A.Forms
             // target and method match.
             this.comboBoxOperationMode.SelectedIndexChanged -= new EventHandler(this.comboBoxOperationMode_SelectedIndexChanged);
             // Item positions are the stored values. The selected index is saved as
-            // EthernetOperationMode and compared with EthernetOperationMode.Server and Client, so
+            // EthernetOperationMode and compared with 1 (Server) and 2 (Client), so
             // index 0 ("-") means no Ethernet link. Reordering these items changes the meaning of
             // existing configuration files.
             this.comboBoxOperationMode.Items.Add("-");
@@ -136,7 +136,7 @@ namespace INT69DB_2A.Forms
             /// 콤보박스 목록 추가
             this.comboBoxMode.Items.Clear();
             this.comboBoxMode.SelectedIndexChanged -= new EventHandler(this.comboBoxMode_SelectedIndexChanged);
-            // Positions must match GlobalDataStore.EthernetMode, because SelectedIndex is stored
+            // Positions must match DataStore.EthernetMode, because SelectedIndex is stored
             // directly as EthernetMode. Index 4 is Modbus, which shows the start address and the
             // lane test buttons.
             this.comboBoxMode.Items.Add("-");
@@ -164,7 +164,7 @@ namespace INT69DB_2A.Forms
             /// 콤보박스 목록 추가
             this.comboBoxSerial3Mode.Items.Clear();
             this.comboBoxSerial3Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxSerial3Mode_SelectedIndexChanged);
-            // Positions must match SerialPortCommunicationMode, because the index is saved as
+            // Positions must match DataStore.SerialMode, because the index is saved as
             // Serial3Mode. Index 0 is None, which leaves the port closed, and index 4 is Printer.
             this.comboBoxSerial3Mode.Items.Add("-");
             this.comboBoxSerial3Mode.Items.Add("OPT1");
@@ -251,7 +251,7 @@ namespace INT69DB_2A.Forms
             this.buttonStop.Enabled = true;
             this.buttonTestSend.Enabled = true;
 
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
             {
                 /// TCP서버로 OP 기다림 
                 /// 2020.09.28 서버IP ADDR이 0일 시 서버 초기화 시키지 않음.
@@ -278,7 +278,7 @@ namespace INT69DB_2A.Forms
                     this.ParentForm.ChildFormMainDisplay.TimerServer(true);
                 }
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
             {
                 /// 연결하려는 Server IP로 Client Thread 시작
                 this.ParentForm.EthernetClientConnect();
@@ -291,7 +291,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void EthernetStop()
         {
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
             {
                 this.timerServer.Enabled = false;
                 this.ParentForm.EthernetServerStop();
@@ -300,7 +300,7 @@ namespace INT69DB_2A.Forms
                     this.labelServerStatus.Text = ">Stop";
                 }
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
             {
                 /// 연결한 Server 해제
                 this.ParentForm.EthernetClientDisconnect();
@@ -321,10 +321,10 @@ namespace INT69DB_2A.Forms
             string SendMessage = "";
 
             /// 선별기 모드
-            if (this.ParentForm.SystemConfig.EthernetMode != (int)GlobalDataStore.EthernetMode.Modbus)
+            if (this.ParentForm.SystemConfig.EthernetMode != (int)EthernetMode.f4_Modbus)
             {
                 /// OPT1
-                if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT1)
+                if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f1_OPT1)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -338,7 +338,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// OPT2
-                else if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT2)
+                else if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f2_OPT2)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -352,7 +352,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// OPT3
-                else if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT3)
+                else if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f3_OPT3)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -366,7 +366,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// OPT4
-                else if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT4)
+                else if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f5_OPT4)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -381,7 +381,7 @@ namespace INT69DB_2A.Forms
                 }
                 /// 2019.11.24 수신처리 모드 추가
                 /// 서버
-                if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)        
+                if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)        
                 {
                     // In server mode the same frame goes to every connected client; with a null
                     // client list nothing is sent. Operation mode 0 sends nothing over Ethernet.
@@ -394,7 +394,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// 클라이언트
-                else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
+                else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
                 {
                     this.ParentForm.EthernetSendMessage(SendMessage);
                 }
@@ -419,10 +419,10 @@ namespace INT69DB_2A.Forms
             string SendMessage = "";
 
             /// 선별기 모드
-            if (this.ParentForm.SystemConfig.EthernetMode != (int)GlobalDataStore.EthernetMode.Modbus)
+            if (this.ParentForm.SystemConfig.EthernetMode != (int)EthernetMode.f4_Modbus)
             {
                 /// OPT1
-                if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT1)
+                if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f1_OPT1)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -436,7 +436,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// OPT2
-                else if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT2)
+                else if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f2_OPT2)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -450,7 +450,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// OPT3
-                else if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT3)
+                else if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f3_OPT3)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -464,7 +464,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// OPT4
-                else if (this.ParentForm.SystemConfig.EthernetMode == (int)GlobalDataStore.EthernetMode.OPT4)
+                else if (this.ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f5_OPT4)
                 {
                     /// Packer 모드
                     if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
@@ -479,7 +479,7 @@ namespace INT69DB_2A.Forms
                 }
                 /// 2019.11.24 수신처리 모드 추가
                 /// 서버
-                if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
+                if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
                 {
                     if (this.ParentForm.smartTCPMultiServer.ClientInfoList != null)
                     {
@@ -490,7 +490,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// 클라이언트
-                else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
+                else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
                 {
                     this.ParentForm.EthernetSendMessage(SendMessage);
                 }
@@ -517,7 +517,7 @@ namespace INT69DB_2A.Forms
             this.comboBoxSerial3Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxSerial3Mode_SelectedIndexChanged);
             this.comboBoxSerial3Mode.SelectedIndex = this.ParentForm.SystemConfig.Serial3Mode;
 
-            if (this.comboBoxSerial3Mode.SelectedIndex == (int)SerialPortCommunicationMode.Printer)
+            if (this.comboBoxSerial3Mode.SelectedIndex == (int)SerialMode.f4_Printer)
             {
                 // Printer mode locks the baud rate combo.
                 this.comboBoxSerial3BaudRate.Enabled = false;
@@ -548,7 +548,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void UpdateProtocolDescriptionCOM3()
         {
-            if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialPortCommunicationMode.OPT1)
+            if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialMode.f1_OPT1)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -562,7 +562,7 @@ namespace INT69DB_2A.Forms
                     this.labelProtocolDescriptionCOM3_2.Text = "WEIGHT[6],ETX[1]";
                 }
             }
-            else if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialPortCommunicationMode.OPT2)
+            else if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialMode.f2_OPT2)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -575,7 +575,7 @@ namespace INT69DB_2A.Forms
                     this.labelProtocolDescriptionCOM3_2.Text = "GAP WEIGHT[6],ETX[1]";
                 }
             }
-            else if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialPortCommunicationMode.OPT3)
+            else if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialMode.f3_OPT3)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -590,13 +590,13 @@ namespace INT69DB_2A.Forms
                     this.labelProtocolDescriptionCOM3_2.Text = "GRD[1],WEIGHT[6],ETX[1]]";
                 }
             }
-            else if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialPortCommunicationMode.Printer)
+            else if (this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialMode.f4_Printer)
             {
                 // The Printer layout is the same for both equipment modes and has no STX or ETX.
                 this.labelProtocolDescriptionCOM3_1.Text = "NO[4], LANE[2], GRADE[1], WEIGHT[6],";
                 this.labelProtocolDescriptionCOM3_2.Text = "COUNT[9]";
             }
-            else if(this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialPortCommunicationMode.OPT4)
+            else if(this.comboBoxSerial3Mode.SelectedIndex == (int)DataStore.SerialMode.f5_OPT4)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -634,7 +634,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void UpdateProtocolDescriptionEthernet()
         {
-            if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.OPT1)
+            if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.f1_OPT1)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -647,7 +647,7 @@ namespace INT69DB_2A.Forms
                     this.labelProtocolDescriptionEthernet_2.Text = "WEIGHT[6],ETX[1]";
                 }
             }
-            else if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.OPT2)
+            else if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.f2_OPT2)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -660,7 +660,7 @@ namespace INT69DB_2A.Forms
                     this.labelProtocolDescriptionEthernet_2.Text = "GAP WEIGHT[6],ETX[1]";
                 }
             }
-            else if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.OPT3)
+            else if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.f3_OPT3)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -673,12 +673,12 @@ namespace INT69DB_2A.Forms
                     this.labelProtocolDescriptionEthernet_2.Text = "GRD[1],WEIGHT[6],ETX[1]]";
                 }
             }
-            else if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.Modbus)
+            else if (this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.f4_Modbus)
             {
                 this.labelProtocolDescriptionEthernet_1.Text = "";
                 this.labelProtocolDescriptionEthernet_2.Text = "";
             }
-            else if(this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.OPT4)
+            else if(this.comboBoxMode.SelectedIndex == (int)DataStore.EthernetMode.f5_OPT4)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -845,7 +845,7 @@ namespace INT69DB_2A.Forms
             // ModbusTcpStartAddress.
             switch (index)
             {
-                case (int)GlobalDataStore.EthernetMode.Modbus: /* 4 */
+                case (int)EthernetMode.f4_Modbus: /* 4 */
                     this.labelTitleStartAddress.Visible = true;
                     this.labelStartAddress.Visible = true;
                     this.labelStartAddress.Text = this.ParentForm.SystemConfig.ModbusTcpStartAddress.ToString();
@@ -956,7 +956,7 @@ namespace INT69DB_2A.Forms
             this.labelLocalPort.Text = this.ParentForm.SystemConfig.EthernetLocalPort.ToString();
 
             ///MODBUS일때 1레인 테스트, 10레인 텍스트 버튼 표시
-            if(this.comboBoxMode.SelectedIndex == (int)GlobalDataStore.EthernetMode.Modbus)
+            if(this.comboBoxMode.SelectedIndex == (int)EthernetMode.f4_Modbus)
             {
                 // The lane test buttons exist only for Modbus.
                 this.button1LaneSend.Visible = true;
@@ -970,7 +970,7 @@ namespace INT69DB_2A.Forms
 
 
             /// 이더넷 통신 연결모드
-            if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Server)
+            if (this.comboBoxOperationMode.SelectedIndex == 1)
             {
                 this.buttonStart.Enabled = true;
                 this.buttonStop.Enabled = true;
@@ -996,7 +996,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Client)
+            else if (this.comboBoxOperationMode.SelectedIndex == 2)
             {
                 this.buttonStart.Enabled = true;
                 this.buttonStop.Enabled = true;
@@ -1047,7 +1047,7 @@ namespace INT69DB_2A.Forms
             // Uses the saved Serial3Mode, not the combo selection, so a mode chosen but not yet
             // saved takes effect only after SAVE. Packer sends the whole collection; SideSorter
             // sends lane 1 with the first entry. Mode 0 sends nothing.
-            if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialPortCommunicationMode.OPT1)
+            if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f1_OPT1)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -1058,7 +1058,7 @@ namespace INT69DB_2A.Forms
                     this.ParentForm.SerialUart3Send(this.ParentForm.OPT1((int)1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
-            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialPortCommunicationMode.OPT2)
+            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f2_OPT2)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -1069,7 +1069,7 @@ namespace INT69DB_2A.Forms
                     this.ParentForm.SerialUart3Send(this.ParentForm.OPT2((int)1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
-            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialPortCommunicationMode.OPT3)
+            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f3_OPT3)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -1080,7 +1080,7 @@ namespace INT69DB_2A.Forms
                     this.ParentForm.SerialUart3Send(this.ParentForm.OPT3((int)1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
-            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialPortCommunicationMode.Printer)
+            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f4_Printer)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -1091,7 +1091,7 @@ namespace INT69DB_2A.Forms
                     this.ParentForm.SerialUart3Send(this.ParentForm.Printer((int)1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
-            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialPortCommunicationMode.OPT4)
+            else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f5_OPT4)
             {
                 if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
                 {
@@ -1111,11 +1111,11 @@ namespace INT69DB_2A.Forms
 
             // bufferBefore is read from SystemConfig before it is overwritten below, so the
             // history entry holds both the old and the new mode.
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
             {
                 bufferBefore = "Server";
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
             {
                 bufferBefore = "Client";
             }
@@ -1127,7 +1127,7 @@ namespace INT69DB_2A.Forms
             // Choosing Server only drops a client connection; the server itself is started by the
             // Start button or by DisplayRefresh. Choosing Client stops the server and any old
             // connection without connecting. Mode 0 stops both and resets the status labels.
-            if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Server)
+            if (this.comboBoxOperationMode.SelectedIndex == 1)
             {
                 /* Client Thread 종료 */
                 this.ParentForm.EthernetClientDisconnect();
@@ -1136,7 +1136,7 @@ namespace INT69DB_2A.Forms
                 this.buttonStop.Enabled = true;
                 this.buttonTestSend.Enabled = true;
             }
-            else if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Client)
+            else if (this.comboBoxOperationMode.SelectedIndex == 2)
             {
                 this.labelServerStatus.Text = "-";
 
@@ -1171,14 +1171,14 @@ namespace INT69DB_2A.Forms
             }
 
             // The combo index is stored as the mode, so the item order must follow
-            // EthernetOperationMode.
+            // 0 none, 1 server, 2 client.
             this.ParentForm.SystemConfig.EthernetOperationMode = this.comboBoxOperationMode.SelectedIndex;
 
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
             {
                 bufferAfter = "Server";
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
             {
                 bufferAfter = "Client";
             }
@@ -1236,7 +1236,7 @@ namespace INT69DB_2A.Forms
             bufferBefore = ReturnCommunicationModeName(selectComboBox, this.ParentForm.SystemConfig.EthernetMode);
 
             /// Modbus일 때 1레인 테스트, 10레인 테스트 버튼 표시
-            if(this.comboBoxMode.SelectedIndex == (int)GlobalDataStore.EthernetMode.Modbus)
+            if(this.comboBoxMode.SelectedIndex == (int)EthernetMode.f4_Modbus)
             {
                 this.button1LaneSend.Visible = true;
                 this.button10LaneSend.Visible = true;
@@ -1277,7 +1277,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formData.doubleValue < 0 || formData.doubleValue > 65535)
                 {
-                    DialogForms.DialogFormMessage dialogForm = new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage dialogForm = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1314,11 +1314,11 @@ namespace INT69DB_2A.Forms
             
             if (this.radioButtonLocalIpStatic.Checked == true)
             {
-                yesNoForm = new DialogForms.DialogFormYesNo(this.ParentForm.SystemConfig.Language, (int)DialogForms.DialogFormYesNoID.STATIC);
+                yesNoForm = new DialogForms.DialogFormYesNo(this.ParentForm.SystemConfig.Language, 13);
             }
             else
             {
-                yesNoForm = new DialogForms.DialogFormYesNo(this.ParentForm.SystemConfig.Language, (int)DialogForms.DialogFormYesNoID.DHCP);
+                yesNoForm = new DialogForms.DialogFormYesNo(this.ParentForm.SystemConfig.Language, 14);
             }
 
             if (yesNoForm.ShowDialog() == DialogResult.Yes)
@@ -1367,7 +1367,7 @@ namespace INT69DB_2A.Forms
 
                 /// "통신 설정 변경을 위해 \r재 부팅이 필요합니다.";
                 DialogForms.DialogFormMessage dialogForm =
-                    new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.REQUIRES_GALLERY_REBOOT, this.ParentForm.SystemConfig.Language);
+                    new DialogForms.DialogFormMessage(18, this.ParentForm.SystemConfig.Language);
                 dialogForm.ShowDialog();
 
             }
@@ -1400,7 +1400,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1428,7 +1428,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1457,7 +1457,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1486,7 +1486,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1515,7 +1515,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1543,7 +1543,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1571,7 +1571,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1599,7 +1599,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1623,7 +1623,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1645,7 +1645,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1669,7 +1669,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1692,7 +1692,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1717,13 +1717,13 @@ namespace INT69DB_2A.Forms
             // Disabled first, so the button cannot run again while the link is stopped and
             // restarted.
             this.buttonTcpSave1.Enabled = false;
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
             {
                 // The running link is stopped before the new address is applied and started again
                 // after SetApply.
                 this.ParentForm.EthernetServerStop();
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
             {
                 this.ParentForm.EthernetClientDisconnect();
             }
@@ -1764,12 +1764,12 @@ namespace INT69DB_2A.Forms
             this.ParentForm.smartConfigs.IPSettings.Save();
             this.ParentForm.smartConfigs.IPSettings.SetApply();
 
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
             {
                 /* TCP서버로 OP 기다림 */
                 this.ParentForm.EthernetServerStart();
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
             {
                 /* 연결하려는 Server IP로 Client Thread 시작 */
                 this.ParentForm.EthernetClientConnect();
@@ -1831,7 +1831,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1859,7 +1859,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1887,7 +1887,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1915,7 +1915,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessageID.InValidNumberInput, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -2046,7 +2046,7 @@ namespace INT69DB_2A.Forms
             }
 
             /// 2019.12.06 COM3 communication off mode.
-            if (this.ParentForm.SystemConfig.Serial3Mode != (int)SerialPortCommunicationMode.None)
+            if (this.ParentForm.SystemConfig.Serial3Mode != (int)SerialMode.f0_None)
             {
                 this.ParentForm.serialPort3.BaudRate = this.ParentForm.SystemConfig.Serial3BaudRate;
                 this.ParentForm.serialPort3.Open();
@@ -2071,7 +2071,7 @@ namespace INT69DB_2A.Forms
             this.UpdateProtocolDescriptionCOM3();
 
             this.comboBoxSerial3BaudRate.SelectedIndexChanged -= new EventHandler(this.comboBoxSerial3BaudRate_SelectedIndexChanged);
-            if (this.comboBoxSerial3Mode.SelectedIndex == (int)SerialPortCommunicationMode.Printer)
+            if (this.comboBoxSerial3Mode.SelectedIndex == (int)SerialMode.f4_Printer)
             {
                 // Printer forces the first rate in the list and locks the combo; the baud rate
                 // handler is detached meanwhile. Save is enabled either way.
@@ -2098,7 +2098,7 @@ namespace INT69DB_2A.Forms
             // The menu is refreshed before it is shown. Owner must be the FormMain that owns this
             // form.
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show((int)FormID.MENU);
+            ((FormMain)this.Owner).smartForm.Show(2);
         }
         #endregion
     }

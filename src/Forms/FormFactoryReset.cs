@@ -1,4 +1,4 @@
-using INT69DB_2A.DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A_ImageDll;
 using SmartX;
 using System;

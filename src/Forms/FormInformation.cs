@@ -42,9 +42,8 @@ namespace INT69DB_2A.Forms
         private void InitializeDesign()
         {
             INT69DB_2A_ImageDll.ImageDll image = new INT69DB_2A_ImageDll.ImageDll();
-            // NONE and Korean keep the designer's Korean title; only English and Chinese replace
-            // it.
-            if (ParentForm.SystemConfig.Language == DataStore.LanguageID.NONE) { return; }      //부품설정
+            // Korean keeps the designer's Korean title; only English and Chinese replace it.
+            if (ParentForm.SystemConfig.Language == DataStore.LanguageID.Korean) { return; }      //부품설정
 
             if (ParentForm.SystemConfig.Language == DataStore.LanguageID.English)               //언어설정 => 영문 (2014.2.3 부품설정 방식변경)
             {
@@ -207,7 +206,7 @@ namespace INT69DB_2A.Forms
             bool _bContents = false;
             int _iOffset = 0;
 
-            if (ParentForm.SystemConfig.Language == DataStore.LanguageID.NONE) { _iOffset = 0; }
+            if (ParentForm.SystemConfig.Language == DataStore.LanguageID.Korean) { _iOffset = 0; }
             else { _iOffset = 6; }
 
             #region read

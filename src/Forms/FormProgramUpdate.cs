@@ -5,10 +5,8 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using INT69DB_2A.DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A.DialogForms;
-using INT69DB_2A.DeviceForms;
-using INT69DB_2A.SubForms;
 using SmartX;
 
 namespace INT69DB_2A.Forms{
@@ -212,7 +210,7 @@ namespace INT69DB_2A.Forms{
 
             Check = 0;
             PathUpdateFile = PathUSB + "UpdateFiles\\";
-            PathRunFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            PathRunFolder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath) + "\\";
             timerUpdate.Interval = 1000;                //1000=1초
             timerUpdate.Tick += new EventHandler(timerUpdate_Tick);
             timerUpdate.Enabled = true;

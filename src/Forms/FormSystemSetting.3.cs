@@ -6,7 +6,6 @@ using SmartX;
 
 using INT69DB_2A.DialogForms;
 
-using SmartX_IEC1000;
 
 
 namespace INT69DB_2A.Forms

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 namespace INT69DB_2A.Forms
 {
@@ -46,7 +46,7 @@ namespace INT69DB_2A.Forms
             // replaces them too.
             switch(this.ParentForm.SystemConfig.Language)
             {
-                case DataStore.LanguageID.Korea:
+                case DataStore.LanguageID.Korean:
                     break;
                 case DataStore.LanguageID.English:
                     labelTitle.Text = "System";

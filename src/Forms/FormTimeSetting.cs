@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using SmartX;
-using INT69DB_2A.DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A_ImageDll;
 
 namespace INT69DB_2A.Forms
