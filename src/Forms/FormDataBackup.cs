@@ -370,7 +370,7 @@ namespace INT69DB_2A.Forms
                 // shown and nothing is moved.
                 try
                 {
-                    new DirectoryInfo("하드 디스크\\").GetDirectories();
+                    new DirectoryInfo("하드 디스크/").GetDirectories();
                 }
                 catch
                 {
@@ -381,7 +381,7 @@ namespace INT69DB_2A.Forms
                 }
                 try
                 {
-                    path = "하드 디스크\\";
+                    path = "하드 디스크/";
                     DirectoryInfo info = new DirectoryInfo(this.ParentForm.PathDataBackupFolder);
                     flag = info.Exists;
                     if (!flag)

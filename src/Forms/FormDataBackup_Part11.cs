@@ -105,7 +105,7 @@ namespace INT69DB_2A.Forms
             {
                 return;
             }
-            DisPath = "하드 디스크\\";
+            DisPath = "하드 디스크/";
             DirectoryInfo Diri;
             FileInfo[] FileArr;
             List<string> FolderAllList = new List<string>();
@@ -198,12 +198,12 @@ namespace INT69DB_2A.Forms
             //파일 저장 이동
             try
             {
-                DisPath = "하드 디스크\\";
+                DisPath = "하드 디스크/";
                 // Example: serial "S1" and type Inspection give "하드
-                // 디스크\S1\Data\Inspection\yyyyMMdd_HHmmss\", with the type name taken from the
+                // 디스크/S1/Data/Inspection/yyyyMMdd_HHmmss/", with the type name taken from the
                 // enum's ToString. Because each run gets a folder named to the second, the
                 // overwrite prompt below normally appears only when a run reuses the same second.
-                copyPath = string.Format("{0}{1}\\Data\\{2}\\{3}\\", DisPath, ParentForm.SystemConfig.SerialNumber, type, System.DateTime.Now.ToString("yyyyMMdd_HHmmss"));
+                copyPath = string.Format("{0}{1}/Data/{2}/{3}/", DisPath, ParentForm.SystemConfig.SerialNumber, type, System.DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                 DirectoryInfo Diri = new DirectoryInfo(copyPath);
                 if (Diri.Exists == false)
                 {
@@ -223,7 +223,7 @@ namespace INT69DB_2A.Forms
 
                 foreach (var FileName in FileArr)
                 {
-                    folderSplit = FileName.FullName.Split('\\');
+                    folderSplit = FileName.FullName.Split('\\', '/');
                     fullPath = FileName.FullName;
                     disName = string.Format("{0}{1}", copyPath, folderSplit[folderSplit.Length - 1]);
                     if (File.Exists(disName) == true)
@@ -285,7 +285,7 @@ namespace INT69DB_2A.Forms
             {
                 return;
             }
-            DisPath = "하드 디스크\\";
+            DisPath = "하드 디스크/";
             DirectoryInfo Diri;
             FileInfo[] FileArr;
             DialogFormMessage DialogMsg;
@@ -518,7 +518,7 @@ namespace INT69DB_2A.Forms
                                 {
                                     if (tree.Nodes[i].Nodes[j].Nodes[k].Checked == true)
                                     {
-                                        NodeList.Add(string.Format("{0}\\{1}\\{2}", tree.Nodes[i].Text, tree.Nodes[i].Nodes[j].Text, tree.Nodes[i].Nodes[j].Nodes[k].Text));
+                                        NodeList.Add(string.Format("{0}/{1}/{2}", tree.Nodes[i].Text, tree.Nodes[i].Nodes[j].Text, tree.Nodes[i].Nodes[j].Nodes[k].Text));
                                     }
                                 }
                             }
@@ -561,7 +561,7 @@ namespace INT69DB_2A.Forms
                     {
                         foreach (var Month in Folders2)
                         {
-                            DirectoryInfo DirMonth = new DirectoryInfo(string.Format("{0}{1}\\{2}", ParentForm.PathDataInspectionFolder, Year, Month));
+                            DirectoryInfo DirMonth = new DirectoryInfo(string.Format("{0}{1}/{2}", ParentForm.PathDataInspectionFolder, Year, Month));
                             FileInfo[] fileDay = DirMonth.GetFiles();
                             Folders3 = DayInspectionDirectorySort(fileDay);
                             DataBackupMonth ListMonth = new DataBackupMonth(Month);
@@ -625,7 +625,7 @@ namespace INT69DB_2A.Forms
                     {
                         foreach (var Month in Folders2)
                         {
-                            DirectoryInfo DirMonth = new DirectoryInfo(string.Format("{0}{1}\\{2}", ParentForm.PathDataHistoryFolder, Year, Month));
+                            DirectoryInfo DirMonth = new DirectoryInfo(string.Format("{0}{1}/{2}", ParentForm.PathDataHistoryFolder, Year, Month));
                             FileInfo[] fileDay = DirMonth.GetFiles();
                             Folders3 = DayHistoryDirectorySort(fileDay);
                             DataBackupMonth ListMonth = new DataBackupMonth(Month);
@@ -689,7 +689,7 @@ namespace INT69DB_2A.Forms
             // thread, Invoke waits for the delegate, so a progress report cannot be matched
             // against a stale name. Output goes to the encryption folder under the bare file name,
             // so two queued sources with the same name in different months target one path.
-            string[] userName = sourceFilePath.Split('\\');
+            string[] userName = sourceFilePath.Split('\\', '/');
             string dest_path = string.Format("{0}{1}", ParentForm.PathEncryptionFolder, userName[userName.Length - 1]);
             this.UI_Invoke(() =>
             {
@@ -708,7 +708,7 @@ namespace INT69DB_2A.Forms
             // The header name is the text before the first dot plus "_h.ini". For example,
             // "a.b.csv" gives "a_h.ini", so sources sharing that stem write into one header. The
             // section is the type name of the header object.
-            string[] folderSplit = sourceFilePath.Split('\\');
+            string[] folderSplit = sourceFilePath.Split('\\', '/');
             string[] headerSplit = folderSplit[folderSplit.Length - 1].Split('.');
             string headerPath = string.Format("{0}{1}_h.ini", headerFilePath, headerSplit[0]);
             string section = header.GetType().Name;

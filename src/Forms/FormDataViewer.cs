@@ -109,7 +109,7 @@ namespace INT69DB_2A.Forms
         public List<HistoryData> ReadHistoryData(DateTime day)
         {
             List<HistoryData> list = new List<HistoryData>();
-            string path = string.Format("{0}{1:yyyy}\\{1:MM}\\H{1:yyyyMMdd}.txt", ParentForm.PathDataHistoryFolder, day);
+            string path = string.Format("{0}{1:yyyy}/{1:MM}/H{1:yyyyMMdd}.txt", ParentForm.PathDataHistoryFolder, day);
             if (File.Exists(path) == false)
             {
                 return list;

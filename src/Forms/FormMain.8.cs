@@ -47,7 +47,7 @@ namespace INT69DB_2A.Forms
                 return;
             }
             DateTime now = DateTime.Now;
-            string folder = string.Format("{0}{1:yyyy}\\{1:MM}\\", PathDataHistoryFolder, now);
+            string folder = string.Format("{0}{1:yyyy}/{1:MM}/", PathDataHistoryFolder, now);
             AppendRecord(folder, string.Format("H{0:yyyyMMdd}.txt", now), "Time\tType\tID\tEvent\tDetail\tBefore\tAfter",
                 RecordLine(now, type, SystemConfig.CurrentUser.ID, item, detail, before, after));
         }
@@ -105,7 +105,7 @@ namespace INT69DB_2A.Forms
 
         private void WriteInspectionData(DateTime now, string line)
         {
-            string folder = string.Format("{0}{1:yyyy}\\{1:MM}\\", PathDataInspectionFolder, now);
+            string folder = string.Format("{0}{1:yyyy}/{1:MM}/", PathDataInspectionFolder, now);
             AppendRecord(folder, string.Format("I{0:yyyyMMdd}_{1}.txt", now, SystemConfig.ProductNumber), ProductHeader(), line);
         }
 

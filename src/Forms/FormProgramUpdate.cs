@@ -77,16 +77,16 @@ namespace INT69DB_2A.Forms{
          /// USB버전이 맞는지 확인하는 함수
         private void CheckError()
         {
-            if (Directory.Exists("Hard Disk\\"))
-                PathUSB = "Hard Disk\\";
+            if (Directory.Exists("Hard Disk/"))
+                PathUSB = "Hard Disk/";
 
-            else if (Directory.Exists("하드 디스크\\"))
-                PathUSB = "하드 디스크\\";
+            else if (Directory.Exists("하드 디스크/"))
+                PathUSB = "하드 디스크/";
 
             else
-                PathUSB = "하드 디스크\\";
+                PathUSB = "하드 디스크/";
 
-            PathUpdateFile = PathUSB + "UpdateFiles\\";
+            PathUpdateFile = PathUSB + "UpdateFiles/";
 
             DirectoryInfo di = new DirectoryInfo(PathUSB);
             DirectoryInfo di2 = new DirectoryInfo(PathUpdateFile);
@@ -209,8 +209,8 @@ namespace INT69DB_2A.Forms{
             }
 
             Check = 0;
-            PathUpdateFile = PathUSB + "UpdateFiles\\";
-            PathRunFolder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath) + "\\";
+            PathUpdateFile = PathUSB + "UpdateFiles/";
+            PathRunFolder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath) + "/";
             timerUpdate.Interval = 1000;                //1000=1초
             timerUpdate.Tick += new EventHandler(timerUpdate_Tick);
             timerUpdate.Enabled = true;

@@ -45,8 +45,8 @@ namespace SmartX
         public int Minimum { get { return minimum; } set { minimum = value; Invalidate(); } }
         public int Maximum { get { return maximum; } set { maximum = value; Invalidate(); } }
 
-        // Keeps what it is given; painting clamps the bar to Minimum..Maximum.
-        public int Value { get { return value; } set { if (this.value != value) { this.value = value; Invalidate(); } } }
+        // Kept within Minimum..Maximum.
+        public int Value { get { return value; } set { value = Math.Max(minimum, Math.Min(maximum, value)); if (this.value != value) { this.value = value; Invalidate(); } } }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -62,8 +62,8 @@ namespace SmartX
                 : new Rectangle(0, 0, (int)(rect.Width * ratio), rect.Height);
             SmartPaint.Fill(g, BarColor1, BarColor2, bar, vertical);
             using (var pen = new Pen(OutlineColor)) g.DrawRectangle(pen, rect);
-            string text = PercentageText ? string.Format("{0}%", (int)Math.Round(ratio * 100)) : Text;
-            SmartPaint.Text(g, text, Font, ForeColor, ClientRectangle, 1, 1, false);
+            if (PercentageText)
+                SmartPaint.Text(g, string.Format("{0}%", (int)Math.Round(ratio * 100)), Font, ForeColor, ClientRectangle, 1, 1, false);
         }
     }
 }
