@@ -332,7 +332,7 @@ namespace INT69DB_2A.Controls
             String text = "";
             // A reading with no judgment leaves every label, the bar and the double icon as they
             // were.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
             text = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
@@ -393,7 +393,7 @@ namespace INT69DB_2A.Controls
             String text = "";
             // A reading with no judgment leaves every label, the bar and the double icon as they
             // were.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
             text = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);

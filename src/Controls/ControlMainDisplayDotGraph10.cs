@@ -1048,7 +1048,7 @@ namespace INT69DB_2A.Controls
 
       // 상위 시스템에 의해 제어되는 이상 무게값을 지닐 경우에는 차트값을 보류한다.
       // Hold the chart value if the weight value from PLC is abnormalyticaly value
-      if (weightData.JudgmentStatus == WeightState.HOLD)
+      if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
         return;
 
       // OverRange and UnderRange must parse as integers. This parse is outside the try, so a
@@ -1127,7 +1127,7 @@ namespace INT69DB_2A.Controls
         weightDatas.Count)
         return;
 
-      if (status == DataStore.EquipmentStatus.STOP)
+      if (status == DataStore.EquipmentStatus.Stop)
       {
         // EquipmentColumns must not exceed ten, the number of markers. Markers past
         // EquipmentColumns keep whatever visibility they had before.

@@ -332,8 +332,8 @@ namespace INT69DB_2A.Controls
 			double dCalcRange = 0;
 			double dCalcOffset = 0;
 			
-			// Only weights not judged normal are plotted; normal ones leave the chart unchanged.
-			if (weightData.JudgmentStatus == WeightJudgmentStatus.Normal) {
+			// A weight not yet judged (Empty) is not plotted and leaves the chart unchanged.
+			if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty) {
 				return;
 			}
 

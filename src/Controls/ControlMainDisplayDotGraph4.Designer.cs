@@ -472,7 +472,7 @@ namespace INT69DB_2A.Controls
             double point = 0;
             double floatPoint = 0;
             
-            if (weightData.JudgmentStatus == DataStore.JudgmentResult.Null)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }

@@ -502,7 +502,7 @@ namespace INT69DB_2A.Controls
             double num4 = 0.0;
             double num5 = 0.0;
             // Unjudged weighings add no point, so the trend does not advance for them.
-            if (weightData.JudgmentStatus != DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus != DataStore.JudgmentStatus.Empty)
             {
                 // One over-minus-under span maps to 97 chart units, and the scale starts one span
                 // below the under limit. With Under 100 and Over 110: span 10, 9.7 units per gram,

@@ -684,8 +684,8 @@ namespace INT69DB_2A.Controls
         /// </summary>
         private void UpdateDraw(SmartDraw draw, WeightData weightData)
         {
-            // A pending judgment adds no point, so the trend only advances for settled weights.
-            if (weightData.JudgmentStatus == WeightJudgmentStatus.WeightPending)
+            // An unjudged (Empty) weight adds no point, so the trend only advances for settled weights.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -754,7 +754,7 @@ namespace INT69DB_2A.Controls
                 return;
             }
 
-            if (status == DataStore.EquipmentStatus.Initial)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 // The index addresses pictureBoxWidthZeroGauge, which holds six markers, so
                 // EquipmentColumns must not exceed six.

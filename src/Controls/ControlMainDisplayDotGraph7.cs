@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using INT69DB_2A.DataStore;
+using static INT69DB_2A.DataStore;
 using INT69DB_2A.Forms;
 
 namespace INT69DB_2A.Controls
@@ -738,7 +738,7 @@ namespace INT69DB_2A.Controls
             double targetPoint = 0;
 
             // Unjudged weights are not plotted, so the chart only advances on judged samples.
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }
@@ -808,7 +808,7 @@ namespace INT69DB_2A.Controls
             }
 
             // 정지 데이터
-            if (status == EquipmentStatus.STOP)
+            if (status == EquipmentStatus.Stop)
             {
                 for (int i = 0; i < this.ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
                 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
 
-using DataStore;
+using static INT69DB_2A.DataStore;
 using SmartX;
 using Draws=SmartX.SmartDraw;
 using INT69DB_2A.Forms;
@@ -174,8 +174,8 @@ namespace INT69DB_2A.Controls
             double ratio = 0f;
             double value = 0f;
 
-            // Unknown samples are skipped, so the chart does not shift for them.
-            if (weightData.JudgmentStatus == JudgmentType.Unknown)
+            // Unjudged (Empty) samples are skipped, so the chart does not shift for them.
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }
@@ -234,7 +234,7 @@ namespace INT69DB_2A.Controls
                 return;
             }
 
-            if (status == EquipmentStatus.StopRun)
+            if (status == EquipmentStatus.Stop)
             {
                 for (int i = 0; i < ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
                 {

@@ -5,7 +5,7 @@ namespace INT69DB_2A.Controls
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DataStore;
+    using static INT69DB_2A.DataStore;
     using Forms;
     using INT69DB_2A;
     using SmartX;

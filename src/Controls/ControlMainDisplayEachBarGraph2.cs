@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
 using SmartX;
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 namespace INT69DB_2A.Controls
 {
@@ -255,7 +255,7 @@ namespace INT69DB_2A.Controls
             // entries, so weightDatas[i] below stays in range.
             if (this.ParentForm.ParentForm.SystemConfig.EquipmentColumns > weightDatas.Count) return;
             //設備停止時
-            if (status == EquipmentStatus.EquipmentStop)
+            if (status == EquipmentStatus.Stop)
             {
                 //各レーンの重量表示
                 for (int i = 0; i < this.ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
@@ -318,11 +318,11 @@ namespace INT69DB_2A.Controls
         {
             string strControlWeightValue = "";
                                     //*******************重量表示更新処理*************************************
-                //ゼロ状態の場合は、処理終了
-                if (weightData.JudgmentStatus == WeightStatus.WeightZero)
+                //未判定の場合は、処理終了
+                if (weightData.JudgmentStatus == JudgmentStatus.Empty)
                 {
-                    // A lane in the zero state keeps its previous weight, counts and bar, because
-                    // nothing below runs.
+                    // A lane with no judgment (Empty) keeps its previous weight, counts and bar,
+                    // because nothing below runs.
                     return;
                 }
 
@@ -363,10 +363,10 @@ namespace INT69DB_2A.Controls
         {
             string strControlWeightValue = "";
                                     //*******************重量表示更新処理*************************************
-                //ゼロ状態の場合は、処理終了
-                if (weightData.JudgmentStatus== WeightStatus.WeightZero)
+                //未判定の場合は、処理終了
+                if (weightData.JudgmentStatus== JudgmentStatus.Empty)
                 {
-                    // As for lane 1, the zero state leaves this lane's weight, counts and bar
+                    // As for lane 1, no judgment leaves this lane's weight, counts and bar
                     // untouched.
                     return;
                 }

@@ -472,7 +472,7 @@ namespace INT69DB_2A.Controls
             get => 
                 this.m_ParentForm;
             private set => 
-                (this.m_ParentForm = value);
+                this.m_ParentForm = value;
         }
 
         /// <summary>
@@ -644,9 +644,9 @@ namespace INT69DB_2A.Controls
             {
                 return;
             }
-            // Only while WAITING are the weight labels rewritten. In every other status just the
+            // Only while stopped are the weight labels rewritten. In every other status just the
             // zero indicators are refreshed, and the last shown weight stays on screen.
-            if (status == DataStore.EquipmentStatus.WAITING)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 string str = "";
                 for (int i = 0; i < this.ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
@@ -697,7 +697,7 @@ namespace INT69DB_2A.Controls
             string str = "";
             // A reading with no verdict is ignored, so the previous weight, counts and bar stay on
             // screen for this lane.
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -724,7 +724,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
         {
             string str = "";
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -749,7 +749,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
         {
             string str = "";
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }

@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using SmartX;
 using InModbus;
 using INT69DB_2A;
-using INT69DB_2A.Properties;
 using INT69DB_2A.Forms;
 
 namespace INT69DB_2A.Controls
@@ -1003,7 +1002,7 @@ namespace INT69DB_2A.Controls
 			
 			// A lane with no judgment yet is skipped, so its labels and bar keep the previous
 			// reading.
-			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.NULL )
+			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty )
 				return;
 
 			buff = Helper.DoubleToString( weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces );
@@ -1026,7 +1025,7 @@ namespace INT69DB_2A.Controls
 		{
 			string buff = "";
 
-			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.NULL )
+			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty )
 				return;
 
 			buff = Helper.DoubleToString( weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces );
@@ -1049,7 +1048,7 @@ namespace INT69DB_2A.Controls
 		{
 			string buff = "";
 
-			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.NULL )
+			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty )
 				return;
 
 			buff = Helper.DoubleToString( weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces );
@@ -1072,7 +1071,7 @@ namespace INT69DB_2A.Controls
 		{
 			string buff = "";
 			
-			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.NULL )
+			if( weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty )
 				return;
 
 			buff = Helper.DoubleToString( weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces );

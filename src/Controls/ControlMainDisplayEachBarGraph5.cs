@@ -1,6 +1,6 @@
 namespace INT69DB_2A.Controls
 {
-    using DataStore;
+    using static INT69DB_2A.DataStore;
     using Forms;
     using SmartX;
     using System;
@@ -1037,9 +1037,9 @@ namespace INT69DB_2A.Controls
             // controls, so EquipmentColumns above five would index past them.
             if (this.ParentForm.ParentForm.SystemConfig.EquipmentColumns <= weightDatas.Count)
             {
-                // Only a STOP status writes the weight text. Any other status updates just the
+                // Only a Stop status writes the weight text. Any other status updates just the
                 // zero markers and leaves the labels as they were.
-                if (status == INT69DB_2A.DataStore.EquipmentStatus.STOP)
+                if (status == INT69DB_2A.DataStore.EquipmentStatus.Stop)
                 {
                     for (int i = 0; i < this.ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
                     {
@@ -1097,7 +1097,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status, WeightData weightData)
         {
             string text = "";
-            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.WeightStatus.Empty)
+            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.JudgmentStatus.Empty)
             {
                 text = Helper.DoubleToString(weightData.Weight, this.ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                 if (this.labelWeightValue1.Text != text)
@@ -1124,7 +1124,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
         {
             string text = "";
-            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.WeightStatus.Empty)
+            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.JudgmentStatus.Empty)
             {
                 text = Helper.DoubleToString(weightData.Weight, this.ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                 if (this.labelWeightValue2.Text != text)
@@ -1149,7 +1149,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
         {
             string text = "";
-            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.WeightStatus.Empty)
+            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.JudgmentStatus.Empty)
             {
                 text = Helper.DoubleToString(weightData.Weight, this.ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                 if (this.labelWeightValue3.Text != text)
@@ -1174,7 +1174,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay4(DataStore.EquipmentStatus status, WeightData weightData)
         {
             string text = "";
-            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.WeightStatus.Empty)
+            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.JudgmentStatus.Empty)
             {
                 text = Helper.DoubleToString(weightData.Weight, this.ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                 if (this.labelWeightValue4.Text != text)
@@ -1199,7 +1199,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay5(DataStore.EquipmentStatus status, WeightData weightData)
         {
             string text = "";
-            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.WeightStatus.Empty)
+            if (weightData.JudgmentStatus != INT69DB_2A.DataStore.JudgmentStatus.Empty)
             {
                 text = Helper.DoubleToString(weightData.Weight, this.ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                 if (this.labelWeightValue5.Text != text)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Collections.ObjectModel;
 
 using SmartX;
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 namespace INT69DB_2A.Controls
 {
@@ -362,8 +362,8 @@ namespace INT69DB_2A.Controls
             {
                 return;
             }
-            //機器が計量中か 否か
-            if (status == EquipmentStatus.Weighting)
+            //機器が停止中か 否か
+            if (status == EquipmentStatus.Stop)
             {
                 //n個目の計量値とゼロ検出画像の表示を切り替える
                 for (int i = 0; i < ParentForm.ParentForm.SystemConfig.EquipmentColumns; ++i)
@@ -441,7 +441,7 @@ namespace INT69DB_2A.Controls
             string val;
 
             //タンク1重量データ判定結果が「計量対象外」の場合、表示を更新しない
-            if (weightData.JudgmentStatus == WeightJudgmentStatus.Disabled)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 // A Disabled lane returns before anything is written. Its weight, counters and bar
                 // keep whatever they last showed.
@@ -487,7 +487,7 @@ namespace INT69DB_2A.Controls
             string val;
 
             //タンク2重量データ判定結果が「計量対象外」の場合、表示を更新しない
-            if (weightData.JudgmentStatus == WeightJudgmentStatus.Disabled)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }
@@ -528,7 +528,7 @@ namespace INT69DB_2A.Controls
             string val;
 
             //タンク3重量データ判定結果が「計量対象外」の場合、表示を更新しない
-            if (weightData.JudgmentStatus == WeightJudgmentStatus.Disabled)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }
@@ -569,7 +569,7 @@ namespace INT69DB_2A.Controls
             string val;
 
             //タンク4重量データ判定結果が「計量対象外」の場合、表示を更新しない
-            if (weightData.JudgmentStatus == WeightJudgmentStatus.Disabled)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }
@@ -610,7 +610,7 @@ namespace INT69DB_2A.Controls
             string val;
 
             //タンク5重量データ判定結果が「計量対象外」の場合、表示を更新しない
-            if (weightData.JudgmentStatus == WeightJudgmentStatus.Disabled)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }
@@ -651,7 +651,7 @@ namespace INT69DB_2A.Controls
             string val;
 
             //タンク6重量データ判定結果が「計量対象外」の場合、表示を更新しない
-            if (weightData.JudgmentStatus == WeightJudgmentStatus.Disabled)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }

@@ -1456,9 +1456,9 @@ namespace INT69DB_2A.Controls
 		{
 			return;
 		}
-                // Only in AutoStop does the stopped weight reach the label. In any other status
+                // Only in Stop does the stopped weight reach the label. In any other status
                 // only the zero markers follow the data.
-                if (status == DataStore.EquipmentStatus.AutoStop)
+                if (status == DataStore.EquipmentStatus.Stop)
                 {
                         // Only the first EquipmentColumns lanes are updated; the remaining lanes
                         // keep what they already showed.
@@ -1522,14 +1522,14 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightData"></param>
 	public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status, WeightData weightData)
 	{
-		// A bypass result returns before anything is written, so the lane keeps its previous
+		// An unjudged (Empty) result returns before anything is written, so the lane keeps its previous
 		// weight, counts and bar.
 		string strBefore = "";
 
-		// バイパスの場合は比較を行わない
-                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Bypass)
+		// 未判定の場合は比較を行わない
+                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 {
-			return;	// バイパス判定はここには来ないが念のため
+			return;	// 未判定データは表示しない
 		}
                 // 重量値
                 strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
@@ -1563,10 +1563,10 @@ namespace INT69DB_2A.Controls
 	{
 		string strBefore = "";
 
-		// バイパスの場合は比較を行わない
-                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Bypass)
+		// 未判定の場合は比較を行わない
+                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 {
-			return;	// バイパス判定はここには来ないが念のため
+			return;	// 未判定データは表示しない
 		}
                 // 重量値
                 strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
@@ -1599,10 +1599,10 @@ namespace INT69DB_2A.Controls
 	{
 		string strBefore = "";
 
-		// バイパスの場合は比較を行わない
-                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Bypass)
+		// 未判定の場合は比較を行わない
+                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 {
-			return;	// バイパス判定はここには来ないが念のため
+			return;	// 未判定データは表示しない
 		}
                 // 重量値
                 strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
@@ -1635,10 +1635,10 @@ namespace INT69DB_2A.Controls
 	{
 		string strBefore = "";
 
-		// バイパスの場合は比較を行わない
-                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Bypass)
+		// 未判定の場合は比較を行わない
+                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 {
-			return;	// バイパス判定はここには来ないが念のため
+			return;	// 未判定データは表示しない
 		}
                 // 重量値
                 strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
@@ -1671,10 +1671,10 @@ namespace INT69DB_2A.Controls
 	{
 		string strBefore = "";
 
-		// バイパスの場合は比較を行わない
-                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Bypass)
+		// 未判定の場合は比較を行わない
+                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 {
-			return;	// バイパス判定はここには来ないが念のため
+			return;	// 未判定データは表示しない
 		}
                 // 重量値
                 strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
@@ -1707,10 +1707,10 @@ namespace INT69DB_2A.Controls
 	{
 		string strBefore = "";
 
-		// バイパスの場合は比較を行わない
-                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Bypass)
+		// 未判定の場合は比較を行わない
+                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 {
-			return;	// バイパス判定はここには来ないが念のため
+			return;	// 未判定データは表示しない
 		}
                 // 重量値
                 strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
@@ -1743,10 +1743,10 @@ namespace INT69DB_2A.Controls
 	{
 		string strBefore = "";
 
-		// バイパスの場合は比較を行わない
-                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Bypass)
+		// 未判定の場合は比較を行わない
+                if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 {
-			return;	// バイパス判定はここには来ないが念のため
+			return;	// 未判定データは表示しない
 		}
                 // 重量値
                 strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);

@@ -421,7 +421,7 @@ namespace INT69DB_2A.Controls
 
             // A reading that has not been judged leaves the whole lane unchanged, including the
             // bar and counts.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -455,7 +455,7 @@ namespace INT69DB_2A.Controls
         {
             string strValue = "";
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -489,7 +489,7 @@ namespace INT69DB_2A.Controls
         {
             string strValue = "";
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -523,7 +523,7 @@ namespace INT69DB_2A.Controls
         {
             string strValue = "";
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -557,7 +557,7 @@ namespace INT69DB_2A.Controls
         {
             string strValue = "";
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -591,7 +591,7 @@ namespace INT69DB_2A.Controls
         {
             string strValue = "";
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -625,7 +625,7 @@ namespace INT69DB_2A.Controls
         {
             string strValue = "";
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -659,7 +659,7 @@ namespace INT69DB_2A.Controls
         {
             string strValue = "";
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudge)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }

@@ -154,9 +154,9 @@ namespace INT69DB_2A.Controls
         {
             switch (status)
             {
-                case DataStore.EquipmentStatus.EquipmentRun:
+                case DataStore.EquipmentStatus.Start:
                     break;
-                case DataStore.EquipmentStatus.EquipmentStop:                    
+                case DataStore.EquipmentStatus.Stop:                    
                     break;
                 default:
                     break;
@@ -185,7 +185,7 @@ namespace INT69DB_2A.Controls
             // would make the marker depend on the machine state.
             switch (status)
             {
-                case DataStore.EquipmentStatus.EquipmentRun:
+                case DataStore.EquipmentStatus.Start:
                     for (int ColumnID = 0; ColumnID < ParentForm.ParentForm.SystemConfig.EquipmentColumns; ColumnID++)
                     {
                         // This tests Status, while the table updates test JudgmentStatus. The two
@@ -197,7 +197,7 @@ namespace INT69DB_2A.Controls
                         { CollectionPictureBoxZero[ColumnID].Visible = false; }
                     }
                     break;
-                case DataStore.EquipmentStatus.EquipmentStop:
+                case DataStore.EquipmentStatus.Stop:
                 default:
                     for (int ColumnID = 0; ColumnID < ParentForm.ParentForm.SystemConfig.EquipmentColumns; ColumnID++)
                     {
@@ -237,7 +237,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store first, then read. If the labels were read before SetValue, the column would
@@ -264,7 +264,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Must come before the label updates so the new reading shows in this redraw.
@@ -290,7 +290,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.
@@ -315,7 +315,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay4(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.
@@ -340,7 +340,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay5(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.
@@ -365,7 +365,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay6(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.
@@ -390,7 +390,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay7(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.
@@ -415,7 +415,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay8(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.
@@ -440,7 +440,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay9(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.
@@ -466,7 +466,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay10(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.WeightInvalid)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return; //无效数据不保存
 
             // Store before redrawing, as in lane 1.

@@ -282,7 +282,7 @@ namespace INT69DB_2A.Controls
                 > weightDatas.Count)
                 return;
 
-            if (status == DataStore.EquipmentStatus.Run)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 // The loop also indexes CollectionPictureBoxZero, which holds two boxes, so
                 // EquipmentColumns must not exceed 2 here.
@@ -320,9 +320,9 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status,
             WeightData weightData)
         {
-            // A reading judged None is dropped before SetValue, so it neither shifts this lane's
+            // A reading judged Empty is dropped before SetValue, so it neither shifts this lane's
             // ten-value history nor counts toward its averages, and the labels stay as they were.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
             // The value is stored before the labels are refreshed, because every label below reads
@@ -349,7 +349,7 @@ namespace INT69DB_2A.Controls
         {
             // Same rule as the Top lane. Each lane is filtered on its own, so one lane can be
             // skipped while the other updates.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
             CollectionWeightStorageItem[(int)DataStore.WeightIndex.Bottom].

@@ -326,7 +326,7 @@ namespace INT69DB_2A.Controls
                 return;
             }
             
-            if (status == DataStore.EquipmentStatus.Run)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 for (int i = 0; i < ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
                 {
@@ -371,9 +371,9 @@ namespace INT69DB_2A.Controls
 
         public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            // A reading whose judgment status is None is dropped. It is not stored, does not enter
+            // A reading whose judgment status is Empty is dropped. It is not stored, does not enter
             // either average, and the labels keep their previous values.
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.None)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -402,7 +402,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.None)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return; 
             }
@@ -428,7 +428,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightStatus.None)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }

@@ -341,7 +341,7 @@ namespace INT69DB_2A.Controls
             if (ParentForm.ParentForm.SystemConfig.EquipmentColumns > weightDatas.Count)
                 return;
 
-            if (status == DataStore.EquipmentStatus.Ready) // zero
+            if (status == DataStore.EquipmentStatus.Stop) // zero
             {
                 // EquipmentColumns must not exceed 4, the number of zero indicators. Lanes at or
                 // beyond it keep their previous visibility.
@@ -386,11 +386,11 @@ namespace INT69DB_2A.Controls
         }
 
         /// <summary>
-        /// Bypass weighings are neither stored nor shown, so they never enter either average.
+        /// Unjudged (Empty) weighings are neither stored nor shown, so they never enter either average.
         /// </summary>
         public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightJudgmentStatus.Bypass)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
 
@@ -413,7 +413,7 @@ namespace INT69DB_2A.Controls
 
         public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightJudgmentStatus.Bypass)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
             CollectionWeightStorageItem[1].SetValue(weightData.Weight);
@@ -434,7 +434,7 @@ namespace INT69DB_2A.Controls
 
         public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightJudgmentStatus.Bypass)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
             CollectionWeightStorageItem[2].SetValue(weightData.Weight);
@@ -455,7 +455,7 @@ namespace INT69DB_2A.Controls
 
         public void UpdateStartWeightDisplay4(DataStore.EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == DataStore.WeightJudgmentStatus.Bypass)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return;
 
             CollectionWeightStorageItem[3].SetValue(weightData.Weight);

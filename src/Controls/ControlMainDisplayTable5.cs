@@ -428,7 +428,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status, WeightData weightData)
         {
             /* Stop할 경우는 판정상수가 0이라 main 화면이 업데이트가 되지 않기 때문에  */
-            if (weightData.JudgmentStatus == DataStore.ProductJudgmentStatus.JudgmentNone)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 // A sample without a judgment is neither stored nor shown. It therefore doesn't
                 // enter the ten-weight or overall average, and the lane keeps its previous values.
@@ -459,7 +459,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
         {
             /* Stop할 경우는 판정상수가 0이라 main 화면이 업데이트가 되지 않기 때문에  */
-            if (weightData.JudgmentStatus == DataStore.ProductJudgmentStatus.JudgmentNone)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -486,7 +486,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
         {
             /* Stop할 경우는 판정상수가 0이라 main 화면이 업데이트가 되지 않기 때문에  */
-            if (weightData.JudgmentStatus == DataStore.ProductJudgmentStatus.JudgmentNone)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -513,7 +513,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay4(DataStore.EquipmentStatus status, WeightData weightData)
         {
             /* Stop할 경우는 판정상수가 0이라 main 화면이 업데이트가 되지 않기 때문에  */
-            if (weightData.JudgmentStatus == DataStore.ProductJudgmentStatus.JudgmentNone)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -540,7 +540,7 @@ namespace INT69DB_2A.Controls
         public void UpdateStartWeightDisplay5(DataStore.EquipmentStatus status, WeightData weightData)
         {
             /* Stop할 경우는 판정상수가 0이라 main 화면이 업데이트가 되지 않기 때문에  */
-            if (weightData.JudgmentStatus == DataStore.ProductJudgmentStatus.JudgmentNone)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using DataStore;
+using static INT69DB_2A.DataStore;
 using SmartX;
 
 namespace INT69DB_2A.Controls;
@@ -8,9 +8,9 @@ public partial class ControlMainDisplayTable7 : UserControl
 {
     public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
     {
-        // A NotJudged reading is neither stored nor shown. It leaves both averages untouched, and
+        // An unjudged (Empty) reading is neither stored nor shown. It leaves both averages untouched, and
         // the labels keep their previous values.
-        if (weightData.JudgmentStatus == JudgmentStatus.NotJudged)
+        if (weightData.JudgmentStatus == JudgmentStatus.Empty)
         {
             return;
         }
@@ -34,7 +34,7 @@ public partial class ControlMainDisplayTable7 : UserControl
 
     public void UpdateStartWeightDisplay4(DataStore.EquipmentStatus status, WeightData weightData)
     {
-        if (weightData.JudgmentStatus == JudgmentStatus.NotJudged)
+        if (weightData.JudgmentStatus == JudgmentStatus.Empty)
         {
             return;
         }
@@ -56,7 +56,7 @@ public partial class ControlMainDisplayTable7 : UserControl
 
     public void UpdateStartWeightDisplay5(DataStore.EquipmentStatus status, WeightData weightData)
     {
-        if (weightData.JudgmentStatus == JudgmentStatus.NotJudged)
+        if (weightData.JudgmentStatus == JudgmentStatus.Empty)
         {
             return;
         }
@@ -78,7 +78,7 @@ public partial class ControlMainDisplayTable7 : UserControl
 
     public void UpdateStartWeightDisplay6(DataStore.EquipmentStatus status, WeightData weightData)
     {
-        if (weightData.JudgmentStatus == JudgmentStatus.NotJudged)
+        if (weightData.JudgmentStatus == JudgmentStatus.Empty)
         {
             return;
         }
@@ -100,7 +100,7 @@ public partial class ControlMainDisplayTable7 : UserControl
 
     public void UpdateStartWeightDisplay7(DataStore.EquipmentStatus status, WeightData weightData)
     {
-        if (weightData.JudgmentStatus == JudgmentStatus.NotJudged)
+        if (weightData.JudgmentStatus == JudgmentStatus.Empty)
         {
             return;
         }

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using INT69DB_2A;
 using INT69DB_2A.Forms;
-using DataStore;
+using static INT69DB_2A.DataStore;
 
 namespace INT69DB_2A.Controls
 {
@@ -632,7 +632,7 @@ namespace INT69DB_2A.Controls
         }
         public void UpdateStartWeightDisplay1(EquipmentStatus status, WeightData weightData)
         {
-            if (weightData.JudgmentStatus == IN_JudgmentStatus.Unknown)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }
@@ -657,9 +657,9 @@ namespace INT69DB_2A.Controls
         }
         public void UpdateStartWeightDisplay2(EquipmentStatus status, WeightData weightData)
         {
-            // This follows the same rule as lane 1: an Unknown judgement leaves lane 2's stored
+            // This follows the same rule as lane 1: an Empty judgement leaves lane 2's stored
             // values and labels unchanged.
-            if (weightData.JudgmentStatus == IN_JudgmentStatus.Unknown)
+            if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
                 return;
             }

@@ -588,7 +588,7 @@ namespace INT69DB_2A.Controls
                 return;
             }
 
-            if (status == DataStore.EquipmentStatus.Run)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 // EquipmentColumns also indexes CollectionPictureBoxZero, which holds eight icons,
                 // so a value above 8 throws ArgumentOutOfRangeException here. Lanes at or past
@@ -621,6 +621,203 @@ namespace INT69DB_2A.Controls
                     }
                 }
             }
+        }
+
+        public void UpdateStartWeightDisplay(DataStore.EquipmentStatus status, Collection<WeightData> weightDatas)
+        {
+            // As in Table7 and Table10: weightDatas must hold an entry for each of the eight lanes.
+            UpdateStartWeightDisplay1(status, weightDatas[0]);
+            UpdateStartWeightDisplay2(status, weightDatas[1]);
+            UpdateStartWeightDisplay3(status, weightDatas[2]);
+            UpdateStartWeightDisplay4(status, weightDatas[3]);
+            UpdateStartWeightDisplay5(status, weightDatas[4]);
+            UpdateStartWeightDisplay6(status, weightDatas[5]);
+            UpdateStartWeightDisplay7(status, weightDatas[6]);
+            UpdateStartWeightDisplay8(status, weightDatas[7]);
+        }
+
+        public void UpdateStartWeightDisplay1(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[0].SetValue(weightData.Weight);
+            SetLabelText(label1Col1Row,CollectionWeightStorageItem[0].Weight1);
+            SetLabelText(label1Col2Row,CollectionWeightStorageItem[0].Weight2);
+            SetLabelText(label1Col3Row,CollectionWeightStorageItem[0].Weight3);
+            SetLabelText(label1Col4Row,CollectionWeightStorageItem[0].Weight4);
+            SetLabelText(label1Col5Row,CollectionWeightStorageItem[0].Weight5);
+            SetLabelText(label1Col6Row,CollectionWeightStorageItem[0].Weight6);
+            SetLabelText(label1Col7Row,CollectionWeightStorageItem[0].Weight7);
+            SetLabelText(label1Col8Row,CollectionWeightStorageItem[0].Weight8);
+            SetLabelText(label1Col9Row,CollectionWeightStorageItem[0].Weight9);
+            SetLabelText(label1Col10Row,CollectionWeightStorageItem[0].Weight10);
+            SetLabelText(label1Col5Avg,CollectionWeightStorageItem[0].WeightTenAverage());
+            SetLabelText(label1AllAvg,CollectionWeightStorageItem[0].WeightTotalAverage());
+        }
+
+        public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[1].SetValue(weightData.Weight);
+            SetLabelText(label2Col1Row,CollectionWeightStorageItem[1].Weight1);
+            SetLabelText(label2Col2Row,CollectionWeightStorageItem[1].Weight2);
+            SetLabelText(label2Col3Row,CollectionWeightStorageItem[1].Weight3);
+            SetLabelText(label2Col4Row,CollectionWeightStorageItem[1].Weight4);
+            SetLabelText(label2Col5Row,CollectionWeightStorageItem[1].Weight5);
+            SetLabelText(label2Col6Row,CollectionWeightStorageItem[1].Weight6);
+            SetLabelText(label2Col7Row,CollectionWeightStorageItem[1].Weight7);
+            SetLabelText(label2Col8Row,CollectionWeightStorageItem[1].Weight8);
+            SetLabelText(label2Col9Row,CollectionWeightStorageItem[1].Weight9);
+            SetLabelText(label2Col10Row,CollectionWeightStorageItem[1].Weight10);
+            SetLabelText(label2Col5Avg,CollectionWeightStorageItem[1].WeightTenAverage());
+            SetLabelText(label2AllAvg,CollectionWeightStorageItem[1].WeightTotalAverage());
+        }
+
+        public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[2].SetValue(weightData.Weight);
+            SetLabelText(label3Col1Row,CollectionWeightStorageItem[2].Weight1);
+            SetLabelText(label3Col2Row,CollectionWeightStorageItem[2].Weight2);
+            SetLabelText(label3Col3Row,CollectionWeightStorageItem[2].Weight3);
+            SetLabelText(label3Col4Row,CollectionWeightStorageItem[2].Weight4);
+            SetLabelText(label3Col5Row,CollectionWeightStorageItem[2].Weight5);
+            SetLabelText(label3Col6Row,CollectionWeightStorageItem[2].Weight6);
+            SetLabelText(label3Col7Row,CollectionWeightStorageItem[2].Weight7);
+            SetLabelText(label3Col8Row,CollectionWeightStorageItem[2].Weight8);
+            SetLabelText(label3Col9Row,CollectionWeightStorageItem[2].Weight9);
+            SetLabelText(label3Col10Row,CollectionWeightStorageItem[2].Weight10);
+            SetLabelText(label3Col5Avg,CollectionWeightStorageItem[2].WeightTenAverage());
+            SetLabelText(label3AllAvg,CollectionWeightStorageItem[2].WeightTotalAverage());
+        }
+
+        public void UpdateStartWeightDisplay4(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[3].SetValue(weightData.Weight);
+            SetLabelText(label4Col1Row,CollectionWeightStorageItem[3].Weight1);
+            SetLabelText(label4Col2Row,CollectionWeightStorageItem[3].Weight2);
+            SetLabelText(label4Col3Row,CollectionWeightStorageItem[3].Weight3);
+            SetLabelText(label4Col4Row,CollectionWeightStorageItem[3].Weight4);
+            SetLabelText(label4Col5Row,CollectionWeightStorageItem[3].Weight5);
+            SetLabelText(label4Col6Row,CollectionWeightStorageItem[3].Weight6);
+            SetLabelText(label4Col7Row,CollectionWeightStorageItem[3].Weight7);
+            SetLabelText(label4Col8Row,CollectionWeightStorageItem[3].Weight8);
+            SetLabelText(label4Col9Row,CollectionWeightStorageItem[3].Weight9);
+            SetLabelText(label4Col10Row,CollectionWeightStorageItem[3].Weight10);
+            SetLabelText(label4Col5Avg,CollectionWeightStorageItem[3].WeightTenAverage());
+            SetLabelText(label4AllAvg,CollectionWeightStorageItem[3].WeightTotalAverage());
+        }
+
+        public void UpdateStartWeightDisplay5(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[4].SetValue(weightData.Weight);
+            SetLabelText(label5Col1Row,CollectionWeightStorageItem[4].Weight1);
+            SetLabelText(label5Col2Row,CollectionWeightStorageItem[4].Weight2);
+            SetLabelText(label5Col3Row,CollectionWeightStorageItem[4].Weight3);
+            SetLabelText(label5Col4Row,CollectionWeightStorageItem[4].Weight4);
+            SetLabelText(label5Col5Row,CollectionWeightStorageItem[4].Weight5);
+            SetLabelText(label5Col6Row,CollectionWeightStorageItem[4].Weight6);
+            SetLabelText(label5Col7Row,CollectionWeightStorageItem[4].Weight7);
+            SetLabelText(label5Col8Row,CollectionWeightStorageItem[4].Weight8);
+            SetLabelText(label5Col9Row,CollectionWeightStorageItem[4].Weight9);
+            SetLabelText(label5Col10Row,CollectionWeightStorageItem[4].Weight10);
+            SetLabelText(label5Col5Avg,CollectionWeightStorageItem[4].WeightTenAverage());
+            SetLabelText(label5AllAvg,CollectionWeightStorageItem[4].WeightTotalAverage());
+        }
+
+        public void UpdateStartWeightDisplay6(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[5].SetValue(weightData.Weight);
+            SetLabelText(label6Col1Row,CollectionWeightStorageItem[5].Weight1);
+            SetLabelText(label6Col2Row,CollectionWeightStorageItem[5].Weight2);
+            SetLabelText(label6Col3Row,CollectionWeightStorageItem[5].Weight3);
+            SetLabelText(label6Col4Row,CollectionWeightStorageItem[5].Weight4);
+            SetLabelText(label6Col5Row,CollectionWeightStorageItem[5].Weight5);
+            SetLabelText(label6Col6Row,CollectionWeightStorageItem[5].Weight6);
+            SetLabelText(label6Col7Row,CollectionWeightStorageItem[5].Weight7);
+            SetLabelText(label6Col8Row,CollectionWeightStorageItem[5].Weight8);
+            SetLabelText(label6Col9Row,CollectionWeightStorageItem[5].Weight9);
+            SetLabelText(label6Col10Row,CollectionWeightStorageItem[5].Weight10);
+            SetLabelText(label6Col5Avg,CollectionWeightStorageItem[5].WeightTenAverage());
+            SetLabelText(label6AllAvg,CollectionWeightStorageItem[5].WeightTotalAverage());
+        }
+
+        public void UpdateStartWeightDisplay7(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[6].SetValue(weightData.Weight);
+            SetLabelText(label7Col1Row,CollectionWeightStorageItem[6].Weight1);
+            SetLabelText(label7Col2Row,CollectionWeightStorageItem[6].Weight2);
+            SetLabelText(label7Col3Row,CollectionWeightStorageItem[6].Weight3);
+            SetLabelText(label7Col4Row,CollectionWeightStorageItem[6].Weight4);
+            SetLabelText(label7Col5Row,CollectionWeightStorageItem[6].Weight5);
+            SetLabelText(label7Col6Row,CollectionWeightStorageItem[6].Weight6);
+            SetLabelText(label7Col7Row,CollectionWeightStorageItem[6].Weight7);
+            SetLabelText(label7Col8Row,CollectionWeightStorageItem[6].Weight8);
+            SetLabelText(label7Col9Row,CollectionWeightStorageItem[6].Weight9);
+            SetLabelText(label7Col10Row,CollectionWeightStorageItem[6].Weight10);
+            SetLabelText(label7Col5Avg,CollectionWeightStorageItem[6].WeightTenAverage());
+            SetLabelText(label7AllAvg,CollectionWeightStorageItem[6].WeightTotalAverage());
+        }
+
+        public void UpdateStartWeightDisplay8(DataStore.EquipmentStatus status, WeightData weightData)
+        {
+            // A reading without a judgment is neither stored nor shown.
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            {
+                return;
+            }
+
+            CollectionWeightStorageItem[7].SetValue(weightData.Weight);
+            SetLabelText(label8Col1Row,CollectionWeightStorageItem[7].Weight1);
+            SetLabelText(label8Col2Row,CollectionWeightStorageItem[7].Weight2);
+            SetLabelText(label8Col3Row,CollectionWeightStorageItem[7].Weight3);
+            SetLabelText(label8Col4Row,CollectionWeightStorageItem[7].Weight4);
+            SetLabelText(label8Col5Row,CollectionWeightStorageItem[7].Weight5);
+            SetLabelText(label8Col6Row,CollectionWeightStorageItem[7].Weight6);
+            SetLabelText(label8Col7Row,CollectionWeightStorageItem[7].Weight7);
+            SetLabelText(label8Col8Row,CollectionWeightStorageItem[7].Weight8);
+            SetLabelText(label8Col9Row,CollectionWeightStorageItem[7].Weight9);
+            SetLabelText(label8Col10Row,CollectionWeightStorageItem[7].Weight10);
+            SetLabelText(label8Col5Avg,CollectionWeightStorageItem[7].WeightTenAverage());
+            SetLabelText(label8AllAvg,CollectionWeightStorageItem[7].WeightTotalAverage());
         }
     }
 }

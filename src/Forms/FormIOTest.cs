@@ -271,9 +271,9 @@ namespace INT69DB_2A.Forms
             if (btn == null)
                 return;
             
-            // A DOWN status (the toggle just pressed on) sends value "0001" and any other status
-            // sends "0000". The Tag strings "7701" to "7716" are already four digits long.
-            if (btn.ButtonStatus == SmartButton.BUTSTATUS.Down)
+            // An UP status sends value "0001" and any other status sends "0000". The Tag strings
+            // "7701" to "7716" are already four digits long.
+            if (btn.ButtonStatus == SmartButton.BUTSTATUS.UP)
                 ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, Helper.StringZeroFillDigits4(btn.Tag.ToString()), Helper.StringZeroFillDigits4("1"));
             else
                 ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, Helper.StringZeroFillDigits4(btn.Tag.ToString()), Helper.StringZeroFillDigits4("0"));
@@ -281,9 +281,9 @@ namespace INT69DB_2A.Forms
 
         private void buttonInputRead_Click(object sender, EventArgs e)
         {
-            // A DOWN status starts polling every 500 ms, as set on the timer in the designer. Any
+            // An UP status starts polling every 500 ms, as set on the timer in the designer. Any
             // other status stops polling.
-            if (buttonInputRead.ButtonStatus == SmartButton.BUTSTATUS.Down)
+            if (buttonInputRead.ButtonStatus == SmartButton.BUTSTATUS.UP)
                 timer.Enabled = true;
             else
                 timer.Enabled = false;

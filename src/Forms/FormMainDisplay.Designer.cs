@@ -258,6 +258,7 @@ namespace INT69DB_2A.Forms
             this.pictureBoxStart.Name = "pictureBoxStart";
             this.pictureBoxStart.Size = new System.Drawing.Size(48, 48);
             this.pictureBoxStart.TabStop = false;
+            this.pictureBoxStart.Visible = false;
             this.pictureBoxStart.Click += new System.EventHandler(this.pictureBoxStart_Click);
             // 
             // pictureBoxStop
@@ -760,13 +761,13 @@ namespace INT69DB_2A.Forms
             // 
             this.smartLabel3.BackPictureBox = this.smartForm1;
             this.smartLabel3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.smartLabel3.Font = new System.Drawing.Font("새굴림", 12F, System.Drawing.FontStyle.Bold);
+            this.smartLabel3.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.smartLabel3.ForeColor = System.Drawing.Color.White;
             this.smartLabel3.Location = new System.Drawing.Point(440, 515);
             this.smartLabel3.Name = "smartLabel3";
             this.smartLabel3.Size = new System.Drawing.Size(70, 25);
             this.smartLabel3.TabIndex = 34;
-            this.smartLabel3.Text = "불량";
+            this.smartLabel3.Text = "NG";
             this.smartLabel3.TextHAlign = SmartX.SmartLabel.TextHorAlign.Center;
             this.smartLabel3.TextVAlign = SmartX.SmartLabel.TextVerAlign.Middle;
             // 
@@ -788,13 +789,13 @@ namespace INT69DB_2A.Forms
             // 
             this.smartLabel5.BackPictureBox = this.smartForm1;
             this.smartLabel5.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.smartLabel5.Font = new System.Drawing.Font("새굴림", 12F, System.Drawing.FontStyle.Bold);
+            this.smartLabel5.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             this.smartLabel5.ForeColor = System.Drawing.Color.White;
             this.smartLabel5.Location = new System.Drawing.Point(635, 488);
             this.smartLabel5.Name = "smartLabel5";
             this.smartLabel5.Size = new System.Drawing.Size(55, 25);
             this.smartLabel5.TabIndex = 36;
-            this.smartLabel5.Text = "속도";
+            this.smartLabel5.Text = "Speed";
             this.smartLabel5.TextHAlign = SmartX.SmartLabel.TextHorAlign.Center;
             this.smartLabel5.TextVAlign = SmartX.SmartLabel.TextVerAlign.Middle;
             // 
@@ -842,13 +843,13 @@ namespace INT69DB_2A.Forms
             // 
             this.labelTitleBypass.BackPictureBox = null;
             this.labelTitleBypass.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.labelTitleBypass.Font = new System.Drawing.Font("새굴림", 12F, System.Drawing.FontStyle.Bold);
+            this.labelTitleBypass.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.labelTitleBypass.ForeColor = System.Drawing.Color.White;
             this.labelTitleBypass.Location = new System.Drawing.Point(5, 14);
             this.labelTitleBypass.Name = "labelTitleBypass";
             this.labelTitleBypass.Size = new System.Drawing.Size(80, 24);
             this.labelTitleBypass.TabIndex = 39;
-            this.labelTitleBypass.Text = "바이패스";
+            this.labelTitleBypass.Text = "Bypass";
             this.labelTitleBypass.TextHAlign = SmartX.SmartLabel.TextHorAlign.Center;
             this.labelTitleBypass.TextVAlign = SmartX.SmartLabel.TextVerAlign.Middle;
             // 
@@ -863,13 +864,13 @@ namespace INT69DB_2A.Forms
             // buttonBypassDirection
             // 
             this.buttonBypassDirection.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonBypassDirection.Font = new System.Drawing.Font("새굴림", 12F, System.Drawing.FontStyle.Bold);
+            this.buttonBypassDirection.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.buttonBypassDirection.Location = new System.Drawing.Point(135, 2);
             this.buttonBypassDirection.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonBypassDirection.Name = "buttonBypassDirection";
             this.buttonBypassDirection.Size = new System.Drawing.Size(95, 48);
             this.buttonBypassDirection.TabIndex = 40;
-            this.buttonBypassDirection.Text = "방향";
+            this.buttonBypassDirection.Text = "Pass/NG";
             this.buttonBypassDirection.TextColor = System.Drawing.Color.Black;
             this.buttonBypassDirection.TextDownColor = System.Drawing.Color.White;
             this.buttonBypassDirection.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -879,13 +880,13 @@ namespace INT69DB_2A.Forms
             // buttonBypassOnce
             // 
             this.buttonBypassOnce.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonBypassOnce.Font = new System.Drawing.Font("새굴림", 12F, System.Drawing.FontStyle.Bold);
+            this.buttonBypassOnce.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.buttonBypassOnce.Location = new System.Drawing.Point(235, 2);
             this.buttonBypassOnce.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonBypassOnce.Name = "buttonBypassOnce";
             this.buttonBypassOnce.Size = new System.Drawing.Size(95, 48);
             this.buttonBypassOnce.TabIndex = 41;
-            this.buttonBypassOnce.Text = "1회";
+            this.buttonBypassOnce.Text = "Once";
             this.buttonBypassOnce.TextColor = System.Drawing.Color.Black;
             this.buttonBypassOnce.TextDownColor = System.Drawing.Color.White;
             this.buttonBypassOnce.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -895,13 +896,13 @@ namespace INT69DB_2A.Forms
             // buttonBypassRun
             // 
             this.buttonBypassRun.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonBypassRun.Font = new System.Drawing.Font("새굴림", 12F, System.Drawing.FontStyle.Bold);
+            this.buttonBypassRun.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.buttonBypassRun.Location = new System.Drawing.Point(335, 2);
             this.buttonBypassRun.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonBypassRun.Name = "buttonBypassRun";
             this.buttonBypassRun.Size = new System.Drawing.Size(90, 48);
             this.buttonBypassRun.TabIndex = 42;
-            this.buttonBypassRun.Text = "실행";
+            this.buttonBypassRun.Text = "Run";
             this.buttonBypassRun.TextColor = System.Drawing.Color.Black;
             this.buttonBypassRun.TextDownColor = System.Drawing.Color.White;
             this.buttonBypassRun.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -911,13 +912,13 @@ namespace INT69DB_2A.Forms
             // buttonSubMenu
             // 
             this.buttonSubMenu.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonSubMenu.Font = new System.Drawing.Font("새굴림", 12F, System.Drawing.FontStyle.Bold);
+            this.buttonSubMenu.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.buttonSubMenu.Location = new System.Drawing.Point(5, 545);
             this.buttonSubMenu.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonSubMenu.Name = "buttonSubMenu";
             this.buttonSubMenu.Size = new System.Drawing.Size(85, 50);
             this.buttonSubMenu.TabIndex = 43;
-            this.buttonSubMenu.Text = "바이패스";
+            this.buttonSubMenu.Text = "Bypass";
             this.buttonSubMenu.TextColor = System.Drawing.Color.Black;
             this.buttonSubMenu.TextDownColor = System.Drawing.Color.White;
             this.buttonSubMenu.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -927,13 +928,13 @@ namespace INT69DB_2A.Forms
             // buttonScaleZero
             // 
             this.buttonScaleZero.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonScaleZero.Font = new System.Drawing.Font("새굴림", 13F, System.Drawing.FontStyle.Bold);
+            this.buttonScaleZero.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Bold);
             this.buttonScaleZero.Location = new System.Drawing.Point(95, 545);
             this.buttonScaleZero.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
             this.buttonScaleZero.Name = "buttonScaleZero";
             this.buttonScaleZero.Size = new System.Drawing.Size(85, 50);
             this.buttonScaleZero.TabIndex = 44;
-            this.buttonScaleZero.Text = "영점";
+            this.buttonScaleZero.Text = "Zero";
             this.buttonScaleZero.TextColor = System.Drawing.Color.Black;
             this.buttonScaleZero.TextDownColor = System.Drawing.Color.White;
             this.buttonScaleZero.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -943,13 +944,13 @@ namespace INT69DB_2A.Forms
             // buttonClear
             // 
             this.buttonClear.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonClear.Font = new System.Drawing.Font("새굴림", 13F, System.Drawing.FontStyle.Bold);
+            this.buttonClear.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Bold);
             this.buttonClear.Location = new System.Drawing.Point(185, 545);
             this.buttonClear.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
             this.buttonClear.Name = "buttonClear";
             this.buttonClear.Size = new System.Drawing.Size(85, 50);
             this.buttonClear.TabIndex = 45;
-            this.buttonClear.Text = "클리어";
+            this.buttonClear.Text = "Clear";
             this.buttonClear.TextColor = System.Drawing.Color.Black;
             this.buttonClear.TextDownColor = System.Drawing.Color.White;
             this.buttonClear.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -959,13 +960,13 @@ namespace INT69DB_2A.Forms
             // buttonPrint
             // 
             this.buttonPrint.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonPrint.Font = new System.Drawing.Font("새굴림", 13F, System.Drawing.FontStyle.Bold);
+            this.buttonPrint.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Bold);
             this.buttonPrint.Location = new System.Drawing.Point(275, 545);
             this.buttonPrint.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonPrint.Name = "buttonPrint";
             this.buttonPrint.Size = new System.Drawing.Size(85, 50);
             this.buttonPrint.TabIndex = 46;
-            this.buttonPrint.Text = "인쇄";
+            this.buttonPrint.Text = "Print";
             this.buttonPrint.TextColor = System.Drawing.Color.Black;
             this.buttonPrint.TextDownColor = System.Drawing.Color.White;
             this.buttonPrint.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -975,13 +976,13 @@ namespace INT69DB_2A.Forms
             // buttonCut
             // 
             this.buttonCut.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonCut.Font = new System.Drawing.Font("새굴림", 13F, System.Drawing.FontStyle.Bold);
+            this.buttonCut.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Bold);
             this.buttonCut.Location = new System.Drawing.Point(365, 545);
             this.buttonCut.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
             this.buttonCut.Name = "buttonCut";
             this.buttonCut.Size = new System.Drawing.Size(85, 50);
             this.buttonCut.TabIndex = 47;
-            this.buttonCut.Text = "컷";
+            this.buttonCut.Text = "Cut";
             this.buttonCut.TextColor = System.Drawing.Color.Black;
             this.buttonCut.TextDownColor = System.Drawing.Color.White;
             this.buttonCut.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -991,14 +992,14 @@ namespace INT69DB_2A.Forms
             // buttonBarGraphForm
             // 
             this.buttonBarGraphForm.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonBarGraphForm.Font = new System.Drawing.Font("새굴림", 10F, System.Drawing.FontStyle.Bold);
+            this.buttonBarGraphForm.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             this.buttonBarGraphForm.GroupID = 1;
             this.buttonBarGraphForm.Location = new System.Drawing.Point(455, 545);
             this.buttonBarGraphForm.Mode = SmartX.SmartButton.BUTTONMODE.RADIO;
             this.buttonBarGraphForm.Name = "buttonBarGraphForm";
             this.buttonBarGraphForm.Size = new System.Drawing.Size(45, 50);
             this.buttonBarGraphForm.TabIndex = 48;
-            this.buttonBarGraphForm.Text = "막대";
+            this.buttonBarGraphForm.Text = "Bar";
             this.buttonBarGraphForm.TextColor = System.Drawing.Color.Black;
             this.buttonBarGraphForm.TextDownColor = System.Drawing.Color.White;
             this.buttonBarGraphForm.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -1008,14 +1009,14 @@ namespace INT69DB_2A.Forms
             // buttonDotGraphForm
             // 
             this.buttonDotGraphForm.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonDotGraphForm.Font = new System.Drawing.Font("새굴림", 10F, System.Drawing.FontStyle.Bold);
+            this.buttonDotGraphForm.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             this.buttonDotGraphForm.GroupID = 1;
             this.buttonDotGraphForm.Location = new System.Drawing.Point(502, 545);
             this.buttonDotGraphForm.Mode = SmartX.SmartButton.BUTTONMODE.RADIO;
             this.buttonDotGraphForm.Name = "buttonDotGraphForm";
             this.buttonDotGraphForm.Size = new System.Drawing.Size(45, 50);
             this.buttonDotGraphForm.TabIndex = 49;
-            this.buttonDotGraphForm.Text = "점";
+            this.buttonDotGraphForm.Text = "Dot";
             this.buttonDotGraphForm.TextColor = System.Drawing.Color.Black;
             this.buttonDotGraphForm.TextDownColor = System.Drawing.Color.White;
             this.buttonDotGraphForm.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -1025,14 +1026,14 @@ namespace INT69DB_2A.Forms
             // buttonTableForm
             // 
             this.buttonTableForm.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonTableForm.Font = new System.Drawing.Font("새굴림", 10F, System.Drawing.FontStyle.Bold);
+            this.buttonTableForm.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.buttonTableForm.GroupID = 1;
             this.buttonTableForm.Location = new System.Drawing.Point(549, 545);
             this.buttonTableForm.Mode = SmartX.SmartButton.BUTTONMODE.RADIO;
             this.buttonTableForm.Name = "buttonTableForm";
             this.buttonTableForm.Size = new System.Drawing.Size(45, 50);
             this.buttonTableForm.TabIndex = 50;
-            this.buttonTableForm.Text = "표";
+            this.buttonTableForm.Text = "Table";
             this.buttonTableForm.TextColor = System.Drawing.Color.Black;
             this.buttonTableForm.TextDownColor = System.Drawing.Color.White;
             this.buttonTableForm.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -1042,13 +1043,13 @@ namespace INT69DB_2A.Forms
             // buttonUser
             // 
             this.buttonUser.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonUser.Font = new System.Drawing.Font("새굴림", 13F, System.Drawing.FontStyle.Bold);
+            this.buttonUser.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Bold);
             this.buttonUser.Location = new System.Drawing.Point(597, 545);
             this.buttonUser.Mode = SmartX.SmartButton.BUTTONMODE.STAY;
             this.buttonUser.Name = "buttonUser";
             this.buttonUser.Size = new System.Drawing.Size(98, 50);
             this.buttonUser.TabIndex = 51;
-            this.buttonUser.Text = "사용자";
+            this.buttonUser.Text = "User";
             this.buttonUser.TextColor = System.Drawing.Color.Black;
             this.buttonUser.TextDownColor = System.Drawing.Color.White;
             this.buttonUser.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;
@@ -1058,13 +1059,13 @@ namespace INT69DB_2A.Forms
             // buttonMenu
             // 
             this.buttonMenu.ButtonColor = System.Drawing.Color.Gray;
-            this.buttonMenu.Font = new System.Drawing.Font("새굴림", 13F, System.Drawing.FontStyle.Bold);
+            this.buttonMenu.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Bold);
             this.buttonMenu.Location = new System.Drawing.Point(698, 545);
             this.buttonMenu.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
             this.buttonMenu.Name = "buttonMenu";
             this.buttonMenu.Size = new System.Drawing.Size(98, 50);
             this.buttonMenu.TabIndex = 52;
-            this.buttonMenu.Text = "메뉴";
+            this.buttonMenu.Text = "Menu";
             this.buttonMenu.TextColor = System.Drawing.Color.Black;
             this.buttonMenu.TextDownColor = System.Drawing.Color.White;
             this.buttonMenu.TextHAlign = SmartX.SmartButton.TextHorAlign.Center;

@@ -484,7 +484,7 @@ namespace INT69DB_2A.Forms
             this.buttonEachUnlock.GroupID = 0;
             this.buttonEachUnlock.InitVisible = true;
             this.buttonEachUnlock.Location = new System.Drawing.Point(199, 55);
-            this.buttonEachUnlock.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+            this.buttonEachUnlock.Mode = SmartX.SmartButton.BUTTONMODE.ALTERNATE;
             this.buttonEachUnlock.Name = "buttonEachUnlock";
             this.buttonEachUnlock.NestedClickEventPrevent = false;
             this.buttonEachUnlock.OutlinePixel = 1;

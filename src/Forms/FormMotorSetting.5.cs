@@ -27,7 +27,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonEachContinue_Click(object sender, EventArgs e)
         {
-            if (this.buttonEachContinue.ButtonStatus == SmartButton.BUTSTATUS.Down)
+            if (this.buttonEachContinue.ButtonStatus == SmartButton.BUTSTATUS._normal)
             {
                 // Must be an integer string. The keypad only accepts 1000 to 9999, so a tick comes
                 // every 1 to 10 seconds.
@@ -132,14 +132,14 @@ namespace INT69DB_2A.Forms
         }
 
         /// <summary>
-        /// When the button is pressed down, this sends a halt and locks the rest of the screen. The
+        /// When the button reads _normal, this sends a halt and locks the rest of the screen. The
         /// button itself stays enabled so it can undo the halt. Motor types other than 0, 1 and 2
         /// only change the screen.
         /// </summary>
         private void buttonAllUnlock_Click(object sender, EventArgs e)
         {
             string command = "";
-            if (this.buttonAllUnlock.ButtonStatus == SmartButton.BUTSTATUS.Down)
+            if (this.buttonAllUnlock.ButtonStatus == SmartButton.BUTSTATUS._normal)
             {
                 // HALT
                 if (this.ParentForm.SystemConfig.Language == DataStore.LanguageID.Czech) { this.buttonAllUnlock.Text = "Zamknout"; }
@@ -231,7 +231,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonAllContinue_Click(object sender, EventArgs e)
         {
-            if (this.buttonAllContinue.ButtonStatus == SmartButton.BUTSTATUS.Down)
+            if (this.buttonAllContinue.ButtonStatus == SmartButton.BUTSTATUS._normal)
             {
                 this.timerMotorContinuousAll.Interval = int.Parse(this.labelIntervalAll.Text);
                 this.timerMotorContinuousAll.Enabled = true;

@@ -14,15 +14,18 @@ namespace SmartX
             DOWN = 1, Down = 1, BUTDOWN = 1, DOWNBUTTON = 1, Dn = 1, CHECKED = 1, Selected = 1, On = 1, _HOT = 1, LIGHT = 1
         }
 
-        // 0: momentary (down only while pressed), 1: toggle (each click flips the status),
-        // 2: radio (a click puts it down and the siblings of its GroupID up), 3: stays down once clicked until ButtonUp().
+        // 0: momentary (down only while pressed), 1: toggle (each click flips the status, after the
+        // Click handlers ran, so they read the status the click found, unless a handler set it), 2: radio (a click puts it
+        // down and the siblings of its GroupID up), 3: stays down once clicked until ButtonUp(),
+        // 4: alternate (flips before the Click handlers run, so they read the new status).
         public enum BUTTONMODE
         {
             DOWNUP = 0, PUSH = 0, MOMENTARY = 0, Momentary = 0, NORMAL = 0, CLICK = 0, BUTTON = 0, ONE_PUSH = 0, ONETIME = 0,
             TouchOn = 0, BASE = 0, NULL = 0, IMAGE = 0, IMAGESPRITE = 0, DOWAVE = 0, CLICKTIME = 0, REPEAT = 0, Pushed = 0,
-            TOGGLE = 1, TOGGLE_2STATE = 1, ALTERNATE = 1, Alternate = 1, SWITCH = 1, LIKESWITCH = 1, CHECK = 1, CLICK_CHECK = 1,
+            TOGGLE = 1, TOGGLE_2STATE = 1, SWITCH = 1, LIKESWITCH = 1, CHECK = 1, CLICK_CHECK = 1,
             RADIO = 2, RADIOBUTTON = 2, SelectOnce = 2,
-            BUTTONMODE_3 = 3, STAY = 3, BUTTONMODE_LATCH = 3, SET = 3
+            BUTTONMODE_3 = 3, STAY = 3, BUTTONMODE_LATCH = 3, SET = 3,
+            ALTERNATE = 4, Alternate = 4
         }
 
         public enum SPECIALFUNC
@@ -94,12 +97,16 @@ namespace SmartX
             base.OnMouseUp(e);
         }
 
-        // The status is settled before the Click handlers run, so they read the new status.
         protected override void OnClick(EventArgs e)
         {
             switch ((int)Mode)
             {
                 case 1:
+                    BUTSTATUS found = status;
+                    base.OnClick(e);
+                    if (status == found) ButtonStatus = found == BUTSTATUS.Up ? BUTSTATUS.Down : BUTSTATUS.Up;
+                    return;
+                case 4:
                     ButtonStatus = status == BUTSTATUS.Up ? BUTSTATUS.Down : BUTSTATUS.Up;
                     break;
                 case 2:
