@@ -16,17 +16,19 @@ using Xunit;
 namespace INT69DB_2A.Tests
 {
     /// <summary>
-    /// The program as it starts: FormMain with its Load, on an STA thread with a message loop, in a
-    /// fresh working folder, its board link (SMARTX_COM3) connected to a board the test plays.
+    /// The program as it starts: FormMain with its Load, on the tests' UI thread, in a fresh working
+    /// folder, its board link (SMARTX_COM3) connected to a board the test plays.
     /// One instance serves every test of the "Panel" collection.
     /// </summary>
-    public sealed class Panel : IDisposable
+    public class Panel : IDisposable
     {
         public readonly Board Board = new Board();
         public FormMain Main;
-        private readonly Thread thread;
 
-        public Panel()
+        public Panel() : this(false) { }
+
+        /// <param name="part11">Saves the setting IsPart11 first, as the program then starts in Part 11 mode.</param>
+        protected Panel(bool part11)
         {
             string folder = Path.Combine(Path.GetTempPath(), "panel-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -34,17 +36,27 @@ namespace INT69DB_2A.Tests
             Environment.SetEnvironmentVariable("SMARTX_COM3", "127.0.0.1:" + Board.Port);
 
             ManualResetEvent shown = new ManualResetEvent(false);
-            thread = new Thread(() =>
+            UiThread.Run(() =>
             {
+                if (part11)
+                {
+                    using (FormMain settings = new FormMain())
+                    {
+                        foreach (string step in new[] { "DefaultSetting1", "LoadSystemConfigurationFile" })
+                        {
+                            typeof(FormMain).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, null);
+                        }
+                        settings.SystemConfig.IsPart11 = true;
+                        settings.SaveSystemConfigurationFile(settings.SystemConfig);
+                        Field<SmartX.SmartSplash>(settings, "SmartSplashProgramLoad").Finish();
+                    }
+                }
                 Main = new FormMain();
                 Main.Shown += (s, e) => shown.Set();
-                Application.Run(Main);
+                Main.Show();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
             Assert.True(shown.WaitOne(60000), "the program did not start");
-            Assert.True(WaitFor(() => Main.IsBootingComplete, 20000), "the boot handshake did not complete");
+            Assert.True(WaitFor(() => Main.IsBootingComplete, 20000), "the boot handshake did not complete: " + string.Join(" ", Board.Received));
         }
 
         public string Folder => Directory.GetCurrentDirectory();
@@ -106,23 +118,61 @@ namespace INT69DB_2A.Tests
         public void Dispose()
         {
             try { UI(() => Main.Close()); } catch { }
-            thread.Join(5000);
             Board.Dispose();
         }
+    }
+
+    /// <summary>
+    /// One STA thread with a message loop for every program the tests start: Mono's WinForms
+    /// posts to the first thread that ran one, so all of them share it.
+    /// </summary>
+    public static class UiThread
+    {
+        private static readonly Control marshal;
+
+        static UiThread()
+        {
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Control control = null;
+            Thread thread = new Thread(() =>
+            {
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            marshal = control;
+        }
+
+        public static void Run(Action action) => marshal.Invoke(action);
     }
 
     [CollectionDefinition("Panel")]
     public class PanelCollection : ICollectionFixture<Panel> { }
 
+    /// <summary>The program started in Part 11 mode (log in as admin0 / admin@0).</summary>
+    public class Part11Panel : Panel
+    {
+        public Part11Panel() : base(true) { }
+    }
+
+    [CollectionDefinition("Part11")]
+    public class Part11Collection : ICollectionFixture<Part11Panel> { }
+
     /// <summary>
     /// The main board as the test plays it: frames STX + text + checksum + ETX over the loopback
     /// the program's SmartSerialPort connects to. It runs the boot handshake (CI0, ACKs of the
-    /// 9032 and 9016 writes, the product number on the 2001 read) and records every frame.
+    /// 9032 and 9016 writes, the product number of the last 9016 on the 2001 read) and records
+    /// every frame.
     /// </summary>
     public sealed class Board : IDisposable
     {
         public readonly BlockingCollection<string> Received = new BlockingCollection<string>();
-        public int ProductNumber = 1;
+        public int ProductNumber;
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         private NetworkStream stream;
 
@@ -156,7 +206,12 @@ namespace INT69DB_2A.Tests
         {
             Received.Add(frame);
             if (frame.StartsWith("Pw000") && frame.Substring(10, 4) == "9032") SendP("PW0", "0", "9032", "0001");
-            if (frame.StartsWith("Pw000") && frame.Substring(10, 4) == "9016") SendP("PW0", "0", "9016", "0001");
+            if (frame.StartsWith("Pw000") && frame.Substring(10, 4) == "9016")
+            {
+                // The product parameters end with the product number the board then holds.
+                ProductNumber = int.Parse(frame.Substring(frame.Length - 6, 4));
+                SendP("PW0", "0", "9016", "0001");
+            }
             if (frame.StartsWith("Pr000") && frame.Substring(10, 4) == "2001") SendP("PR0", "0", "2001", ProductNumber.ToString("D4"));
         }
 
