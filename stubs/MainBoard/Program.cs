@@ -114,7 +114,7 @@ namespace MainBoard
             }
         }
 
-        /// <summary>Every few hundred ms: SR0 results while running, SN0 idle weights while stopped, SC0 while calibrating, SG0 in judgment mode.</summary>
+        /// <summary>Every few hundred ms: SR0 results while running, SN0 (SF0 in judgment mode) idle weights while stopped, SC0 while calibrating, SG0 in judgment mode.</summary>
         static void Tick()
         {
             while (true)
@@ -140,7 +140,8 @@ namespace MainBoard
                     else
                     {
                         for (int i = 0; i < columns; i++) blocks.Append((zero[i] == 0 ? WeightZero : WeightEmpty) + Block(zero[i]));
-                        SendS("SN0", "Z", blocks.ToString());
+                        // In judgment mode the system-setting screen takes the idle weights as SF0.
+                        SendS(graphLane >= 0 ? "SF0" : "SN0", "Z", blocks.ToString());
                     }
                     // SC0 goes on a little after the last lane is back to normal, so the screen shows its weight.
                     if (calibrationMode || calLinger > 0)
