@@ -223,10 +223,12 @@ namespace INT69DB_2A.Tests
         public void SendS(string command, string id, string data) =>
             Send(command + "00" + id + data.Length.ToString("D4") + data);
 
-        public void Send(string body)
+        public void Send(string body) => SendRaw(body + (body.Sum(c => (int)c) & 0xFF).ToString("X2"));
+
+        /// <summary>A frame as given, its checksum included (or wrong).</summary>
+        public void SendRaw(string frame)
         {
-            int sum = body.Sum(c => (int)c);
-            byte[] bytes = Encoding.ASCII.GetBytes("\x02" + body + (sum & 0xFF).ToString("X2") + "\x03");
+            byte[] bytes = Encoding.ASCII.GetBytes("\x02" + frame + "\x03");
             while (stream == null) Thread.Sleep(20);
             lock (this) stream.Write(bytes, 0, bytes.Length);
         }

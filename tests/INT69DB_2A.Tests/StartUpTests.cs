@@ -17,6 +17,9 @@ namespace INT69DB_2A.Tests
             Assert.True(File.Exists("SD Card/SystemFile2/ProductItem.int"));
             Assert.True(panel.UI(() => panel.Main.ChildFormMainDisplay.Visible));
             Assert.Equal(DataStore.FormStore.FormMainDisplay, panel.UI(() => panel.Main.SystemConfig.CurrentForm));
+            // The product number the board holds replaces the "**" shown until the boot completes.
+            Assert.True(Panel.WaitFor(() => panel.UI(() => Panel.Field<SmartX.SmartButton>(panel.Main.ChildFormMainDisplay, "buttonProductNo").Text
+                == panel.Main.SystemConfig.ProductNumber.ToString())));
         }
     }
 }
