@@ -1193,6 +1193,7 @@ namespace INT69DB_2A.Forms
             this.treeViewHistory.Name = "treeViewHistory";
             this.treeViewHistory.Size = new System.Drawing.Size(229, 349);
             this.treeViewHistory.TabIndex = 3;
+            this.treeViewHistory.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewHistory_AfterSelect);
             // 
             // buttonHistoryBackup
             // 
@@ -1273,6 +1274,7 @@ namespace INT69DB_2A.Forms
             this.treeViewInspection.Name = "treeViewInspection";
             this.treeViewInspection.Size = new System.Drawing.Size(229, 349);
             this.treeViewInspection.TabIndex = 2;
+            this.treeViewInspection.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewInspection_AfterSelect);
             // 
             // buttonInspectionBackup
             // 

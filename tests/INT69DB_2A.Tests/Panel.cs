@@ -115,9 +115,24 @@ namespace INT69DB_2A.Tests
             return condition();
         }
 
+        /// <summary>
+        /// Closes the program and takes its handlers off the user manager's and encryption
+        /// library's static events, so a program started later hears them alone.
+        /// </summary>
         public void Dispose()
         {
             try { UI(() => Main.Close()); } catch { }
+            foreach (Type library in new[] { typeof(Part11_UserManager.UserManager), typeof(Part11_Encryption.Encryption) })
+            {
+                foreach (FieldInfo field in library.GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
+                {
+                    Delegate handlers = (Delegate)field.GetValue(null);
+                    if (handlers != null)
+                    {
+                        field.SetValue(null, handlers.GetInvocationList().Where(h => h.Target != Main).Aggregate((Delegate)null, Delegate.Combine));
+                    }
+                }
+            }
             Board.Dispose();
         }
     }

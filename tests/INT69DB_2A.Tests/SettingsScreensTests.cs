@@ -380,7 +380,10 @@ namespace INT69DB_2A.Tests
             var update = Main.ChildFormProgramUpdate;
             // The checks made before the page shows, called directly: the menu's extra ShowForm
             // would load the page, and its job would then run on an empty update.
-            if (Directory.Exists("Hard Disk")) Directory.Delete("Hard Disk", true);
+            foreach (string stick in new[] { "Hard Disk", "하드 디스크" })
+            {
+                if (Directory.Exists(stick)) Directory.Delete(stick, true);
+            }
             Assert.Equal(new[] { "Error 01_05" }, Answer(() => update.DisplayRefresh()));
             Directory.CreateDirectory("Hard Disk");
             Assert.Equal(new[] { "Error 01_09" }, Answer(() => update.DisplayRefresh()));
