@@ -743,9 +743,10 @@ namespace INT69DB_2A.Forms
             SendData.Append(Helper.StringZeroFillDigits7(DummyProductItem.OverRange));
             SendData.Append(Helper.StringZeroFillDigits7(DummyProductItem.TareRange));
 
-            DummyString = Helper.DoubleToString(DummyJudgmentSetItem.DynamicCorrection, 7);
+            DummyString = Helper.DoubleToString(DummyJudgmentSetItem.DynamicCorrection, 6);
             // Helper.DoubleToString output has its decimal point removed, so the board gets digits
-            // only and must apply the scale itself. Changing the 7 in the call changes that scale.
+            // only and must apply the scale itself. Six decimals fill the seven-digit field, as the
+            // 5006 write from the system setting screen does ("1.250000" becomes "1250000").
             DummyString = DummyString.Replace(".", "");
             SendData.Append(Helper.StringZeroFillDigits7(DummyString)); //Dynamic
             SendData.Append(Helper.StringZeroFillDigits4(DummyJudgmentSetItem.Filter.ToString()));

@@ -192,6 +192,20 @@ namespace INT69DB_2A.Tests
         }
 
         [Fact]
+        public void ProductParametersFillTheirFixedFieldsUpToTheProductNumber()
+        {
+            panel.Board.Clear();
+            int product = panel.UI(() => Main.SystemConfig.ProductNumber);
+            panel.UI(() => Main.TransferProductParameter(product));
+            string frame = panel.Board.Next("Pw000");
+            string data = frame.Substring(14, frame.Length - 16);
+            // Three ranges and the dynamic correction of 7 digits, then 23 fields of 4.
+            Assert.Equal(4 * 7 + 23 * 4, data.Length);
+            Assert.Equal(product.ToString("D4"), data.Substring(data.Length - 4));
+            Assert.Matches("^[0-9]{7}$", data.Substring(21, 7));
+        }
+
+        [Fact]
         public void APw0WithData0000IsANakAndStopsTheHandshake()
         {
             panel.Board.Clear();
