@@ -373,6 +373,9 @@ namespace INT69DB_2A.Forms
                 var formDialog = new DialogFormYesNo(this.ParentForm.SystemConfig.Language, 12);
                 if (formDialog.ShowDialog() == DialogResult.Yes)
                 {
+                    // The user manager ends the session too, as the automatic log-out does, so its
+                    // countdown stops.
+                    UserManager.UserManager_UserLogout();
                     this.Logout();
                 }
             }

@@ -898,7 +898,7 @@ namespace INT69DB_2A.Forms
             this.buttonBypassRun.ButtonColor = System.Drawing.Color.Gray;
             this.buttonBypassRun.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.buttonBypassRun.Location = new System.Drawing.Point(335, 2);
-            this.buttonBypassRun.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+            this.buttonBypassRun.Mode = SmartX.SmartButton.BUTTONMODE.MOMENTARY;
             this.buttonBypassRun.Name = "buttonBypassRun";
             this.buttonBypassRun.Size = new System.Drawing.Size(90, 48);
             this.buttonBypassRun.TabIndex = 42;

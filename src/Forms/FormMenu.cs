@@ -206,14 +206,15 @@ namespace INT69DB_2A.Forms
 
         private void buttonUpdate_Click(object sender, EventArgs e)
         {
+            // CheckError shows the update page itself, only when the USB holds update files.
             ParentForm.ChildFormProgramUpdate.DisplayRefresh();
-            ShowForm(FormStore.FormProgramUpdate);
         }
 
         private void buttonInitialization_Click(object sender, EventArgs e)
         {
-            ParentForm.ChildFormFactoryInitialize.DisplayRefresh();
+            // The page shows its wait label first; its timer1 runs the reset (DisplayRefresh).
             ShowForm(FormStore.FormFactory);
+            ParentForm.ChildFormFactoryInitialize.timer1.Enabled = true;
         }
 
         private void buttonEquipment_Click(object sender, EventArgs e)

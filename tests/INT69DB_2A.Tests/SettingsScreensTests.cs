@@ -368,7 +368,8 @@ namespace INT69DB_2A.Tests
             string[] before = Directory.GetFiles("SD Card/SystemFile2").Select(Path.GetFileName).ToArray();
             Menu("buttonInitialization");
             var screen = Main.ChildFormFactoryInitialize;
-            Assert.True(panel.UI(() => screen.labelResetRestart.Visible && !screen.labelResetWait.Visible && screen.progressBarResetBar.Value == 100));
+            // The page's timer runs the reset once the page shows.
+            Assert.True(Panel.WaitFor(() => panel.UI(() => screen.labelResetRestart.Visible && !screen.labelResetWait.Visible && screen.progressBarResetBar.Value == 100)));
             string[] archived = Directory.GetFiles("SD Card/RemoveFile").Select(Path.GetFileName).ToArray();
             Assert.All(before, name => Assert.Contains(archived, a => a.Length == 14 + name.Length && a.EndsWith(name)));
             Assert.Equal("Product 3 8", Product(3).Name + " " + Judgment(1000).Filter);
@@ -408,6 +409,7 @@ namespace INT69DB_2A.Tests
             Assert.Equal("new program", File.ReadAllText(copy + "INT69DB_2A.exe"));
             Assert.Contains(Directory.GetFiles("SD Card/RemoveFile"), f => f.EndsWith("INT69DB_2A.exe") && new FileInfo(f).Length > 1000);
             Assert.True(File.Exists(program + "INT69DB_2A.exe"));
+            Directory.Delete("Hard Disk", true);
         }
     }
 }
