@@ -222,6 +222,11 @@ namespace INT69DB_2A
             Packer = 1, SideSorter = 2
         }
 
+        public enum EthernetOperationMode
+        {
+            None, Server, Client
+        }
+
         /// <summary>
         /// Board message codes: each value is the number in its name, the code DialogFormMessage
         /// is given.

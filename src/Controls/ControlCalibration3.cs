@@ -136,7 +136,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine3.GroupID = 0;
 			this.buttonLine3.InitVisible = true;
 			this.buttonLine3.Location = new System.Drawing.Point(557, 41);
-			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
 			this.buttonLine3.Name = "buttonLine3";
 			this.buttonLine3.NestedClickEventPrevent = false;
 			this.buttonLine3.RepeatInterval = 200;
@@ -163,7 +163,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine2.GroupID = 0;
 			this.buttonLine2.InitVisible = true;
 			this.buttonLine2.Location = new System.Drawing.Point(325, 41);
-			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
 			this.buttonLine2.Name = "buttonLine2";
 			this.buttonLine2.NestedClickEventPrevent = false;
 			this.buttonLine2.RepeatInterval = 200;
@@ -190,7 +190,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine1.GroupID = 0;
 			this.buttonLine1.InitVisible = true;
 			this.buttonLine1.Location = new System.Drawing.Point(93, 40);
-			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
 			this.buttonLine1.Name = "buttonLine1";
 			this.buttonLine1.NestedClickEventPrevent = false;
 			this.buttonLine1.RepeatInterval = 200;
@@ -609,8 +609,8 @@ namespace INT69DB_2A.Controls
 		}
 
 		/// <summary>
-		/// This puts every lane button in the UP state, so no lane is selected and no lane
-		/// receives commands until it is pressed down.
+		/// This puts every lane button in the UP state. The rest of this control treats UP as a
+		/// selected lane, so after construction every lane receives commands.
 		/// </summary>
 		public void DisplayRefresh()
 		{
@@ -626,7 +626,7 @@ namespace INT69DB_2A.Controls
 
 		/// <summary>
 		/// Prompts are appended without clearing the help list. The command goes only to lanes
-		/// whose button is DOWN.
+		/// whose button is UP.
 		/// </summary>
 		public void CalibrationBalance()
 		{
@@ -653,7 +653,7 @@ namespace INT69DB_2A.Controls
 			// Lane buttons stay enabled here, unlike in CalibrationStart.
 			foreach (SmartButton item in CollectionButtonLine)
 			{
-				if (item.ButtonStatus == SmartButton.BUTSTATUS.Down)
+				if (item.ButtonStatus == SmartButton.BUTSTATUS.UP)
 				{
 					ParentForm.ParentForm.TransferData(CommunicationCommand.CalibrationBalance, item.Tag.ToString());
 				}
@@ -688,7 +688,7 @@ namespace INT69DB_2A.Controls
 			// again.
 			foreach (SmartButton item in CollectionButtonLine)
 			{
-				if (item.ButtonStatus == SmartButton.BUTSTATUS.Down)
+				if (item.ButtonStatus == SmartButton.BUTSTATUS.UP)
 				{
 					ParentForm.ParentForm.TransferData(CommunicationCommand.CalibrationStart, item.Tag.ToString());
 				}
@@ -718,7 +718,7 @@ namespace INT69DB_2A.Controls
 			// Cancel is sent only to selected lanes, but every lane button is enabled again.
 			foreach (SmartButton item in CollectionButtonLine)
 			{
-				if (item.ButtonStatus == SmartButton.BUTSTATUS.Down)
+				if (item.ButtonStatus == SmartButton.BUTSTATUS.UP)
 				{
 					ParentForm.ParentForm.TransferData(CommunicationCommand.CalibrationCancel, item.Tag.ToString());
 				}
@@ -760,7 +760,7 @@ namespace INT69DB_2A.Controls
 			}
 			for (int i = 0; i < CollectionLabelWeight.Count; i++)
 			{
-				if (CollectionButtonLine[i].ButtonStatus == SmartButton.BUTSTATUS.Down)
+				if (CollectionButtonLine[i].ButtonStatus == SmartButton.BUTSTATUS.UP)
 				{
 					UpdateLabelWeight(i, CollectionLabelWeight[i], CollectionLabelADC[i], weights[i], true);
 				}
@@ -772,7 +772,7 @@ namespace INT69DB_2A.Controls
 		}
 
 		/// <summary>
-		/// rbChecked is true when the lane's button is DOWN. Prompts and button states change only
+		/// rbChecked is true when the lane's button is UP. Prompts and button states change only
 		/// for such lanes, while readings in CalNomal, CalFinish and CalError are shown for every
 		/// lane.
 		/// </summary>

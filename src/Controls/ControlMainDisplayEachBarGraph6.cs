@@ -391,7 +391,7 @@ namespace INT69DB_2A.Controls
                     }
                 }
             }
-            else //計量中でない場合、
+            else //計量中の場合、
             {
                 //n個目の重量値区分のゼロ画像のみ制御する
                 for (int i = 0; i < ParentForm.ParentForm.SystemConfig.EquipmentColumns; ++i)
@@ -399,7 +399,7 @@ namespace INT69DB_2A.Controls
                     //ゼロ画像表示
                     if (weightDatas[i].Status == WeightStatus.WeightZero)
                     {
-                        // Outside weighing only the zero indicator is updated. The weight labels
+                        // While weighing only the zero indicator is updated. The weight labels
                         // keep the last value shown.
                         CollectionPictureBoxZero[i].Visible = true;
                     }
@@ -443,7 +443,7 @@ namespace INT69DB_2A.Controls
             //タンク1重量データ判定結果が「計量対象外」の場合、表示を更新しない
             if (weightData.JudgmentStatus == JudgmentStatus.Empty)
             {
-                // A Disabled lane returns before anything is written. Its weight, counters and bar
+                // An Empty lane returns before anything is written. Its weight, counters and bar
                 // keep whatever they last showed.
                 return;
             }

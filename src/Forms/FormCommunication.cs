@@ -124,7 +124,7 @@ namespace INT69DB_2A.Forms
             // target and method match.
             this.comboBoxOperationMode.SelectedIndexChanged -= new EventHandler(this.comboBoxOperationMode_SelectedIndexChanged);
             // Item positions are the stored values. The selected index is saved as
-            // EthernetOperationMode and compared with 1 (Server) and 2 (Client), so
+            // EthernetOperationMode and compared with EthernetOperationMode.Server and Client, so
             // index 0 ("-") means no Ethernet link. Reordering these items changes the meaning of
             // existing configuration files.
             this.comboBoxOperationMode.Items.Add("-");
@@ -251,7 +251,7 @@ namespace INT69DB_2A.Forms
             this.buttonStop.Enabled = true;
             this.buttonTestSend.Enabled = true;
 
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
             {
                 /// TCP서버로 OP 기다림 
                 /// 2020.09.28 서버IP ADDR이 0일 시 서버 초기화 시키지 않음.
@@ -278,7 +278,7 @@ namespace INT69DB_2A.Forms
                     this.ParentForm.ChildFormMainDisplay.TimerServer(true);
                 }
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
             {
                 /// 연결하려는 Server IP로 Client Thread 시작
                 this.ParentForm.EthernetClientConnect();
@@ -291,7 +291,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void EthernetStop()
         {
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
             {
                 this.timerServer.Enabled = false;
                 this.ParentForm.EthernetServerStop();
@@ -300,7 +300,7 @@ namespace INT69DB_2A.Forms
                     this.labelServerStatus.Text = ">Stop";
                 }
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
             {
                 /// 연결한 Server 해제
                 this.ParentForm.EthernetClientDisconnect();
@@ -381,7 +381,7 @@ namespace INT69DB_2A.Forms
                 }
                 /// 2019.11.24 수신처리 모드 추가
                 /// 서버
-                if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)        
+                if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)        
                 {
                     // In server mode the same frame goes to every connected client; with a null
                     // client list nothing is sent. Operation mode 0 sends nothing over Ethernet.
@@ -394,7 +394,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// 클라이언트
-                else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+                else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
                 {
                     this.ParentForm.EthernetSendMessage(SendMessage);
                 }
@@ -479,7 +479,7 @@ namespace INT69DB_2A.Forms
                 }
                 /// 2019.11.24 수신처리 모드 추가
                 /// 서버
-                if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
+                if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
                 {
                     if (this.ParentForm.smartTCPMultiServer.ClientInfoList != null)
                     {
@@ -490,7 +490,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
                 /// 클라이언트
-                else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+                else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
                 {
                     this.ParentForm.EthernetSendMessage(SendMessage);
                 }
@@ -970,7 +970,7 @@ namespace INT69DB_2A.Forms
 
 
             /// 이더넷 통신 연결모드
-            if (this.comboBoxOperationMode.SelectedIndex == 1)
+            if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Server)
             {
                 this.buttonStart.Enabled = true;
                 this.buttonStop.Enabled = true;
@@ -996,7 +996,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (this.comboBoxOperationMode.SelectedIndex == 2)
+            else if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Client)
             {
                 this.buttonStart.Enabled = true;
                 this.buttonStop.Enabled = true;
@@ -1111,11 +1111,11 @@ namespace INT69DB_2A.Forms
 
             // bufferBefore is read from SystemConfig before it is overwritten below, so the
             // history entry holds both the old and the new mode.
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
             {
                 bufferBefore = "Server";
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
             {
                 bufferBefore = "Client";
             }
@@ -1127,7 +1127,7 @@ namespace INT69DB_2A.Forms
             // Choosing Server only drops a client connection; the server itself is started by the
             // Start button or by DisplayRefresh. Choosing Client stops the server and any old
             // connection without connecting. Mode 0 stops both and resets the status labels.
-            if (this.comboBoxOperationMode.SelectedIndex == 1)
+            if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Server)
             {
                 /* Client Thread 종료 */
                 this.ParentForm.EthernetClientDisconnect();
@@ -1136,7 +1136,7 @@ namespace INT69DB_2A.Forms
                 this.buttonStop.Enabled = true;
                 this.buttonTestSend.Enabled = true;
             }
-            else if (this.comboBoxOperationMode.SelectedIndex == 2)
+            else if (this.comboBoxOperationMode.SelectedIndex == (int)DataStore.EthernetOperationMode.Client)
             {
                 this.labelServerStatus.Text = "-";
 
@@ -1171,14 +1171,14 @@ namespace INT69DB_2A.Forms
             }
 
             // The combo index is stored as the mode, so the item order must follow
-            // 0 none, 1 server, 2 client.
+            // EthernetOperationMode.
             this.ParentForm.SystemConfig.EthernetOperationMode = this.comboBoxOperationMode.SelectedIndex;
 
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
             {
                 bufferAfter = "Server";
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
             {
                 bufferAfter = "Client";
             }
@@ -1717,13 +1717,13 @@ namespace INT69DB_2A.Forms
             // Disabled first, so the button cannot run again while the link is stopped and
             // restarted.
             this.buttonTcpSave1.Enabled = false;
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
             {
                 // The running link is stopped before the new address is applied and started again
                 // after SetApply.
                 this.ParentForm.EthernetServerStop();
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
             {
                 this.ParentForm.EthernetClientDisconnect();
             }
@@ -1764,12 +1764,12 @@ namespace INT69DB_2A.Forms
             this.ParentForm.smartConfigs.IPSettings.Save();
             this.ParentForm.smartConfigs.IPSettings.SetApply();
 
-            if (this.ParentForm.SystemConfig.EthernetOperationMode == 1)
+            if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
             {
                 /* TCP서버로 OP 기다림 */
                 this.ParentForm.EthernetServerStart();
             }
-            else if (this.ParentForm.SystemConfig.EthernetOperationMode == 2)
+            else if (this.ParentForm.SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
             {
                 /* 연결하려는 Server IP로 Client Thread 시작 */
                 this.ParentForm.EthernetClientConnect();

@@ -119,6 +119,31 @@ namespace INT69DB_2A.Tests
         }
 
         [Fact]
+        public void CalibrationStartOnThreeLanesGoesToEveryLane()
+        {
+            FormCalibration shown = Main.ChildFormCalibration;
+            int columns = panel.UI(() => Main.SystemConfig.EquipmentColumns);
+            // The screen as FormMain builds it for 3 lanes, whose push buttons stay up: every lane is selected.
+            FormCalibration form = panel.UI(() => { Main.SystemConfig.EquipmentColumns = 3; return Main.ChildFormCalibration = new FormCalibration(Main); });
+            try
+            {
+                panel.UI(() => form.DisplayRefresh());
+                panel.Board.Clear();
+                panel.Click(Panel.Field<ControlCalibration3>(form, "ChildControl3").buttonLine2);
+                panel.Click(C(form, "buttonStart"));
+                Sent("Ccs00A");
+                Sent("Ccs00B");
+                Sent("Ccs00C");
+            }
+            finally
+            {
+                panel.UI(() => { Main.SystemConfig.EquipmentColumns = columns; Main.ChildFormCalibration = shown; });
+                Back(form);
+                panel.UI(() => form.Dispose());
+            }
+        }
+
+        [Fact]
         public void ConfigurationShowsTheZeroAndOptionParametersAndEachLaneValueTheBoardReports()
         {
             FormConfiguration form = Main.ChildFormConfiguration;
