@@ -372,7 +372,7 @@ namespace INT69DB_2A.Controls
 			int i = 0;
 			for (i = 0; i < CollectionLabelWeight.Count; i++)
 			{
-				// A lane counts as selected while its button is down. Only selected lanes
+				// A lane counts as selected while its button is held down. Only selected lanes
 				// change the help text and the button states; every lane still gets its weight and
 				// converter text updated.
 				if (CollectionButtonLine[i].ButtonStatus == SmartButton.BUTSTATUS.BUTDOWN)
@@ -747,7 +747,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine1.GroupID = 0;
 			this.buttonLine1.InitVisible = true;
 			this.buttonLine1.Location = new System.Drawing.Point(15, 13);
-			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine1.Name = "buttonLine1";
 			this.buttonLine1.NestedClickEventPrevent = false;
 			this.buttonLine1.OutlinePixel = 1;
@@ -779,7 +779,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine6.GroupID = 0;
 			this.buttonLine6.InitVisible = true;
 			this.buttonLine6.Location = new System.Drawing.Point(15, 162);
-			this.buttonLine6.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine6.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine6.Name = "buttonLine6";
 			this.buttonLine6.NestedClickEventPrevent = false;
 			this.buttonLine6.OutlinePixel = 1;
@@ -887,7 +887,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine7.GroupID = 0;
 			this.buttonLine7.InitVisible = true;
 			this.buttonLine7.Location = new System.Drawing.Point(170, 162);
-			this.buttonLine7.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine7.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine7.Name = "buttonLine7";
 			this.buttonLine7.NestedClickEventPrevent = false;
 			this.buttonLine7.OutlinePixel = 1;
@@ -995,7 +995,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine2.GroupID = 0;
 			this.buttonLine2.InitVisible = true;
 			this.buttonLine2.Location = new System.Drawing.Point(170, 13);
-			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine2.Name = "buttonLine2";
 			this.buttonLine2.NestedClickEventPrevent = false;
 			this.buttonLine2.OutlinePixel = 1;
@@ -1103,7 +1103,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine8.GroupID = 0;
 			this.buttonLine8.InitVisible = true;
 			this.buttonLine8.Location = new System.Drawing.Point(325, 162);
-			this.buttonLine8.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine8.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine8.Name = "buttonLine8";
 			this.buttonLine8.NestedClickEventPrevent = false;
 			this.buttonLine8.OutlinePixel = 1;
@@ -1211,7 +1211,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine3.GroupID = 0;
 			this.buttonLine3.InitVisible = true;
 			this.buttonLine3.Location = new System.Drawing.Point(325, 13);
-			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine3.Name = "buttonLine3";
 			this.buttonLine3.NestedClickEventPrevent = false;
 			this.buttonLine3.OutlinePixel = 1;
@@ -1319,7 +1319,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine9.GroupID = 0;
 			this.buttonLine9.InitVisible = true;
 			this.buttonLine9.Location = new System.Drawing.Point(480, 162);
-			this.buttonLine9.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine9.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine9.Name = "buttonLine9";
 			this.buttonLine9.NestedClickEventPrevent = false;
 			this.buttonLine9.OutlinePixel = 1;
@@ -1427,7 +1427,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine4.GroupID = 0;
 			this.buttonLine4.InitVisible = true;
 			this.buttonLine4.Location = new System.Drawing.Point(480, 13);
-			this.buttonLine4.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine4.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine4.Name = "buttonLine4";
 			this.buttonLine4.NestedClickEventPrevent = false;
 			this.buttonLine4.OutlinePixel = 1;
@@ -1535,7 +1535,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine10.GroupID = 0;
 			this.buttonLine10.InitVisible = true;
 			this.buttonLine10.Location = new System.Drawing.Point(635, 162);
-			this.buttonLine10.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine10.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine10.Name = "buttonLine10";
 			this.buttonLine10.NestedClickEventPrevent = false;
 			this.buttonLine10.OutlinePixel = 1;
@@ -1643,7 +1643,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine5.GroupID = 0;
 			this.buttonLine5.InitVisible = true;
 			this.buttonLine5.Location = new System.Drawing.Point(635, 13);
-			this.buttonLine5.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
+			this.buttonLine5.Mode = SmartX.SmartButton.BUTTONMODE.DOWNUP;
 			this.buttonLine5.Name = "buttonLine5";
 			this.buttonLine5.NestedClickEventPrevent = false;
 			this.buttonLine5.OutlinePixel = 1;

@@ -18,12 +18,14 @@ namespace SmartX
         // Click handlers ran, so they read the status the click found, unless a handler set it), 2: radio (a click puts it
         // down and the siblings of its GroupID up), 3: stays down once clicked until ButtonUp(),
         // 4: alternate (flips before the Click handlers run, so they read the new status).
+        // DOWNUP is a toggle (ten-lane calibration keeps a lane selected while its button is down), SWITCH a
+        // radio (the motor screen addresses only the line clicked last).
         public enum BUTTONMODE
         {
-            DOWNUP = 0, PUSH = 0, MOMENTARY = 0, Momentary = 0, NORMAL = 0, CLICK = 0, BUTTON = 0, ONE_PUSH = 0, ONETIME = 0,
+            PUSH = 0, MOMENTARY = 0, Momentary = 0, NORMAL = 0, CLICK = 0, BUTTON = 0, ONE_PUSH = 0, ONETIME = 0,
             TouchOn = 0, BASE = 0, NULL = 0, IMAGE = 0, IMAGESPRITE = 0, DOWAVE = 0, CLICKTIME = 0, REPEAT = 0, Pushed = 0,
-            TOGGLE = 1, TOGGLE_2STATE = 1, SWITCH = 1, LIKESWITCH = 1, CHECK = 1, CLICK_CHECK = 1,
-            RADIO = 2, RADIOBUTTON = 2, SelectOnce = 2,
+            TOGGLE = 1, TOGGLE_2STATE = 1, DOWNUP = 1, LIKESWITCH = 1, CHECK = 1, CLICK_CHECK = 1,
+            RADIO = 2, RADIOBUTTON = 2, SelectOnce = 2, SWITCH = 2,
             BUTTONMODE_3 = 3, STAY = 3, BUTTONMODE_LATCH = 3, SET = 3,
             ALTERNATE = 4, Alternate = 4
         }

@@ -116,6 +116,18 @@ namespace INT69DB_2A.Tests
             Assert.Equal(new[] { "중량조정 에러", "다시 시도해 주세요" }, Help(form));
             Assert.True(Enabled(lanes.buttonLine2));
             Back(form);
+            // Ten lanes: a lane stays selected while its button is down, the next click deselects it.
+            int columns = panel.UI(() => Main.SystemConfig.EquipmentColumns);
+            FormCalibration ten = panel.UI(() => { Main.SystemConfig.EquipmentColumns = 10; return new FormCalibration(Main); });
+            try
+            {
+                var lanes10 = Panel.Field<ControlCalibration10>(ten, "ChildControl10");
+                foreach (string line in new[] { "buttonLine4", "buttonLine7", "buttonLine4" }) panel.Click(C(lanes10, line));
+                panel.Click(C(ten, "buttonStart"));
+                Assert.StartsWith("Ccs00G", Sent("Ccs00"));
+                Assert.Null(panel.Board.Next("Ccs00", 300));
+            }
+            finally { panel.UI(() => { Main.SystemConfig.EquipmentColumns = columns; ten.Dispose(); }); }
         }
 
         [Fact]
@@ -343,12 +355,20 @@ namespace INT69DB_2A.Tests
             Back(form);
         }
 
-        /// <summary>Was: int.Parse of line 10's ":" tag threw, so line 10 could not be chosen.</summary>
+        /// <summary>Was: int.Parse of line 10's ":" tag threw, so line 10 could not be chosen; and the lines
+        /// toggled, so choosing 2 then 4 left both lit while only D was addressed.</summary>
         [Fact]
         public void MotorLine10DrivesTheTenthMotor()
         {
             FormMotorSetting form = Main.ChildFormMotorSetting;
             Open("buttonMotor");
+            panel.Click(C(form, "buttonLine2"));
+            panel.Click(C(form, "buttonLine4"));
+            Assert.Equal(new[] { 4 }, Enumerable.Range(1, 10).Where(n =>
+                panel.UI(() => ((SmartButton)C(form, "buttonLine" + n)).ButtonStatus) == SmartButton.BUTSTATUS.Down));
+            panel.Board.Clear();
+            panel.Click(C(form, "buttonEachForward"));
+            Sent("Cmc00D");
             panel.Click(C(form, "buttonLine10"));
             panel.Board.Clear();
             panel.Click(C(form, "buttonEachForward"));
