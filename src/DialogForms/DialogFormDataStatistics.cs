@@ -131,8 +131,8 @@ namespace INT69DB_2A.DialogForms
 
         /// <summary>
         /// Keeps only names starting with "20" and sorts them, so FileClassification sees equal
-        /// prefixes side by side. The parse throws if character 11 is not a digit or the name is
-        /// shorter than 12.
+        /// prefixes side by side. The parse throws if the third '_'-separated field (the USB ID) is
+        /// not a number.
         /// </summary>
         private List<string> FileSort(FileInfo[] files)
         {
@@ -145,7 +145,7 @@ namespace INT69DB_2A.DialogForms
             {
                 if (info1.Name.StartsWith("20") != false)
                 {
-                    dictionary1.Add(info1.Name, int.Parse(info1.Name.Substring(11, 1)));
+                    dictionary1.Add(info1.Name, int.Parse(info1.Name.Split('_')[2]));
                 }
             }
             list2 = dictionary1.Keys.ToList();
@@ -158,8 +158,8 @@ namespace INT69DB_2A.DialogForms
         }
 
         /// <summary>
-        /// Orders one group by the number starting at character 13: one digit when the name is 22
-        /// characters long, otherwise two. For example, 2 sorts before 10, which a plain string
+        /// Orders one group by the number in the fourth '_'-separated field of the name (the time
+        /// the file was started, Hmmss). For example, 2 sorts before 10, which a plain string
         /// sort would put first. OrderBy is stable, so equal numbers keep their name order.
         /// </summary>
         private List<string> FileSort(List<string> lst)
@@ -170,14 +170,7 @@ namespace INT69DB_2A.DialogForms
             dictionary1 = new Dictionary<string, int>();
             foreach (string str1 in lst)
             {
-                if (str1.Length == 22)
-                {
-                    dictionary1.Add(str1, int.Parse(str1.Substring(13, 1)));
-                }
-                else
-                {
-                    dictionary1.Add(str1, int.Parse(str1.Substring(13, 2)));
-                }
+                dictionary1.Add(str1, int.Parse(str1.Split('_', '.')[3]));
             }
             foreach (KeyValuePair<string, int> pair1 in dictionary1.OrderBy(pair => pair.Value))
             {
@@ -586,11 +579,9 @@ namespace INT69DB_2A.DialogForms
             int num2;
             num1 = 0;
             num2 = 0;
-            // The centre is computed from the size before it is changed to 450×165.
             num1 = (Screen.PrimaryScreen.Bounds.Width / 2) - (base.Size.Width / 2);
             num2 = (Screen.PrimaryScreen.Bounds.Height / 2) - (base.Size.Height / 2);
             base.Location = new Point(num1, num2);
-            base.Size = new Size(450, 0xa5);
             return;
         }
 
@@ -613,8 +604,9 @@ namespace INT69DB_2A.DialogForms
         {
             string s;
             s = "";
-            // A child selects its parent group, so the read always loads a whole group. The labels
-            // assume the date is in characters 0–7, the product number at 9 and the ID at 11.
+            // A child selects its parent group, so the read always loads a whole group. The date is
+            // in characters 0–7; the product number and the ID are the second and third fields of
+            // the group's file names, yyyyMMdd_<product>_<usbid>_...
             if (e.Node.Parent == null)
             {
                 s = e.Node.Text;
@@ -627,8 +619,8 @@ namespace INT69DB_2A.DialogForms
             }
             labelFileName.Text = s;
             labelDate.Text = string.Format("{0}.{1}.{2}", s.Substring(0, 4), s.Substring(4, 2), s.Substring(6, 2));
-            labelProductNo.Text = s.Substring(9, 1);
-            labelId.Text = s.Substring(11, 1);
+            labelProductNo.Text = this.ParentForm.CollectionFileClassification[this.ParentForm.SelectNodeIndex][0].Split('_')[1];
+            labelId.Text = this.ParentForm.CollectionFileClassification[this.ParentForm.SelectNodeIndex][0].Split('_')[2];
             return;
         }
 

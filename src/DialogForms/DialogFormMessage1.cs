@@ -1651,25 +1651,20 @@ namespace INT69DB_2A.DialogForms
         }
 
         /// <summary>
-        /// Centers the form on the primary screen, then fixes its outer size. Integer division
-        /// drops half pixels. Example: on a 1024 by 768 screen with Size 450 by 165, x = 512 - 225
-        /// = 287 and y = 384 - 82 = 302. Only the primary screen is used, whichever screen the
-        /// owner is on.
+        /// Gives the form the designer's client area of 450 by 170 (the frame, known once the
+        /// window exists, comes on top), then centers it on the primary screen. Integer division
+        /// drops half pixels. Only the primary screen is used, whichever screen the owner is on.
         /// </summary>
         private void InitializeContnrol()
         {
             int nPositionMove_Width = 0;
             int nPositionMove_Height = 0;
 
-            // The centering uses Size as it stands before the resize below. Moving the resize
-            // above these lines would center the form on 450 by 165 instead.
+            this.ClientSize = new Size(450, 170);
             nPositionMove_Width = Screen.PrimaryScreen.Bounds.Width / 2 - this.Size.Width / 2;
             nPositionMove_Height = Screen.PrimaryScreen.Bounds.Height / 2 - this.Size.Height / 2;
 
             this.Location = new Point(nPositionMove_Width, nPositionMove_Height);
-            // Size counts the window frame, unlike the designer's ClientSize of 450 by 170. The
-            // client area here is therefore smaller than that.
-            this.Size = new Size(450, 165);
         }
 
         /// <summary>

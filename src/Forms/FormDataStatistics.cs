@@ -678,7 +678,8 @@ namespace INT69DB_2A.Forms
 		}
 
 		/// <summary>
-		/// Packer files: each result line holds Time, then Grade and Weight of every lane.
+		/// Packer files: a result line holds Time, then Grade and Weight of every lane, or, for a
+		/// result of one lane, Time, Lane, Grade and Weight.
 		/// Returns 0, or -1 when the files cannot be read.
 		/// </summary>
 		public int DataRead1()
@@ -688,6 +689,11 @@ namespace INT69DB_2A.Forms
 				foreach (string[] fields in this.ReadRecords())
 				{
 					this.CollectionWeightData.Add(fields);
+					if (fields.Length == 4)
+					{
+						this.AddWeight(this.CollectionLaneData[int.Parse(fields[1]) - 1], fields[2], fields[3]);
+						continue;
+					}
 					for (int lane = 0; (lane < this.CollectionLaneData.Count) && (lane * 2 + 2 < fields.Length); lane++)
 					{
 						this.AddWeight(this.CollectionLaneData[lane], fields[lane * 2 + 1], fields[lane * 2 + 2]);

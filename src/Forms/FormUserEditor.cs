@@ -269,13 +269,15 @@ namespace INT69DB_2A.Forms
         {
             string id = this.textBoxID.Text;
             int level = SelectedLevel();
+            int expireAccount = int.Parse(this.labelExpireAccount.Text);
+            int expirePassword = int.Parse(this.labelExpirePassword.Text);
             if (this.textBoxPassword.Text != "")
             {
                 UserManager.UserManager_UserModifyUser(id, this.textBoxPassword.Text);
             }
             if (this.IsManager)
             {
-                UserManager.UserManager_UserModifyInfo(id, level, int.Parse(this.labelExpireAccount.Text), int.Parse(this.labelExpirePassword.Text));
+                UserManager.UserManager_UserModifyInfo(id, level, expireAccount, expirePassword);
             }
         }
 

@@ -87,16 +87,20 @@ namespace INT69DB_2A.Tests
             Assert.Equal("Error 03_09", AddUser(panel, "oper02", "a@1", 1));
             Select(editor, "oper01");
             panel.UI(() => Panel.Field<TextBox>(editor, "textBoxPassword").Text = "Wx#7351");
-            panel.UI(() => Panel.Field<ComboBox>(editor, "comboBoxAccessRight").SelectedIndex = 1);
+            panel.UI(() => { Panel.Field<ComboBox>(editor, "comboBoxAccessRight").SelectedIndex = 1; Panel.Field<SmartLabel>(editor, "labelExpireAccount").Text = "45"; });
             Assert.Null(Press(panel, editor, "buttonModify"));
             Select(editor, "oper01");
             Assert.Equal(1, panel.UI(() => Panel.Field<ComboBox>(editor, "comboBoxAccessRight").SelectedIndex));
             Assert.Null(Press(panel, editor, "buttonLock"));
             Assert.Equal("Locked", Text(panel, editor, "labelLock"));
-            // Refused, though not for the password: the new one was taken.
-            string refusal = LogIn(panel, "oper01", "Wx#7351");
-            Assert.True((refusal != null) && (refusal != "Error 03_14"), refusal);
+            // Refused as locked, not for the password: the new one was taken.
+            Assert.Equal("Error 03_17", LogIn(panel, "oper01", "Wx#7351"));
             Assert.Equal(Group.LogOut, panel.UI(() => Main.SystemConfig.CurrentUser.Group));
+            // Unlocked, the account registered 46 days ago (45 allowed), then the password set 91 days ago (90).
+            Store("oper01", f => { f[4] = "0"; f[5] = DateTime.Now.AddDays(-46).ToString("o"); });
+            Assert.Equal("Error 03_07", LogIn(panel, "oper01", "Wx#7351"));
+            Store("oper01", f => { f[5] = DateTime.Now.ToString("o"); f[7] = DateTime.Now.AddDays(-91).ToString("o"); });
+            Assert.Equal("Error 03_15", LogIn(panel, "oper01", "Wx#7351"));
             Assert.Null(LogIn(panel, "admin0", "admin@0"));
             Open(panel, "buttonUser");
             Select(editor, "oper01");
@@ -169,16 +173,37 @@ namespace INT69DB_2A.Tests
             panel.Board.SendS("SR0", "Z", string.Concat(Enumerable.Repeat("020100000000", 5)));
             panel.Board.SendS("SR0", "Z", "030150000000" + string.Concat(Enumerable.Repeat("020102000000", 4)));
             Assert.True(Panel.WaitFor(() => Directory.GetFiles(Main.PathDataBackupFolder).Select(File.ReadAllLines).Sum(l => l.Length) == 6));
+            // Product 12, one lane a result: lane 2 passes twice, lane 3 is over.
+            int product = panel.UI(() => Main.SystemConfig.ProductNumber);
+            panel.UI(() => Main.ChildFormMainDisplay.ProductChange(12));
+            try
+            {
+                Assert.True(Panel.WaitFor(() => panel.UI(() => Main.SystemConfig.ProductNumber) == 12));
+                foreach (string lane in new[] { "B", "B", "C" }) panel.Board.SendS("SR0", lane, lane == "C" ? "030150000000" : "020100000000");
+                Assert.True(Panel.WaitFor(() => Directory.GetFiles(Main.PathDataBackupFolder).Select(File.ReadAllLines).Sum(l => l.Length) == 13));
+            }
+            finally { panel.UI(() => Main.ChildFormMainDisplay.ProductChange(product)); }
             Open(panel, "buttonStatistics");
             var statistics = Main.ChildFormDataStatistics;
-            bool read = false;
-            panel.WithDialog(() => panel.Click(Panel.Field<SmartButton>(statistics, "buttonFileSelect")), d =>
+            string shown = null;
+            void Read(string productNo)
             {
-                if (read) { Panel.Press(d, "buttonClose"); return; }
-                read = true;
-                Panel.Field<TreeView>(d, "treeView1").SelectedNode = Panel.Field<TreeView>(d, "treeView1").Nodes[0];
-                Panel.Press(d, "buttonRead");
-            });
+                bool read = false;
+                panel.WithDialog(() => panel.Click(Panel.Field<SmartButton>(statistics, "buttonFileSelect")), d =>
+                {
+                    if (read) { Panel.Press(d, "buttonClose"); return; }
+                    read = true;
+                    TreeView tree = Panel.Field<TreeView>(d, "treeView1");
+                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text.Split('_')[1] == productNo);
+                    shown = d.Controls.Find("labelProductNo", true)[0].Text;
+                    Panel.Press(d, "buttonRead");
+                });
+            }
+            Read("12");
+            Assert.Equal("12", shown);
+            Assert.Equal(new[] { "0", "2", "0", "1", "3" }, new[] { "labelPassCount1", "labelPassCount2", "labelOverCount2", "labelOverCount3", "labelTotalCount" }
+                .Select(l => Text(panel, statistics, l)));
+            Read(product.ToString());
             Assert.Equal(new[] { "1", "1", "2", "9", "1", "10", "100.9" }, new[] { "labelPassCount1", "labelOverCount1", "labelPassCount2",
                 "labelTotalPassCount", "labelTotalOverCount", "labelTotalCount", "labelTotalPassAverage" }.Select(l => Text(panel, statistics, l)));
             Assert.False(panel.UI(() => Panel.Field<SmartLabel>(statistics, "labelLane6").Visible));
@@ -245,6 +270,15 @@ namespace INT69DB_2A.Tests
 
         private List<string[]> Rows(FormDataViewer viewer) => panel.UI(() => Panel.Field<ListView>(viewer, "listViewHistory").Items.Cast<ListViewItem>()
             .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToList());
+
+        /// <summary>Changes the user's fields in the user manager's file (one user a line: ID, level, account
+        /// and password days, lock, registered, last log-in, password date, ...), which it reads at start.</summary>
+        private void Store(string id, Action<string[]> change) => panel.UI(() =>
+        {
+            string path = Main.PathSystemFileFolder2 + "UserList.dat";
+            File.WriteAllLines(path, File.ReadAllLines(path).Select(l => l.Split('\t')).Select(f => { if (f[0] == id) change(f); return string.Join("\t", f); }));
+            UserManager.IntializeUserManager(Main.PathSystemFileFolder2);
+        });
 
         private List<string> Users(FormUserEditor editor) => panel.UI(() => Panel.Field<ListBox>(editor, "listBoxUser").Items.Cast<object>().Select(o => o.ToString()).ToList());
 

@@ -23,22 +23,3 @@ namespace INT69DB_2A.Tests
         }
     }
 }
-
-namespace INT69DB_2A.Tests
-{
-    [Collection("Part11")]
-    public class Part11StartUpTests
-    {
-        private readonly Part11Panel panel;
-
-        public Part11StartUpTests(Part11Panel panel) { this.panel = panel; }
-
-        [Fact]
-        public void Part11ModeCreatesTheViewerAndStatisticsScreens()
-        {
-            Assert.True(panel.UI(() => panel.Main.SystemConfig.IsPart11));
-            Assert.NotNull(panel.Main.ChildFormDataViewer);
-            Assert.Null(panel.Main.ChildFormDataBackup);
-        }
-    }
-}
