@@ -130,7 +130,7 @@ namespace INT69DB_2A
     public struct StructProductItem
     {
         public int Number;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 20)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 21)]
         public string Name;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 20)]
         public string LotNo;

@@ -486,8 +486,8 @@ namespace INT69DB_2A
         }
 
         /// <summary>
-        /// Counts are zeroed before JudgmentStatus is set, so the counter increment done by that
-        /// setter is applied to zeroed counts.
+        /// The judgment is reset through its field, since the JudgmentStatus setter would count
+        /// it as one ExNG; a new or reset WeightData starts with every count at zero.
         /// </summary>
         public void Initialization()
         {
@@ -497,7 +497,7 @@ namespace INT69DB_2A
             ExNGCount = 0;
             Weight = 00.00;
             ADCValue = "12345";
-            JudgmentStatus = JudgmentStatus.Empty;
+            m_JudgmentStatus = JudgmentStatus.Empty;
             ProductionSpeed = 0;
             WeightString = "0";
             UpdateCount = 0;

@@ -433,6 +433,11 @@ namespace INT69DB_2A.Forms
             // active screen from this point on.
             ParentForm.SystemConfig.CurrentForm = FormStore.FormMainDisplay;
 
+            // Calibration, I/O and equipment test put the main board, system setting a sub board,
+            // into their own mode; every return to this screen puts the boards back into normal mode.
+            ParentForm.TransferData(CommunicationCommand.ModeNormal, CommunicationID.MainBoard);
+            ParentForm.TransferData(CommunicationCommand.ModeNormal, CommunicationID.SubBoardAll);
+
             // Product parameters are sent again only while the equipment is stopped, so a refresh
             // during production never rewrites the controller. The button shows "**" in place of
             // the product number.

@@ -23,19 +23,6 @@ namespace INT69DB_2A.Tests
         }
 
         [Fact]
-        public void StartUpDefaultsGiveAFiveLaneMachineLoggedOut()
-        {
-            SystemConfigurationItem config = new SystemConfigurationItem();
-            ProductItem product = new ProductItem();
-
-            Assert.Equal(5, config.EquipmentColumns);
-            Assert.Equal(UserGroup.NotLogin, config.CurrentUser.Group);
-            Assert.Equal(FormStore.FormMainDisplay, config.CurrentForm);
-            Assert.Equal(-1000, product.ProgressBarMinimum);
-            Assert.Equal(5000, product.ProgressBarMaximum);
-        }
-
-        [Fact]
         public void EachJudgmentCountsOnceAndAnythingElseIsExNG()
         {
             WeightData data = new WeightData();

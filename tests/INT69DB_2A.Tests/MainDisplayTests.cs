@@ -140,18 +140,32 @@ namespace INT69DB_2A.Tests
             }
         }
 
-        private void Sends(string button, string frame)
+        [Fact]
+        public void ZeroIsSentToEverySubBoardAndCutToTheMainBoard()
         {
-            panel.Board.Clear();
-            panel.Click(Get<SmartButton>(button));
-            Assert.NotNull(panel.Board.Next(frame));
+            foreach (var (button, frame) in new[] { ("buttonScaleZero", "Cbz00Z"), ("buttonCut", "Cbc000") })
+            {
+                panel.Board.Clear();
+                panel.Click(Get<SmartButton>(button));
+                Assert.NotNull(panel.Board.Next(frame));
+            }
         }
 
         [Fact]
-        public void ZeroIsSentToEverySubBoard() => Sends("buttonScaleZero", "Cbz00Z");
-
-        [Fact]
-        public void CutIsSentToTheMainBoard() => Sends("buttonCut", "Cbc000");
+        public void ReturningFromSystemSettingAndCalibrationPutsTheBoardsBackIntoNormalMode()
+        {
+            FormMenu menu = Main.ChildFormMenu;
+            panel.Click(Get<SmartButton>("buttonMenu"));
+            panel.Board.Clear();
+            Visit(panel, "buttonSystem", Main.ChildFormSystemSetting, FormStore.FormSystemSetting, menu, FormStore.FormMenu);
+            Visit(panel, "buttonCalibration", Main.ChildFormCalibration, FormStore.FormCalibration, menu, FormStore.FormMenu);
+            Assert.NotNull(panel.Board.Next("Csg00A"));
+            Assert.NotNull(panel.Board.Next("Csc000"));
+            panel.Click(Panel.Field<SmartButton>(menu, "buttonBack"));
+            Assert.NotNull(panel.Board.Next("Csn000"));
+            Assert.NotNull(panel.Board.Next("Csn00Z"));
+            Settle(Display);
+        }
 
         [Fact]
         public void ClearCountsAsksFirstAndOnYesZeroesAndSavesEveryLaneCount()
@@ -221,11 +235,13 @@ namespace INT69DB_2A.Tests
                 Assert.True(panel.UI(() => print.Visible));
                 panel.Click(print);
                 Assert.True(panel.UI(() => Main.SystemConfig.IsPrintPerProductEnable && print.ButtonStatus == SmartButton.BUTSTATUS.Down));
-                // Off feeds the paper on COM3 with a plain write; no COM3 opens here (Mono's SerialPort
-                // cannot open a pseudo-terminal), so that write throws after printing is switched off.
-                Exception closedPort = Record.Exception(() => panel.Click(print));
-                Assert.IsType<InvalidOperationException>(closedPort?.GetBaseException());
+                // Off switches printing off, then feeds the paper on COM3 with a plain write, which
+                // throws where no COM3 is open; the button comes up once the handler is through.
+                bool fed = true;
+                try { panel.Click(print); }
+                catch (Exception e) when (e.GetBaseException() is InvalidOperationException && !panel.UI(() => Main.serialPort3.IsOpen)) { fed = false; }
                 Assert.False(panel.UI(() => Main.SystemConfig.IsPrintPerProductEnable));
+                if (fed) Assert.Equal(SmartButton.BUTSTATUS.Up, panel.UI(() => print.ButtonStatus));
             }
             finally
             {
@@ -361,6 +377,33 @@ namespace INT69DB_2A.Tests
                     Assert.True(Panel.WaitFor(() => !judged.Except(texts("MainDisplayEachBarGraph")).Any() && !judged.Except(texts("MainDisplayTable")).Any()), lanes + " lanes: SR0");
                     panel.UI(() => display.Dispose());
                 }
+            }
+            finally
+            {
+                panel.UI(() => { Main.SystemConfig.EquipmentColumns = columns; Main.ChildFormMainDisplay = shown; shown.DisplayRefresh(); });
+                Settle(shown);
+            }
+        }
+
+        [Fact]
+        public void TenLaneMachineShowsNoNGOnLanesTheCounterFileDoesNotHold()
+        {
+            FormMainDisplay shown = Display;
+            int columns = panel.UI(() => Main.SystemConfig.EquipmentColumns);
+            try
+            {
+                // Lanes 7 to 10 as the program creates them; the counter file loads lanes 1 to 6 only.
+                FormMainDisplay display = panel.UI(() =>
+                {
+                    for (int i = 6; i < 10; i++) Main.CollectionWeightData[i] = new WeightData();
+                    Main.SystemConfig.EquipmentColumns = 10;
+                    return Main.ChildFormMainDisplay = new FormMainDisplay(Main);
+                });
+                panel.UI(() => display.DisplayRefresh());
+                Settle(display);
+                Assert.Equal(new[] { "0", "0", "0", "0" }, panel.UI(() => All(Panel.Field<Control>(display, "MainDisplayEachBarGraph10"))
+                    .Where(c => new[] { "labelNGCount7", "labelNGCount8", "labelNGCount9", "labelNGCount10" }.Contains(c.Name)).Select(c => c.Text).ToArray()));
+                panel.UI(() => display.Dispose());
             }
             finally
             {
