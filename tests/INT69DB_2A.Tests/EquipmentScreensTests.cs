@@ -116,42 +116,22 @@ namespace INT69DB_2A.Tests
             Assert.Equal(new[] { "중량조정 에러", "다시 시도해 주세요" }, Help(form));
             Assert.True(Enabled(lanes.buttonLine2));
             Back(form);
-            // Ten lanes: a lane stays selected while its button is down, the next click deselects it.
+            // Other lane counts, as FormMain builds the screen: ten lanes keep a lane selected while its
+            // button is down and the next click deselects it; three lanes' push buttons stay up, so
+            // Start goes to every lane.
             int columns = panel.UI(() => Main.SystemConfig.EquipmentColumns);
-            FormCalibration ten = panel.UI(() => { Main.SystemConfig.EquipmentColumns = 10; return new FormCalibration(Main); });
-            try
+            foreach (var (count, clicks, sent) in new[] { (10, new[] { "buttonLine4", "buttonLine7", "buttonLine4" }, "G"), (3, new[] { "buttonLine2" }, "ABC") })
             {
-                var lanes10 = Panel.Field<ControlCalibration10>(ten, "ChildControl10");
-                foreach (string line in new[] { "buttonLine4", "buttonLine7", "buttonLine4" }) panel.Click(C(lanes10, line));
-                panel.Click(C(ten, "buttonStart"));
-                Assert.StartsWith("Ccs00G", Sent("Ccs00"));
-                Assert.Null(panel.Board.Next("Ccs00", 300));
-            }
-            finally { panel.UI(() => { Main.SystemConfig.EquipmentColumns = columns; ten.Dispose(); }); }
-        }
-
-        [Fact]
-        public void CalibrationStartOnThreeLanesGoesToEveryLane()
-        {
-            FormCalibration shown = Main.ChildFormCalibration;
-            int columns = panel.UI(() => Main.SystemConfig.EquipmentColumns);
-            // The screen as FormMain builds it for 3 lanes, whose push buttons stay up: every lane is selected.
-            FormCalibration form = panel.UI(() => { Main.SystemConfig.EquipmentColumns = 3; return Main.ChildFormCalibration = new FormCalibration(Main); });
-            try
-            {
-                panel.UI(() => form.DisplayRefresh());
-                panel.Board.Clear();
-                panel.Click(Panel.Field<ControlCalibration3>(form, "ChildControl3").buttonLine2);
-                panel.Click(C(form, "buttonStart"));
-                Sent("Ccs00A");
-                Sent("Ccs00B");
-                Sent("Ccs00C");
-            }
-            finally
-            {
-                panel.UI(() => { Main.SystemConfig.EquipmentColumns = columns; Main.ChildFormCalibration = shown; });
-                Back(form);
-                panel.UI(() => form.Dispose());
+                FormCalibration other = panel.UI(() => { Main.SystemConfig.EquipmentColumns = count; return new FormCalibration(Main); });
+                try
+                {
+                    panel.Board.Clear();
+                    foreach (string line in clicks) panel.Click(C(C(other, "ChildControl" + count), line));
+                    panel.Click(C(other, "buttonStart"));
+                    Assert.Equal(sent, string.Concat(sent.Select(_ => Sent("Ccs00")[5])));
+                    Assert.Null(panel.Board.Next("Ccs00", 300));
+                }
+                finally { panel.UI(() => { Main.SystemConfig.EquipmentColumns = columns; other.Dispose(); }); }
             }
         }
 
