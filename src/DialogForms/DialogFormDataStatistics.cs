@@ -581,6 +581,7 @@ namespace INT69DB_2A.DialogForms
             num2 = 0;
             num1 = (Screen.PrimaryScreen.Bounds.Width / 2) - (base.Size.Width / 2);
             num2 = (Screen.PrimaryScreen.Bounds.Height / 2) - (base.Size.Height / 2);
+            base.StartPosition = FormStartPosition.Manual;
             base.Location = new Point(num1, num2);
             return;
         }

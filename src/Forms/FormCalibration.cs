@@ -212,6 +212,8 @@ namespace INT69DB_2A.Forms
 
         private void buttonBack_Click(object sender, EventArgs e)
         {
+            if (buttonCancel.Enabled)
+                buttonCancel_Click(sender, e);
             ParentForm.ChildFormMenu.DisplayRefresh();
             ParentForm.smartForm.Show(2);
         }

@@ -88,6 +88,16 @@ namespace INT69DB_2A.Tests
             Assert.Equal("2000.0", Text(weight2));
             Assert.Equal(Color.Blue, panel.UI(() => weight2.ForeColor));
             Assert.True(Enabled(lanes.buttonLine1));
+            // Back during a run cancels it; the screen opens again with its lanes free.
+            panel.Click(C(form, "buttonStart"));
+            Sent("Ccs00B");
+            panel.Board.SendS("SC0", "Z", Lanes(1, "05", "00000"));
+            Until(() => Buttons(form) == "011");
+            Back(form);
+            Sent("Ccx00B");
+            Open("buttonCalibration");
+            Assert.True(Enabled(lanes.buttonLine2));
+            panel.Click(lanes.buttonLine2);
             panel.Click(C(form, "buttonStart"));
             Sent("Ccs00B");
             panel.Click(C(form, "buttonCancel"));
