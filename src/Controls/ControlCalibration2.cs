@@ -284,8 +284,9 @@ namespace INT69DB_2A.Controls
                     break;
                 case WeightStatus.CalStandby: {
                         // Clearing the flag here lets the next CalFinish write one success entry
-                        // to the history.
+                        // to the history, and the next CalError one failure entry.
                         IsCalibrationFinish = false;
+                        IsCalibrationError = false;
                         if (rbChecked) {
                             // The weight shows the test weight text with a minus sign, e.g.
                             // "1000.0" becomes "-1000.0".
@@ -387,9 +388,12 @@ namespace INT69DB_2A.Controls
                         labelWeight.Text = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                         labelWeight.ForeColor = NormalColor;
                         labelADC.Text = weightData.ADCValue;
-                        // No flag limits this entry. It is written on each update that reports
-                        // CalError.
-                        ParentForm.ParentForm.SetTrackingHistoryData(TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+                        // The failure entry is written once per error until a CalStandby frame
+                        // clears the flag.
+                        if (IsCalibrationError == false) {
+                            IsCalibrationError = true;
+                            ParentForm.ParentForm.SetTrackingHistoryData(TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+                        }
                     }
                     break;
             }
@@ -442,6 +446,10 @@ namespace INT69DB_2A.Controls
         /// Starts false. It is set by the first CalFinish frame and cleared by CalStandby.
         /// </summary>
         private bool IsCalibrationFinish;
+        /// <summary>
+        /// Starts false. It is set by the first CalError frame and cleared by CalStandby.
+        /// </summary>
+        private bool IsCalibrationError;
         #endregion
 
     }
