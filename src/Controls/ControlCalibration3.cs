@@ -136,7 +136,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine3.GroupID = 0;
 			this.buttonLine3.InitVisible = true;
 			this.buttonLine3.Location = new System.Drawing.Point(557, 41);
-			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
+			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
 			this.buttonLine3.Name = "buttonLine3";
 			this.buttonLine3.NestedClickEventPrevent = false;
 			this.buttonLine3.RepeatInterval = 200;
@@ -163,7 +163,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine2.GroupID = 0;
 			this.buttonLine2.InitVisible = true;
 			this.buttonLine2.Location = new System.Drawing.Point(325, 41);
-			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
+			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
 			this.buttonLine2.Name = "buttonLine2";
 			this.buttonLine2.NestedClickEventPrevent = false;
 			this.buttonLine2.RepeatInterval = 200;
@@ -190,7 +190,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine1.GroupID = 0;
 			this.buttonLine1.InitVisible = true;
 			this.buttonLine1.Location = new System.Drawing.Point(93, 40);
-			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
+			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
 			this.buttonLine1.Name = "buttonLine1";
 			this.buttonLine1.NestedClickEventPrevent = false;
 			this.buttonLine1.RepeatInterval = 200;

@@ -127,10 +127,10 @@ namespace INT69DB_2A.Tests
             Assert.True(Enabled(lanes.buttonLine2));
             Back(form);
             // Other lane counts, as FormMain builds the screen: ten lanes keep a lane selected while its
-            // button is down and the next click deselects it; three lanes' push buttons stay up, so
-            // Start goes to every lane.
+            // button is down and the next click deselects it; three lanes start with every button up,
+            // which selects the lane, and a click puts it down, so Start skips that lane.
             int columns = panel.UI(() => Main.SystemConfig.EquipmentColumns);
-            foreach (var (count, clicks, sent) in new[] { (10, new[] { "buttonLine4", "buttonLine7", "buttonLine4" }, "G"), (3, new[] { "buttonLine2" }, "ABC") })
+            foreach (var (count, clicks, sent) in new[] { (10, new[] { "buttonLine4", "buttonLine7", "buttonLine4" }, "G"), (3, new[] { "buttonLine2" }, "AC") })
             {
                 FormCalibration other = panel.UI(() => { Main.SystemConfig.EquipmentColumns = count; return new FormCalibration(Main); });
                 try
