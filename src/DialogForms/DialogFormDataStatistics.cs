@@ -192,6 +192,7 @@ namespace INT69DB_2A.DialogForms
 
         public void DisplayRefresh()
         {
+            this.treeView1.Nodes.Clear();
             this.DisplayTreeViewUpdate();
             return;
         }
