@@ -464,8 +464,8 @@ namespace INT69DB_2A.Forms
 
         /// <summary>
         /// Copies under the given name. If the copy throws, it retries with "_N" inserted four
-        /// characters from the end, so "data.csv" becomes "data_1.csv", then "data_2.csv". Any
-        /// exception triggers the retry.
+        /// characters from the end, so "data.csv" becomes "data_1.csv", then "data_2.csv". Only
+        /// an existing file at the target name triggers the retry; other exceptions are rethrown.
         /// </summary>
         private void FileCopy(FileInfo file, string fileName)
         {
@@ -486,6 +486,12 @@ namespace INT69DB_2A.Forms
             }
             catch
             {
+                string target = (this.FileIndex == 0) ? fileName : fileName.Insert(fileName.Length - 4, "_" + this.FileIndex.ToString());
+                if (!File.Exists(target))
+                {
+                    this.FileIndex = 0;
+                    throw;
+                }
                 this.FileIndex++;
                 this.FileCopy(file, fileName);
             }
