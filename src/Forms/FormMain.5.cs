@@ -165,8 +165,8 @@ namespace INT69DB_2A.Forms
                     try
                     {
                         // Mode 1 address example: lane 2 gives 1150 + 2 * 50 = 1250. The payload
-                        // here is the common data block, not the lane block.
-                        byte[] result = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Common_Data(), (1150 + (lane * 50)));
+                        // here is the lane block.
+                        byte[] result = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Lane_Test_Data(lane), (1150 + (lane * 50)));
                         if ((smartTCPMultiServer.ClientInfoList != null))
                         {
                             foreach (SmartTCPMultiServer.CLIENTSINFOS item in smartTCPMultiServer.ClientInfoList)
