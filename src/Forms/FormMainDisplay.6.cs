@@ -88,6 +88,9 @@ namespace INT69DB_2A.Forms
                 strConvert = Helper.StringZeroFillDigits7(this.ParentForm.CurrentProductItem.PassRange);
                 /// Command SetPass is transfered .
                 this.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._2003_PassRange, strConvert);
+
+                this.ParentForm.CurrentFeedBackRangeItem.SetRange(int.Parse(this.ParentForm.CurrentProductItem.OverRange), int.Parse(this.ParentForm.CurrentProductItem.PassRange),
+                    int.Parse(this.ParentForm.CurrentProductItem.UnderRange));
                 // The audit entry is written only when the displayed text changed. Re-entering the
                 // same value still saves and sends, but leaves no trail entry.
                 if (strOldValue != strNewValue)
