@@ -343,12 +343,12 @@ namespace INT69DB_2A.Forms
             ValueLength = ("");
             SelectImpellerNo = 1;
             SelectImpellerTag = "1";
-            // This switch runs after the user-group check, so it overrides that result. Type 1
-            // always hides buttonScreen, and every other type shows it for all users.
+            // This switch runs after the user-group check, so type 1 overrides that result. Type 1
+            // always hides buttonScreen, and every other type shows it only for Developer and Level3 users.
             switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMT790, EDB
             {
                 case 1: buttonScreen.Visible = false; break;
-                default: buttonScreen.Visible = true; break;
+                default: buttonScreen.Visible = (ParentForm.SystemConfig.CurrentUser.Group == DataStore.UserGroup.Developer || ParentForm.SystemConfig.CurrentUser.Group == DataStore.UserGroup.Level3); break;
             }
             Time = 0;
             buttonSave.Visible = false;

@@ -347,6 +347,8 @@ namespace INT69DB_2A.Tests
         {
             FormMotorSetting form = Main.ChildFormMotorSetting;
             Open("buttonMotor", "Cst000", "Pr000000001104");
+            // The motor program screen is for Developer and Level3 users only, whatever the motor type.
+            Assert.False(Visible(C(form, "buttonScreen")));
             panel.Board.SendP("PR0", "0", "1104", "0020005");   // lines 10, 3 and 1 turned
             Func<string> down = () => string.Concat(Enumerable.Range(1, 10).Select(n =>
                 panel.UI(() => ((SmartButton)C(form, "buttonDirectionLine" + n)).ButtonStatus == SmartButton.BUTSTATUS.Down) ? "1" : "0"));
