@@ -611,13 +611,13 @@ namespace INT69DB_2A.Forms
                 case 2:
                     if (this.ParentForm.SystemConfig.IsImpellerMotorDirectionCW)
                     {
-                        data = "FL" + this.CurrentAngle + "00";
+                        data = this.SelectImpellerTag + "FL" + this.CurrentAngle + "00";
                     }
                     else
                     {
-                        data = "FL-" + this.CurrentAngle + "00";
+                        data = this.SelectImpellerTag + "FL-" + this.CurrentAngle + "00";
                     }
-                    TransferDirectETX0x0D(data);
+                    TransferDirectETX0x0DCOM1(data);
                     break;
             }
             serialPort1.Close();
