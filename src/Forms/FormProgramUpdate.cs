@@ -134,7 +134,7 @@ namespace INT69DB_2A.Forms{
             TreatmentRemoveOldFile();
 
             TreatmentCopyNewFile(updateFiles);
-            this.progressBarUpdateBar.Value += 100;
+            this.progressBarUpdateBar.Value = 100;
 
             ParentForm.SetTrackingHistoryData(TrackingOperation.Update, "");
         }
