@@ -19,6 +19,7 @@ namespace INT69DB_2A.Controls
 		private Color NormalColor = Color.Black;
 		private Color FinishColor = Color.Blue;
 		private bool IsCalibrationFinish = false;
+		private bool IsCalibrationError = false;
 
 		private Collection<SmartButton> CollectionButtonLine;
 		private Collection<SmartLabel>  CollectionLabelWeight;
@@ -396,8 +397,10 @@ namespace INT69DB_2A.Controls
 
 				case WeightStatus.CalStandby:
 					// This flag is shared by all ten lanes. After one lane logs a success, later
-					// CalFinish frames log nothing until some lane reports CalStandby again.
+					// CalFinish frames log nothing until some lane reports CalStandby again. The
+					// failure flag works the same way.
 					IsCalibrationFinish = false;
+					IsCalibrationError = false;
 					if (rbChecked)
 					{
 						// During standby and balancing the lane shows the balance weight from the
@@ -528,9 +531,12 @@ namespace INT69DB_2A.Controls
 					labelWeight.Text = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
 					labelWeight.ForeColor = NormalColor;
 					labelADC.Text = weightData.ADCValue;
-					// Unlike success, failure has no latch. It is logged on every update that
-					// carries CalError, for each lane in that state.
-					ParentForm.ParentForm.SetTrackingHistoryData(TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+					// Like success, failure is latched until the next CalStandby.
+					if(!IsCalibrationError)
+					{
+						IsCalibrationError = true;
+						ParentForm.ParentForm.SetTrackingHistoryData(TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+					}
 					break;
 			}
 		}

@@ -59,6 +59,8 @@ namespace INT69DB_2A.Controls
 
 		private bool IsCalibrationFinish;
 
+		private bool IsCalibrationError;
+
 		private System.Drawing.Color NormalColor = System.Drawing.Color.Black;
 
 		private System.Drawing.Color FinishColor = System.Drawing.Color.Blue;
@@ -787,8 +789,9 @@ namespace INT69DB_2A.Controls
 				break;
 			case DataStore.WeightStatus.CalStandby:
 				// This flag is shared by all lanes. Any lane reporting standby re-arms the single
-				// success log entry below.
+				// success log entry below, and the single failure entry.
 				IsCalibrationFinish = false;
+				IsCalibrationError = false;
 				if (rbChecked)
 				{
 					// This shows the balance weight negated. For example, a balance weight label
@@ -896,9 +899,12 @@ namespace INT69DB_2A.Controls
 				labelWeight.Text = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
 				labelWeight.ForeColor = NormalColor;
 				labelADC.Text = weightData.ADCValue;
-				// Failure has no once-only guard. It is logged on every update that reports
-				// CalError for this lane.
-				ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, laneIndex + 1 + " Calibration Fail");
+				// Failure is logged once, until a CalStandby re-arms it.
+				if (!IsCalibrationError)
+				{
+					IsCalibrationError = true;
+					ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, laneIndex + 1 + " Calibration Fail");
+				}
 				break;
 			}
 		}

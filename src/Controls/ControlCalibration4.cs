@@ -51,6 +51,10 @@ namespace INT69DB_2A.Controls
         /// from being repeated.
         /// </summary>
         private bool IsCalibrationFinish;
+        /// <summary>
+        /// Set once a failure entry is logged and cleared on CalStandby, like IsCalibrationFinish.
+        /// </summary>
+        private bool IsCalibrationError;
 
         private Color NormalColor = Color.Black;
 
@@ -362,8 +366,9 @@ namespace INT69DB_2A.Controls
                 case DataStore.WeightStatus.CalStandby:
 
                     // The finish flag is cleared for every lane in CalStandby, checked or not, so
-                    // the next CalFinish is logged again.
+                    // the next CalFinish is logged again. The error flag is cleared the same way.
                     this.IsCalibrationFinish = false;
+                    this.IsCalibrationError = false;
                     if (rbChecked)
                     {
                         // While waiting for the balance weight, the lane shows the configured
@@ -505,9 +510,12 @@ namespace INT69DB_2A.Controls
                     labelWeight.ForeColor = NormalColor;
                     labelADC.Text = weightData.ADCValue;
 
-                    // This failure entry is written on every update that carries CalError. The
-                    // once-only guard used for CalFinish does not apply here.
-                    this.ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+                    // Like CalFinish, the failure entry is written once until the next CalStandby.
+                    if (!this.IsCalibrationError)
+                    {
+                        this.IsCalibrationError = true;
+                        this.ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+                    }
 
                     break;
             }

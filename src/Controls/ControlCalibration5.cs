@@ -54,6 +54,7 @@ namespace INT69DB_2A.Controls
 		/// sets it. So only one success entry is written per run, whichever lane reports first.
 		/// </summary>
 		private bool IsCalibrationFinish;
+		private bool IsCalibrationError;
 
 		/// <summary>
 		/// These lists are filled in lane order by CreateCollection. The lane index in the incoming
@@ -1126,8 +1127,9 @@ namespace INT69DB_2A.Controls
 				case DataStore.WeightStatus.CalStandby:
 					{
 						// This runs for every lane in standby, selected or not, and re-arms the
-						// once-only success log for the next CalFinish.
+						// once-only success log for the next CalFinish, and the failure log.
 						this.IsCalibrationFinish = false;
+						this.IsCalibrationError = false;
 
 						if (rbChecked)
 						{
@@ -1262,9 +1264,12 @@ namespace INT69DB_2A.Controls
 						labelWeight.ForeColor = this.NormalColor;
                         labelADC.Text = weightData.ADCValue;
 
-						// This entry is written on every CalError update for the lane, selected or
-						// not.
-						this.ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+						// This entry is written once, until a CalStandby re-arms it.
+						if (!this.IsCalibrationError)
+						{
+							this.IsCalibrationError = true;
+							this.ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, (laneIndex + 1).ToString() + " Calibration Fail");
+						}
 						break;
 					}
 			}

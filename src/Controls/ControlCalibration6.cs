@@ -17,6 +17,7 @@ namespace INT69DB_2A.Controls
 
         private Forms.FormCalibration m_ParentForm;
         private bool IsCalibrationFinish;
+        private bool IsCalibrationError;
         private Collection<SmartX.SmartButton> CollectionButtonLine;
         private Collection<SmartX.SmartLabel> CollectionLabelWeight;
         private Collection<SmartX.SmartLabel> CollectionLabelADC;
@@ -369,9 +370,11 @@ namespace INT69DB_2A.Controls
                     labelADC.Text = weightData.ADCValue;
                     break;
                 case DataStore.WeightStatus.CalStandby:
-                    // Clearing the flag here arms the one-time success log in the CalFinish
-                    // branch. This happens whether or not this lane is selected.
+                    // Clearing the flags here arms the one-time success log in the CalFinish
+                    // branch and the one-time failure log. This happens whether or not this lane
+                    // is selected.
                     this.IsCalibrationFinish = false;
+                    this.IsCalibrationError = false;
 
                     if (rbChecked)
                     {
@@ -512,11 +515,14 @@ namespace INT69DB_2A.Controls
                     labelWeight.ForeColor = NormalColor;
                     labelADC.Text = weightData.ADCValue;
 
-                    // Unlike the success entry, this one is not guarded by a flag. Every update
-                    // that still reports CalError for this lane adds another Fail entry.
-                    ParentForm.ParentForm.SetTrackingHistoryData(
-                    DataStore.TrackingOperation.Calibration,
-                    ((laneIndex + 1).ToString() + " Calibration Fail"));
+                    // Like the success entry, this one is written once until the next CalStandby.
+                    if (!this.IsCalibrationError)
+                    {
+                        this.IsCalibrationError = true;
+                        ParentForm.ParentForm.SetTrackingHistoryData(
+                        DataStore.TrackingOperation.Calibration,
+                        ((laneIndex + 1).ToString() + " Calibration Fail"));
+                    }
                     break;
             }
         }

@@ -23,6 +23,7 @@ namespace INT69DB_2A.Controls
         /// CalStandby reports.
         /// </summary>
         private Boolean IsCalibrationFinish = false;
+        private Boolean IsCalibrationError = false;
 
         private Collection<SmartButton> CollectionButtonLine;
         private Collection<SmartLabel> CollectionLabelWeight;
@@ -363,8 +364,9 @@ namespace INT69DB_2A.Controls
                     break;
 
                 case DataStore.WeightStatus.CalStandby:
-                    // Clears the shared flag so the next CalFinish writes a new success record.
+                    // Clears the shared flags so the next CalFinish or CalError writes a new record.
                     IsCalibrationFinish = false; 
+                    IsCalibrationError = false;
 
                     if (rbChecked)
                     {
@@ -495,7 +497,11 @@ namespace INT69DB_2A.Controls
                     labelWeight.ForeColor = NormalColor;
 
                     labelADC.Text = weightData.ADCValue;
-                    ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, String.Format("{0} Calibration Fail", (laneIndex + 1).ToString()));
+                    if (!IsCalibrationError)
+                    {
+                        IsCalibrationError = true;
+                        ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, String.Format("{0} Calibration Fail", (laneIndex + 1).ToString()));
+                    }
                     break;
             }
         }

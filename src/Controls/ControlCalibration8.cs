@@ -63,6 +63,7 @@ namespace INT69DB_2A.Controls
         private SmartLabel labelConstant5;
         private FormCalibration m_ParentForm;
         private bool IsCalibrationFinish;
+        private bool IsCalibrationError;
         private Collection<SmartButton> CollectionButtonLine;
         private Collection<SmartLabel> CollectionLabelWeight;
         private Collection<SmartLabel> CollectionLabelADC;
@@ -1211,8 +1212,9 @@ namespace INT69DB_2A.Controls
                 case DataStore.WeightStatus.CalStandby:
                     {
                         // This runs before the rbChecked test, so a standby report from an
-                        // unselected lane also re-arms the success record.
+                        // unselected lane also re-arms the success and fail records.
                         this.IsCalibrationFinish = false;
+                        this.IsCalibrationError = false;
                         if (!rbChecked)
                         {
                             break;
@@ -1337,10 +1339,12 @@ namespace INT69DB_2A.Controls
                         labelWeight.Text = Helper.DoubleToString(weightData.Weight, this.ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                         labelWeight.ForeColor = this.NormalColor;
                         labelADC.Text = weightData.ADCValue;
-                        // No flag guards this record, so a fail entry is written for every update
-                        // that carries CalError for this lane, whether or not the lane is
-                        // selected.
-                        this.ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, ((laneIndex + 1)).ToString() + " Calibration Fail");
+                        // The fail record is written once until the next CalStandby.
+                        if (!this.IsCalibrationError)
+                        {
+                            this.IsCalibrationError = true;
+                            this.ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, ((laneIndex + 1)).ToString() + " Calibration Fail");
+                        }
                         break;
                     }
                 default:
