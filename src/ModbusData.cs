@@ -1,9 +1,9 @@
 namespace INT69DB_2A
 {
     /// <summary>
-    /// Holding registers of the Modbus TCP server (FormMain.2 and .5), numbered as
-    /// _40000_ModbusAddress. A two-register value has its _L register at the lower address, and
-    /// that register carries the high word.
+    /// Holding registers of the Modbus TCP server (FormMain.ModbusRegisterRead and
+    /// FormMain.ModbusDataAndSystemFile), numbered as _40000_ModbusAddress. A two-register value
+    /// has its _L register at the lower address, and that register carries the high word.
     /// </summary>
     public enum Profinet_40001
     {
