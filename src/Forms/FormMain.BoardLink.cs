@@ -704,7 +704,7 @@ namespace INT69DB_2A.Forms
 						// than four slots is cut off at the group end.
 						for(int i = 0; i < motorControlData.Length; i++)
 						{
-							int motorData = (int) (Convert.ToInt32(motorControlData[i]));
+							int motorData = Convert.ToInt32(motorControlData[i]);
 
 							for(; m < 4 * (i + 1);)
 							{

@@ -205,14 +205,14 @@ namespace INT69DB_2A.Forms
             // below 999. For example, 0.37 + 512 gives 512.37.
             float dummyWeight = float.Parse(string.Format("{0:F2}", randomInstance.NextDouble()));
 
-            srcData2 = GetBytes((int)Current30000ModbusData.LaneModbusData[laneIndex - 1].Update);
+            srcData2 = GetBytes(Current30000ModbusData.LaneModbusData[laneIndex - 1].Update);
             for (int i = 0; i < 2; i++)
             {
                 // The bytes are copied in reverse order into the buffer. Every field below follows
                 // the same pattern, with four bytes for weights and counts.
                 sendbuffer[0 + i] = srcData2[1 - i];
             }
-            srcData2 = GetBytes((int)Current30000ModbusData.LaneModbusData[laneIndex - 1].Grade);
+            srcData2 = GetBytes(Current30000ModbusData.LaneModbusData[laneIndex - 1].Grade);
             for (int i = 0; i < 2; i++)
             {
                 sendbuffer[2 + i] = srcData2[1 - i];
@@ -371,7 +371,7 @@ namespace INT69DB_2A.Forms
                         {
                             // A product change is accepted only while the equipment is stopped.
                             // Otherwise the command is cleared and the result is 2.
-                            if ((int)EquipmentStatus == (int)DataStore.EquipmentStatus.Stop)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                             {
                                 // While stopped, the result is set to 1 whether or not the number
                                 // is in 1..1000. Only numbers in that range actually change the

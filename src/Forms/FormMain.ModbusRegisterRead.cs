@@ -304,28 +304,28 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case (int)Profinet_30001.Deviation_L:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
                         case (int)Profinet_30001.Deviation_H:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
                         case 1028:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
                         case 1029:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
@@ -333,21 +333,21 @@ namespace INT69DB_2A.Forms
                             break;
                         #region Lane 1-3 Client Data
                         case 1200:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[0].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1201:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[0].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1202:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[0].Weight);
@@ -358,7 +358,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1203:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[0].Weight);
@@ -454,21 +454,21 @@ namespace INT69DB_2A.Forms
                             break;
 
                         case 1250:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[1].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1251:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[1].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1252:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[1].Weight);
@@ -479,7 +479,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1253:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[1].Weight);
@@ -575,21 +575,21 @@ namespace INT69DB_2A.Forms
                             break;
 
                         case 1300:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[2].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1301:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[2].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1302:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[2].Weight);
@@ -600,7 +600,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1303:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[2].Weight);
@@ -701,21 +701,21 @@ namespace INT69DB_2A.Forms
 
                         #region Lane 4 Client Data
                         case 1350:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[3].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1351:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[3].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1352:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[3].Weight);
@@ -726,7 +726,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1353:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[3].Weight);
@@ -826,21 +826,21 @@ namespace INT69DB_2A.Forms
 
                         #region Lane 5 Client Data
                         case 1400:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[4].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1401:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[4].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1402:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[4].Weight);
@@ -851,7 +851,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1403:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[4].Weight);
@@ -949,21 +949,21 @@ namespace INT69DB_2A.Forms
 
                         #region Lane 6 Client Data
                         case 1450:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[5].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1451:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[5].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1452:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[5].Weight);
@@ -974,7 +974,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1453:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[5].Weight);
@@ -1072,21 +1072,21 @@ namespace INT69DB_2A.Forms
 
                         #region Specialty_1 Client Data
                         case 1500:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[6].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1501:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[6].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1502:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[6].Weight);
@@ -1097,7 +1097,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1503:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[6].Weight);
@@ -1197,21 +1197,21 @@ namespace INT69DB_2A.Forms
                         #region Specialty_2 Client Data
 
                         case 1550:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[7].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1551:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[7].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1552:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[7].Weight);
@@ -1222,7 +1222,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1553:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[7].Weight);
@@ -1322,21 +1322,21 @@ namespace INT69DB_2A.Forms
                         #region Lane 9 Client Data
 
                         case 1600:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[8].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1601:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[8].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1602:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[8].Weight);
@@ -1347,7 +1347,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1603:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[8].Weight);
@@ -1445,21 +1445,21 @@ namespace INT69DB_2A.Forms
 
                         #region Customer_1 Client Data
                         case 1650:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[9].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1651:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[9].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1652:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[9].Weight);
@@ -1470,7 +1470,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1653:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[9].Weight);
@@ -1568,21 +1568,21 @@ namespace INT69DB_2A.Forms
                         #region Customer_2 Client Data
 
                         case 1700:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[10].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1701:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[10].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1702:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[10].Weight);
@@ -1593,7 +1593,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1703:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[10].Weight);
@@ -1692,21 +1692,21 @@ namespace INT69DB_2A.Forms
                         #endregion
                         #region Customer_3 Client Data
                         case 1750:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[11].Update);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1751:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[11].Grade);
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
                         case 1752:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[11].Weight);
@@ -1717,7 +1717,7 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case 1753:
-                            if ((int)EquipmentStatus == 0)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[11].Weight);
@@ -1814,7 +1814,7 @@ namespace INT69DB_2A.Forms
                         #endregion
 
                         default:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
