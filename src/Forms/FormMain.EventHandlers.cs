@@ -76,7 +76,7 @@ namespace INT69DB_2A.Forms
                         {
                             // Function code 3 reads holding registers and is answered from the
                             // live lane data.
-                            if (in_Data[7] == 3)
+                            if (in_Data[7] == ModbusFunctionCode.FunctionCode_03)
                             {
                                 try
                                 {
@@ -108,7 +108,7 @@ namespace INT69DB_2A.Forms
                                     return;
                                 }
                             }
-                            else if (in_Data[7] == 16)
+                            else if (in_Data[7] == ModbusFunctionCode.FunctionCode_16)
                             {
                                 try
                                 {

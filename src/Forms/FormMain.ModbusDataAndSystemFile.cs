@@ -284,7 +284,7 @@ namespace INT69DB_2A.Forms
             for (int i = startaddress; i < (startaddress + len); i++, dataIndex += 2)
             {
                 //clear
-                if (i == 10)
+                if (i == _40000_ModbusAddress._01_Clear)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -309,7 +309,7 @@ namespace INT69DB_2A.Forms
                         }
                     }
                 }
-                else if (i == 11)
+                else if (i == _40000_ModbusAddress._02_ClearResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -320,7 +320,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40012_ClearResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Operation start/stop
-                else if (i == 12)
+                else if (i == _40000_ModbusAddress._03_Operation)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -346,7 +346,7 @@ namespace INT69DB_2A.Forms
                         }
                     }
                 }
-                else if (i == 13)
+                else if (i == _40000_ModbusAddress._04_OperationResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -355,7 +355,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40014_OperationResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Product Change
-                else if (i == 14 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._05_ProductChange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     // Product number, under, pass, over and tare each take two registers. They are
                     // handled only when both words are in the frame. A write that starts at the
@@ -394,7 +394,7 @@ namespace INT69DB_2A.Forms
                         }
                     }
                 }
-                else if (i == 16)
+                else if (i == _40000_ModbusAddress._07_ProductChangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -403,7 +403,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40017_ProductChangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Under Range
-                else if (i == 17 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._08_UnderRange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -446,7 +446,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40020_UnderRangeResult = 2;//FAIL
                     }
                 }
-                else if (i == 19)
+                else if (i == _40000_ModbusAddress._10_UnderRangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -455,7 +455,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40020_UnderRangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Pass Range
-                else if (i == 20 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._11_PassRange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -488,7 +488,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40023_PassRangeResult = 2;//FAIL
                     }
                 }
-                else if (i == 22)
+                else if (i == _40000_ModbusAddress._13_PassRangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -497,7 +497,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40023_PassRangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Over Range
-                else if (i == 23 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._14_OverRange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -528,7 +528,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40026_OverRangeResult = 2;//FAIL
                     }
                 }
-                else if (i == 25)
+                else if (i == _40000_ModbusAddress._16_OverRangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -537,7 +537,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40026_OverRangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Tare Weight
-                else if (i == 26 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._17_TareWeight_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -568,7 +568,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40029_TareWeightResult = 2;//FAIL
                     }
                 }
-                else if (i == 28)
+                else if (i == _40000_ModbusAddress._19_TareWeightResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {

@@ -317,14 +317,14 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1028:
+                        case (int)DataStore._30000_Modbus.IgnoreCount_High:
                             BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1029:
+                        case (int)DataStore._30000_Modbus.IgnoreCount_Low:
                             BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -332,21 +332,21 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         #region Lane 1-3 Client Data
-                        case 1200:
+                        case (int)DataStore._30000_Modbus._1_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1201:
+                        case (int)DataStore._30000_Modbus._1_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1202:
+                        case (int)DataStore._30000_Modbus._1_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -357,7 +357,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1203:
+                        case (int)DataStore._30000_Modbus._1_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -368,84 +368,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1204:
+                        case (int)DataStore._30000_Modbus._1_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1205:
+                        case (int)DataStore._30000_Modbus._1_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1206:
+                        case (int)DataStore._30000_Modbus._1_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1207:
+                        case (int)DataStore._30000_Modbus._1_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1208:
+                        case (int)DataStore._30000_Modbus._1_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1209:
+                        case (int)DataStore._30000_Modbus._1_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1210:
+                        case (int)DataStore._30000_Modbus._1_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1211:
+                        case (int)DataStore._30000_Modbus._1_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1212:
+                        case (int)DataStore._30000_Modbus._1_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1213:
+                        case (int)DataStore._30000_Modbus._1_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1214:
+                        case (int)DataStore._30000_Modbus._1_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1215:
+                        case (int)DataStore._30000_Modbus._1_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -453,21 +453,21 @@ namespace INT69DB_2A.Forms
                             }
                             break;
 
-                        case 1250:
+                        case (int)DataStore._30000_Modbus._2_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1251:
+                        case (int)DataStore._30000_Modbus._2_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1252:
+                        case (int)DataStore._30000_Modbus._2_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -478,7 +478,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1253:
+                        case (int)DataStore._30000_Modbus._2_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -489,84 +489,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1254:
+                        case (int)DataStore._30000_Modbus._2_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1255:
+                        case (int)DataStore._30000_Modbus._2_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1256:
+                        case (int)DataStore._30000_Modbus._2_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1257:
+                        case (int)DataStore._30000_Modbus._2_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1258:
+                        case (int)DataStore._30000_Modbus._2_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1259:
+                        case (int)DataStore._30000_Modbus._2_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1260:
+                        case (int)DataStore._30000_Modbus._2_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1261:
+                        case (int)DataStore._30000_Modbus._2_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1262:
+                        case (int)DataStore._30000_Modbus._2_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1263:
+                        case (int)DataStore._30000_Modbus._2_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1264:
+                        case (int)DataStore._30000_Modbus._2_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1265:
+                        case (int)DataStore._30000_Modbus._2_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -574,21 +574,21 @@ namespace INT69DB_2A.Forms
                             }
                             break;
 
-                        case 1300:
+                        case (int)DataStore._30000_Modbus._3_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1301:
+                        case (int)DataStore._30000_Modbus._3_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1302:
+                        case (int)DataStore._30000_Modbus._3_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -599,7 +599,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1303:
+                        case (int)DataStore._30000_Modbus._3_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -610,84 +610,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1304:
+                        case (int)DataStore._30000_Modbus._3_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1305:
+                        case (int)DataStore._30000_Modbus._3_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1306:
+                        case (int)DataStore._30000_Modbus._3_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1307:
+                        case (int)DataStore._30000_Modbus._3_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1308:
+                        case (int)DataStore._30000_Modbus._3_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1309:
+                        case (int)DataStore._30000_Modbus._3_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1310:
+                        case (int)DataStore._30000_Modbus._3_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1311:
+                        case (int)DataStore._30000_Modbus._3_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1312:
+                        case (int)DataStore._30000_Modbus._3_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1313:
+                        case (int)DataStore._30000_Modbus._3_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1314:
+                        case (int)DataStore._30000_Modbus._3_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1315:
+                        case (int)DataStore._30000_Modbus._3_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -700,21 +700,21 @@ namespace INT69DB_2A.Forms
 
 
                         #region Lane 4 Client Data
-                        case 1350:
+                        case (int)DataStore._30000_Modbus._4_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1351:
+                        case (int)DataStore._30000_Modbus._4_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1352:
+                        case (int)DataStore._30000_Modbus._4_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -725,7 +725,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1353:
+                        case (int)DataStore._30000_Modbus._4_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -736,84 +736,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1354:
+                        case (int)DataStore._30000_Modbus._4_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1355:
+                        case (int)DataStore._30000_Modbus._4_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1356:
+                        case (int)DataStore._30000_Modbus._4_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1357:
+                        case (int)DataStore._30000_Modbus._4_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1358:
+                        case (int)DataStore._30000_Modbus._4_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1359:
+                        case (int)DataStore._30000_Modbus._4_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1360:
+                        case (int)DataStore._30000_Modbus._4_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1361:
+                        case (int)DataStore._30000_Modbus._4_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1362:
+                        case (int)DataStore._30000_Modbus._4_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1363:
+                        case (int)DataStore._30000_Modbus._4_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1364:
+                        case (int)DataStore._30000_Modbus._4_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1365:
+                        case (int)DataStore._30000_Modbus._4_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -825,21 +825,21 @@ namespace INT69DB_2A.Forms
 
 
                         #region Lane 5 Client Data
-                        case 1400:
+                        case (int)DataStore._30000_Modbus._5_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1401:
+                        case (int)DataStore._30000_Modbus._5_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1402:
+                        case (int)DataStore._30000_Modbus._5_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -850,7 +850,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1403:
+                        case (int)DataStore._30000_Modbus._5_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -861,84 +861,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1404:
+                        case (int)DataStore._30000_Modbus._5_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1405:
+                        case (int)DataStore._30000_Modbus._5_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1406:
+                        case (int)DataStore._30000_Modbus._5_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1407:
+                        case (int)DataStore._30000_Modbus._5_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1408:
+                        case (int)DataStore._30000_Modbus._5_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1409:
+                        case (int)DataStore._30000_Modbus._5_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1410:
+                        case (int)DataStore._30000_Modbus._5_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1411:
+                        case (int)DataStore._30000_Modbus._5_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1412:
+                        case (int)DataStore._30000_Modbus._5_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1413:
+                        case (int)DataStore._30000_Modbus._5_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1414:
+                        case (int)DataStore._30000_Modbus._5_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1415:
+                        case (int)DataStore._30000_Modbus._5_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -948,21 +948,21 @@ namespace INT69DB_2A.Forms
                         #endregion
 
                         #region Lane 6 Client Data
-                        case 1450:
+                        case (int)DataStore._30000_Modbus._6_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1451:
+                        case (int)DataStore._30000_Modbus._6_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1452:
+                        case (int)DataStore._30000_Modbus._6_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -973,7 +973,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1453:
+                        case (int)DataStore._30000_Modbus._6_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -984,84 +984,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1454:
+                        case (int)DataStore._30000_Modbus._6_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1455:
+                        case (int)DataStore._30000_Modbus._6_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1456:
+                        case (int)DataStore._30000_Modbus._6_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1457:
+                        case (int)DataStore._30000_Modbus._6_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1458:
+                        case (int)DataStore._30000_Modbus._6_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1459:
+                        case (int)DataStore._30000_Modbus._6_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1460:
+                        case (int)DataStore._30000_Modbus._6_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1461:
+                        case (int)DataStore._30000_Modbus._6_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1462:
+                        case (int)DataStore._30000_Modbus._6_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1463:
+                        case (int)DataStore._30000_Modbus._6_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1464:
+                        case (int)DataStore._30000_Modbus._6_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1465:
+                        case (int)DataStore._30000_Modbus._6_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1071,21 +1071,21 @@ namespace INT69DB_2A.Forms
                         #endregion
 
                         #region Specialty_1 Client Data
-                        case 1500:
+                        case (int)DataStore._30000_Modbus._7_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1501:
+                        case (int)DataStore._30000_Modbus._7_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1502:
+                        case (int)DataStore._30000_Modbus._7_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1096,7 +1096,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1503:
+                        case (int)DataStore._30000_Modbus._7_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1107,84 +1107,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1504:
+                        case (int)DataStore._30000_Modbus._7_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1505:
+                        case (int)DataStore._30000_Modbus._7_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1506:
+                        case (int)DataStore._30000_Modbus._7_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1507:
+                        case (int)DataStore._30000_Modbus._7_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1508:
+                        case (int)DataStore._30000_Modbus._7_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1509:
+                        case (int)DataStore._30000_Modbus._7_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1510:
+                        case (int)DataStore._30000_Modbus._7_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1511:
+                        case (int)DataStore._30000_Modbus._7_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1512:
+                        case (int)DataStore._30000_Modbus._7_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1513:
+                        case (int)DataStore._30000_Modbus._7_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1514:
+                        case (int)DataStore._30000_Modbus._7_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1515:
+                        case (int)DataStore._30000_Modbus._7_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1196,21 +1196,21 @@ namespace INT69DB_2A.Forms
 
                         #region Specialty_2 Client Data
 
-                        case 1550:
+                        case (int)DataStore._30000_Modbus._8_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1551:
+                        case (int)DataStore._30000_Modbus._8_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1552:
+                        case (int)DataStore._30000_Modbus._8_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1221,7 +1221,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1553:
+                        case (int)DataStore._30000_Modbus._8_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1232,84 +1232,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1554:
+                        case (int)DataStore._30000_Modbus._8_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1555:
+                        case (int)DataStore._30000_Modbus._8_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1556:
+                        case (int)DataStore._30000_Modbus._8_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1557:
+                        case (int)DataStore._30000_Modbus._8_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1558:
+                        case (int)DataStore._30000_Modbus._8_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1559:
+                        case (int)DataStore._30000_Modbus._8_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1560:
+                        case (int)DataStore._30000_Modbus._8_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1561:
+                        case (int)DataStore._30000_Modbus._8_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1562:
+                        case (int)DataStore._30000_Modbus._8_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1563:
+                        case (int)DataStore._30000_Modbus._8_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1564:
+                        case (int)DataStore._30000_Modbus._8_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1565:
+                        case (int)DataStore._30000_Modbus._8_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1321,21 +1321,21 @@ namespace INT69DB_2A.Forms
                         #endregion
                         #region Lane 9 Client Data
 
-                        case 1600:
+                        case (int)DataStore._30000_Modbus._9_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1601:
+                        case (int)DataStore._30000_Modbus._9_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1602:
+                        case (int)DataStore._30000_Modbus._9_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1346,7 +1346,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1603:
+                        case (int)DataStore._30000_Modbus._9_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1357,84 +1357,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1604:
+                        case (int)DataStore._30000_Modbus._9_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1605:
+                        case (int)DataStore._30000_Modbus._9_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1606:
+                        case (int)DataStore._30000_Modbus._9_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1607:
+                        case (int)DataStore._30000_Modbus._9_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1608:
+                        case (int)DataStore._30000_Modbus._9_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1609:
+                        case (int)DataStore._30000_Modbus._9_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1610:
+                        case (int)DataStore._30000_Modbus._9_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1611:
+                        case (int)DataStore._30000_Modbus._9_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1612:
+                        case (int)DataStore._30000_Modbus._9_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1613:
+                        case (int)DataStore._30000_Modbus._9_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1614:
+                        case (int)DataStore._30000_Modbus._9_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1615:
+                        case (int)DataStore._30000_Modbus._9_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1444,21 +1444,21 @@ namespace INT69DB_2A.Forms
                             #endregion
 
                         #region Customer_1 Client Data
-                        case 1650:
+                        case (int)DataStore._30000_Modbus._10_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1651:
+                        case (int)DataStore._30000_Modbus._10_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1652:
+                        case (int)DataStore._30000_Modbus._10_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1469,7 +1469,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1653:
+                        case (int)DataStore._30000_Modbus._10_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1480,84 +1480,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1654:
+                        case (int)DataStore._30000_Modbus._10_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1655:
+                        case (int)DataStore._30000_Modbus._10_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1656:
+                        case (int)DataStore._30000_Modbus._10_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1657:
+                        case (int)DataStore._30000_Modbus._10_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1658:
+                        case (int)DataStore._30000_Modbus._10_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1659:
+                        case (int)DataStore._30000_Modbus._10_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1660:
+                        case (int)DataStore._30000_Modbus._10_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1661:
+                        case (int)DataStore._30000_Modbus._10_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1662:
+                        case (int)DataStore._30000_Modbus._10_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1663:
+                        case (int)DataStore._30000_Modbus._10_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1664:
+                        case (int)DataStore._30000_Modbus._10_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1665:
+                        case (int)DataStore._30000_Modbus._10_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1567,21 +1567,21 @@ namespace INT69DB_2A.Forms
                         #endregion
                         #region Customer_2 Client Data
 
-                        case 1700:
+                        case (int)DataStore._30000_Modbus._11_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1701:
+                        case (int)DataStore._30000_Modbus._11_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1702:
+                        case (int)DataStore._30000_Modbus._11_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1592,7 +1592,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1703:
+                        case (int)DataStore._30000_Modbus._11_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1603,84 +1603,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1704:
+                        case (int)DataStore._30000_Modbus._11_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1705:
+                        case (int)DataStore._30000_Modbus._11_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1706:
+                        case (int)DataStore._30000_Modbus._11_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1707:
+                        case (int)DataStore._30000_Modbus._11_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1708:
+                        case (int)DataStore._30000_Modbus._11_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1709:
+                        case (int)DataStore._30000_Modbus._11_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1710:
+                        case (int)DataStore._30000_Modbus._11_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1711:
+                        case (int)DataStore._30000_Modbus._11_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1712:
+                        case (int)DataStore._30000_Modbus._11_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1713:
+                        case (int)DataStore._30000_Modbus._11_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1714:
+                        case (int)DataStore._30000_Modbus._11_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1715:
+                        case (int)DataStore._30000_Modbus._11_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1691,21 +1691,21 @@ namespace INT69DB_2A.Forms
 
                         #endregion
                         #region Customer_3 Client Data
-                        case 1750:
+                        case (int)DataStore._30000_Modbus._12_Update:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1751:
+                        case (int)DataStore._30000_Modbus._12_Grade:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1752:
+                        case (int)DataStore._30000_Modbus._12_Weight_High:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1716,7 +1716,7 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1753:
+                        case (int)DataStore._30000_Modbus._12_Weight_Low:
                             if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
@@ -1727,84 +1727,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1754:
+                        case (int)DataStore._30000_Modbus._12_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1755:
+                        case (int)DataStore._30000_Modbus._12_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1756:
+                        case (int)DataStore._30000_Modbus._12_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1757:
+                        case (int)DataStore._30000_Modbus._12_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1758:
+                        case (int)DataStore._30000_Modbus._12_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1759:
+                        case (int)DataStore._30000_Modbus._12_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1760:
+                        case (int)DataStore._30000_Modbus._12_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1761:
+                        case (int)DataStore._30000_Modbus._12_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1762:
+                        case (int)DataStore._30000_Modbus._12_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1763:
+                        case (int)DataStore._30000_Modbus._12_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1764:
+                        case (int)DataStore._30000_Modbus._12_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1765:
+                        case (int)DataStore._30000_Modbus._12_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
