@@ -92,7 +92,7 @@ namespace INT69DB_2A.Forms {
             int errorCode = 0;
 
             try {
-                if (SystemConfig.EthernetMode == 4) {
+                if (SystemConfig.EthernetMode == (int)DataStore.EthernetMode.f4_Modbus) {
                     // The common Modbus data is sent once, and only when EthernetMode is 4. The
                     // flag is set after the call returns, so a failing send leaves it false and
                     // the send is tried again on the next result. The result that triggered the

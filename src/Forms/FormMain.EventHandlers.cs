@@ -69,7 +69,7 @@ namespace INT69DB_2A.Forms
             // Only mode 4 answers Modbus requests. Every other mode ignores the frame.
             switch (SystemConfig.EthernetMode)
             {
-                case 4:
+                case (int)EthernetMode.f4_Modbus:
                     {
                         byte[] out_Data;
                         if (this.smartTCPMultiServer.ClientInfoList != null)
@@ -268,7 +268,7 @@ namespace INT69DB_2A.Forms
             try
             {
                 PINGRESULTINFO PingResult = new PINGRESULTINFO();
-                if (SystemConfig.EthernetOperationMode == 1)
+                if (SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
                 {
                     // With no connected client, indexing the list throws. The catch below then
                     // marks the link down and stops pinging.
@@ -346,7 +346,7 @@ namespace INT69DB_2A.Forms
                 // In server mode the ping timer is stopped and stays off. In client mode only the
                 // connection is dropped; the timer keeps running and later ticks keep trying to
                 // reconnect.
-                if (SystemConfig.EthernetOperationMode == 1)
+                if (SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
                 {
                     this.ChildFormMainDisplay.UpdateEthernetStatusDisplay(false);
                     this.ChildFormCommunication.DelegateConnectedIPStatusOut("-");

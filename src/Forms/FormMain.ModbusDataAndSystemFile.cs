@@ -122,7 +122,7 @@ namespace INT69DB_2A.Forms
         {
             if ((SystemConfig.EthernetMode == (int)DataStore.EthernetMode.f4_Modbus))
             {
-                if ((SystemConfig.EthernetOperationMode == 1))
+                if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server))
                 {
                     // An exception from any client ends the loop, so clients later in the list get
                     // nothing for this call, and the error is not reported.
@@ -143,7 +143,7 @@ namespace INT69DB_2A.Forms
                     {
                     }
                 }
-                else if ((SystemConfig.EthernetOperationMode == 2))
+                else if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client))
                 {
                     // Mode 2 has no try block, so a failure here reaches the caller.
                     byte[] result = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Common_Data(), SystemConfig.ModbusTcpStartAddress);
@@ -160,7 +160,7 @@ namespace INT69DB_2A.Forms
         {
             if ((SystemConfig.EthernetMode == (int)DataStore.EthernetMode.f4_Modbus))
             {
-                if ((SystemConfig.EthernetOperationMode == 1))
+                if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server))
                 {
                     try
                     {
@@ -179,7 +179,7 @@ namespace INT69DB_2A.Forms
                     {
                     }
                 }
-                else if ((SystemConfig.EthernetOperationMode == 2))
+                else if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client))
                 {
                     // Mode 2 address example: with ModbusTcpStartAddress 1000, lane 2 gives 1000 +
                     // 140 + 100 = 1240.

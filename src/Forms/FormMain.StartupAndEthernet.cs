@@ -128,7 +128,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         public void EthernetClientConnect()
         {
-            if (SystemConfig.EthernetOperationMode != 2 || EthernetTcpClient != null)
+            if (SystemConfig.EthernetOperationMode != (int)DataStore.EthernetOperationMode.Client || EthernetTcpClient != null)
             {
                 return;
             }
@@ -338,7 +338,7 @@ namespace INT69DB_2A.Forms
 
         private void EthernetTransferMessage(string message)
         {
-            if (SystemConfig.EthernetOperationMode == 1)
+            if (SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
             {
                 if (smartTCPMultiServer.ClientInfoList != null)
                 {
@@ -348,7 +348,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (SystemConfig.EthernetOperationMode == 2)
+            else if (SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
             {
                 EthernetSendMessage(message);
             }
@@ -361,7 +361,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void ModbusLaneDataSend(int lane)
         {
-            if (SystemConfig.EthernetOperationMode == 2)
+            if (SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
             {
                 int address = 1150 + lane * 50;
                 byte[] request = { 0, 0, 0, 0, 0, 6, 1, ModbusFunctionCode.FunctionCode_04, (byte)(address >> 8), (byte)address, 0, 16 };

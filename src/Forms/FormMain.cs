@@ -524,7 +524,7 @@ namespace INT69DB_2A.Forms
 
         private void DefaultSetting2()
         {
-            if (SystemConfig.EthernetOperationMode == 1)
+            if (SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
             {
                 try
                 {
@@ -535,7 +535,7 @@ namespace INT69DB_2A.Forms
 
                     // The server timer starts only if the server actually started, so a skipped or
                     // failed start leaves the timer off.
-                    if ((SystemConfig.EthernetOperationMode == 1) && (smartTCPMultiServer.IsStart == true))
+                    if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server) && (smartTCPMultiServer.IsStart == true))
                     {
                         ChildFormMainDisplay.TimerServer(true);
                     }
@@ -545,7 +545,7 @@ namespace INT69DB_2A.Forms
 
                 }
             }
-            else if (SystemConfig.EthernetOperationMode == 2)
+            else if (SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client)
             {
                 EthernetClientDisconnect();
             }
@@ -796,7 +796,7 @@ namespace INT69DB_2A.Forms
                 serialPort3.Close();
             }
 
-            if (SystemConfig.Serial3Mode != 0)
+            if (SystemConfig.Serial3Mode != (int)DataStore.SerialMode.f0_None)
             {
                 serialPort3.BaudRate = SystemConfig.Serial3BaudRate;
                 serialPort3.Open();
@@ -806,31 +806,31 @@ namespace INT69DB_2A.Forms
         //시리얼 송신
         private void TreatSerialCommunication(Collection<WeightData> datas)
         {
-            if (SystemConfig.Serial3Mode == 0) //사용안함 빠져나가기.
+            if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f0_None) //사용안함 빠져나가기.
             {
                 return;
             }
 
-            if (SystemConfig.Serial3Mode == 1)
+            if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f1_OPT1)
             {
                 SerialUart3Send(OPT1(CollectionWeightData));
             }
-            else if (SystemConfig.Serial3Mode == 2)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f2_OPT2)
             {
                 SerialUart3Send(OPT2(CollectionWeightData));
             }
-            else if (SystemConfig.Serial3Mode == 3)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f3_OPT3)
             {
                 SerialUart3Send(OPT3(CollectionWeightData));
             }
-            else if (SystemConfig.Serial3Mode == 4)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f4_Printer)
             {
                 if (SystemConfig.IsPrintPerProductEnable)
                 {
                     SerialUart3Send(Printer(CollectionWeightData));
                 }
             }
-            else if (SystemConfig.Serial3Mode == 5)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f5_OPT4)
             {
                 SerialUart3Send(OPT4(CollectionWeightData));
             }
@@ -842,31 +842,31 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void TreatSerialCommunication(int lane, WeightData data)
         {
-            if (SystemConfig.Serial3Mode == 0) //사용안함 빠져나가기.
+            if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f0_None) //사용안함 빠져나가기.
             {
                 return;
             }
 
-            if (SystemConfig.Serial3Mode == 1)
+            if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f1_OPT1)
             {
                 SerialUart3Send(OPT1(lane, data));
             }
-            else if (SystemConfig.Serial3Mode == 2)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f2_OPT2)
             {
                 SerialUart3Send(OPT2(lane, data));
             }
-            else if (SystemConfig.Serial3Mode == 3)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f3_OPT3)
             {
                 SerialUart3Send(OPT3(lane, data));
             }
-            else if (SystemConfig.Serial3Mode == 4)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f4_Printer)
             {
                 if (SystemConfig.IsPrintPerProductEnable)
                 {
                     SerialUart3Send(Printer(lane, data));
                 }
             }
-            else if (SystemConfig.Serial3Mode == 5)
+            else if (SystemConfig.Serial3Mode == (int)DataStore.SerialMode.f5_OPT4)
             {
                 SerialUart3Send(OPT4(lane, data));
             }
