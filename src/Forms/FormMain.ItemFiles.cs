@@ -145,7 +145,7 @@ namespace INT69DB_2A.Forms
                 // so the caller cannot tell from the return that the load failed.
                 DialogFormMessage dialog;
 
-                dialog = new DialogFormMessage(17, SystemConfig.Language);
+                dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
                 smartFileIO.Close();
@@ -361,7 +361,7 @@ namespace INT69DB_2A.Forms
             {
                 DialogFormMessage dialog;
 
-                dialog = new DialogFormMessage(17, SystemConfig.Language);
+                dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
                 smartFileIO.Close();
@@ -541,7 +541,7 @@ namespace INT69DB_2A.Forms
             {
                 DialogFormMessage dialog;
 
-                dialog = new DialogFormMessage(17, SystemConfig.Language);
+                dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
                 smartFileIO.Close();
@@ -731,7 +731,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;            
 
-            smartFileIO.WriteStructure_Begin(tmp, 0);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f0_Level1);
             
             tmp.IsMainDisplayProductNo = item.Level2.IsMainDisplayProductNo;
             tmp.IsMainDisplayWeightSetting = item.Level2.IsMainDisplayWeightSetting;
@@ -777,7 +777,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;
 
-            smartFileIO.WriteStructure_Begin(tmp, 1);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f1_Level2);
 
             tmp.IsMainDisplayProductNo = item.Level3.IsMainDisplayProductNo;
             tmp.IsMainDisplayWeightSetting = item.Level3.IsMainDisplayWeightSetting;
@@ -823,7 +823,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;
 
-            smartFileIO.WriteStructure_Begin(tmp, 2);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f2_Level3);
 
             tmp.IsMainDisplayProductNo = item.NotLogin.IsMainDisplayProductNo;
             tmp.IsMainDisplayWeightSetting = item.NotLogin.IsMainDisplayWeightSetting;
@@ -869,7 +869,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;
 
-            smartFileIO.WriteStructure_Begin(tmp, 3);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f3_NotLogin);
 
             // This ends the four WriteStructure_Begin calls above, and Close follows it.
             smartFileIO.WriteStructure_End();
@@ -927,7 +927,7 @@ namespace INT69DB_2A.Forms
             }
             catch
             {
-                DialogFormMessage dialog = new DialogFormMessage(17, SystemConfig.Language);
+                DialogFormMessage dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
             }

@@ -930,7 +930,7 @@ namespace INT69DB_2A.Forms
             {
                 // On any read failure, message 17 is shown in the configured language and loading
                 // continues with whatever SystemConfig already holds.
-                INT69DB_2A.DialogForms.DialogFormMessage dialogFormMessage = new INT69DB_2A.DialogForms.DialogFormMessage(17, SystemConfig.Language);
+                INT69DB_2A.DialogForms.DialogFormMessage dialogFormMessage = new INT69DB_2A.DialogForms.DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialogFormMessage.Location = new Point(167, 207);
                 dialogFormMessage.ShowDialog();
                 smartFileIO.Close();
