@@ -657,9 +657,7 @@ namespace INT69DB_2A.Forms {
         /// 0x00, 0x00}. Each call returns a new 4-byte array.
         /// </summary>
         public static byte[] GetBytes(int argument) {
-            byte[] bytes = BitConverter.GetBytes(argument);
-
-            return bytes;
+            return BitConverter.GetBytes(argument);
         }
 
         /// <summary>
@@ -667,9 +665,7 @@ namespace INT69DB_2A.Forms {
         /// machine, 1.0f gives {0x00, 0x00, 0x80, 0x3F}.
         /// </summary>
         public static byte[] GetBytes(float argument) {
-            byte[] bytes = BitConverter.GetBytes(argument);
-
-            return bytes;
+            return BitConverter.GetBytes(argument);
         }
 
         /// <summary>
@@ -677,9 +673,7 @@ namespace INT69DB_2A.Forms {
         /// bytes, the same as -1 as an int.
         /// </summary>
         public static byte[] GetBytes(uint argument) {
-            byte[] bytes = BitConverter.GetBytes(argument);
-
-            return bytes;
+            return BitConverter.GetBytes(argument);
         }
     }
 }
