@@ -585,7 +585,6 @@ namespace INT69DB_2A.Forms
 			int ret = 0;
 			string cmd = "";
 			string strTempID = "";
-			string strTempAddress = "";
 			string strTempData = "";
 
 			if(!(SizeCheck("S", strTemp)))
@@ -616,14 +615,14 @@ namespace INT69DB_2A.Forms
 
 			cmd = strTemp.Substring(0, 3);
 			strTempID = strTemp.Substring(5, 1);
-			// Despite the name, strTempAddress holds the whole payload from index 10 up to the
-			// checksum. "S" frames have no separate address.
-			strTempAddress = strTemp.Substring(10, strTemp.Length - 12);
+			// strTempData holds the whole payload from index 10 up to the checksum. "S" frames
+			// have no separate address.
+			strTempData = strTemp.Substring(10, strTemp.Length - 12);
 
 			switch(cmd)
 			{
 				case "SN0":
-					if((ret = ReceiveCommandSN0(strTempID, strTempAddress)) != 0)
+					if((ret = ReceiveCommandSN0(strTempID, strTempData)) != 0)
 					{
 						return ret;
 					}
@@ -631,35 +630,35 @@ namespace INT69DB_2A.Forms
 					break;
 
 				case "SR0":
-					if((ret = ReceiveCommandSR0(strTempID, strTempAddress)) != 0)
+					if((ret = ReceiveCommandSR0(strTempID, strTempData)) != 0)
 					{
 						return ret;
 					}
 					break;
 
 				case "SC0":
-					if((ret = ReceiveCommandSC0(strTempID, strTempAddress)) != 0)
+					if((ret = ReceiveCommandSC0(strTempID, strTempData)) != 0)
 					{
 						return ret;
 					}
 					break;
 
 				case "SF0":
-					if((ret = ReceiveCommandSF0(strTempID, strTempAddress)) != 0)
+					if((ret = ReceiveCommandSF0(strTempID, strTempData)) != 0)
 					{
 						return ret;
 					}
 					break;
 
 				case "SG0":
-					if((ret = ReceiveCommandSG0(strTempID, strTempAddress)) != 0)
+					if((ret = ReceiveCommandSG0(strTempID, strTempData)) != 0)
 					{
 						return ret;
 					}
 					break;
 
 				case "ST0":
-					if((ret = ReceiveCommandST0(strTempID, strTempAddress)) != 0)
+					if((ret = ReceiveCommandST0(strTempID, strTempData)) != 0)
 					{
 						return ret;
 					}

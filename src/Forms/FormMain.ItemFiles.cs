@@ -558,30 +558,30 @@ namespace INT69DB_2A.Forms
             StructUserGroupItem tmp;
             // A new UserGroupItem supplies the defaults for records 0 and 1, so both records get
             // the same values.
-            UserGroupItem target = new UserGroupItem();
+            UserGroupItem defaults = new UserGroupItem();
             for (int i = 0; i < 2; i++)
             {
-                tmp.IsMainDisplayProductNo = target.IsMainDisplayProductNo;
-                tmp.IsMainDisplayWeightSetting = target.IsMainDisplayWeightSetting;
-                tmp.IsMainDisplayClear = target.IsMainDisplayClear;
-                tmp.IsMainDispalySubMenu = target.IsMainDisplaySubMenu;
+                tmp.IsMainDisplayProductNo = defaults.IsMainDisplayProductNo;
+                tmp.IsMainDisplayWeightSetting = defaults.IsMainDisplayWeightSetting;
+                tmp.IsMainDisplayClear = defaults.IsMainDisplayClear;
+                tmp.IsMainDispalySubMenu = defaults.IsMainDisplaySubMenu;
 
-                tmp.IsMenuTime = target.IsMenuTime;
-                tmp.IsMenuInformation = target.IsMenuInformation;
-                tmp.IsMenuDataBackup = target.IsMenuDataBackup;
-                tmp.IsMenuCalibration = target.IsMenuCalibration;
-                tmp.IsMenuCommunication = target.IsMenuCommunication;
-                tmp.IsMenuConfiguration = target.IsMenuConfiguration;
-                tmp.IsMenuSystem = target.IsMenuSystem;
-                tmp.IsMenuMotor = target.IsMenuMotor;
-                tmp.IsMenuUpdate = target.IsMenuUpdate;
-                tmp.IsMenuInitialization = target.IsMenuInitialization;
-                tmp.IsMenuEquipment = target.IsMenuEquipment;
-                tmp.IsMenuIOTest = target.IsMenuIOTest;
-                tmp.IsMenuStatistics = target.IsMenuStatistics;
-                tmp.IsMenuUser = target.IsMenuUser;
-                tmp.IsMenuUserGroupEditor = target.IsMenuUserGroupEditor;
-                tmp.IsMenuViewer = target.IsMenuViewer;
+                tmp.IsMenuTime = defaults.IsMenuTime;
+                tmp.IsMenuInformation = defaults.IsMenuInformation;
+                tmp.IsMenuDataBackup = defaults.IsMenuDataBackup;
+                tmp.IsMenuCalibration = defaults.IsMenuCalibration;
+                tmp.IsMenuCommunication = defaults.IsMenuCommunication;
+                tmp.IsMenuConfiguration = defaults.IsMenuConfiguration;
+                tmp.IsMenuSystem = defaults.IsMenuSystem;
+                tmp.IsMenuMotor = defaults.IsMenuMotor;
+                tmp.IsMenuUpdate = defaults.IsMenuUpdate;
+                tmp.IsMenuInitialization = defaults.IsMenuInitialization;
+                tmp.IsMenuEquipment = defaults.IsMenuEquipment;
+                tmp.IsMenuIOTest = defaults.IsMenuIOTest;
+                tmp.IsMenuStatistics = defaults.IsMenuStatistics;
+                tmp.IsMenuUser = defaults.IsMenuUser;
+                tmp.IsMenuUserGroupEditor = defaults.IsMenuUserGroupEditor;
+                tmp.IsMenuViewer = defaults.IsMenuViewer;
                 
                 tmp.Dummy1 = false;
                 tmp.Dummy2 = false;

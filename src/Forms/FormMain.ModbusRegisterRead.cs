@@ -17,8 +17,8 @@ namespace INT69DB_2A.Forms
             QuantityAddress[0] = readByte[10];
             QuantityAddress[1] = readByte[11];
 
-            int IsStartAddress = 0;
-            int IsQuantityAddress = 0;
+            int FirstRegister = 0;
+            int RegisterCount = 0;
 
 
             byte[] BufferStartAddress = new byte[2];
@@ -27,15 +27,15 @@ namespace INT69DB_2A.Forms
 
 
 
-            IsStartAddress = Modbus.ToBigEndianAndInt(StartAddress);
-            IsQuantityAddress = Modbus.ToBigEndianAndInt(QuantityAddress);
+            FirstRegister = Modbus.ToBigEndianAndInt(StartAddress);
+            RegisterCount = Modbus.ToBigEndianAndInt(QuantityAddress);
 
-            byte[] bits = new byte[IsQuantityAddress * 2];
+            byte[] bits = new byte[RegisterCount * 2];
 
             int counter = 0;
             if (readByte[7] == ModbusFunctionCode.FunctionCode_03)
             {
-                for (int i = IsStartAddress; i < IsStartAddress + IsQuantityAddress; i++, counter = counter + 2)
+                for (int i = FirstRegister; i < FirstRegister + RegisterCount; i++, counter = counter + 2)
                 {
                     switch (i)
                     {
@@ -187,7 +187,7 @@ namespace INT69DB_2A.Forms
                 double deadZoneLowLimit = Current30000ModbusData.DeadZoneLowLimit;
                 double deadZoneHighLimit = Current30000ModbusData.DeadZoneHighLimit;
 
-                for (int i = IsStartAddress; i < IsStartAddress + IsQuantityAddress; i++, counter = counter + 2)
+                for (int i = FirstRegister; i < FirstRegister + RegisterCount; i++, counter = counter + 2)
                 {
                     switch (i)
                     {
