@@ -557,21 +557,21 @@ namespace INT69DB_2A.Forms
 
             // The keypad allows 4 digits and no decimals, and starts from the button text, which
             // DisplayRefresh may have set to "**" while the line is stopped.
-            INT69DB_2A.DialogForms.DialogFormNumKeyPad InjectiondKeypad = new INT69DB_2A.DialogForms.DialogFormNumKeyPad(this.buttonProductNo.Text, 4, 0,false, ParentForm.SystemConfig.Language);
-            InjectiondKeypad.Location = new Point(280, 90);
-            if (InjectiondKeypad.ShowDialog() == DialogResult.OK)
+            INT69DB_2A.DialogForms.DialogFormNumKeyPad KeyPad = new INT69DB_2A.DialogForms.DialogFormNumKeyPad(this.buttonProductNo.Text, 4, 0,false, ParentForm.SystemConfig.Language);
+            KeyPad.Location = new Point(280, 90);
+            if (KeyPad.ShowDialog() == DialogResult.OK)
             {
                 // Only product numbers 1 to 1000, inclusive, are accepted. Anything else shows
                 // message 1 and keeps the current product. The range check uses doubleValue, but
                 // the switch itself uses IntValue.
-                if (InjectiondKeypad.doubleValue < 1 || InjectiondKeypad.doubleValue > 1000)
+                if (KeyPad.doubleValue < 1 || KeyPad.doubleValue > 1000)
                 {
                     INT69DB_2A.DialogForms.DialogFormMessage Message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                     Message.ShowDialog();
                     return;
                 }
 
-                ProductChange(InjectiondKeypad.IntValue);
+                ProductChange(KeyPad.IntValue);
             }
 
         }

@@ -200,43 +200,43 @@ namespace INT69DB_2A.Forms
 
 		public void SetTotalCount()
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int totalCount = 0;
+			int passCount = 0;
+			int ngCount = 0;
 			// Sums the first EquipmentColumns lanes, so CollectionWeightData must hold at least
 			// that many entries. Example: lane totals 10 and 12 with pass counts 9 and 11 show 22,
 			// or 20 when the caption reads Pass.
 			for (int i = 0; i < this.ParentForm.SystemConfig.EquipmentColumns; i++)
 			{
-				num += (this.ParentForm.CollectionWeightData[i].TotalCount);
-				num2 += (this.ParentForm.CollectionWeightData[i].PassCount);
-				num3 += (this.ParentForm.CollectionWeightData[i].TotalNGCount);
+				totalCount += (this.ParentForm.CollectionWeightData[i].TotalCount);
+				passCount += (this.ParentForm.CollectionWeightData[i].PassCount);
+				ngCount += (this.ParentForm.CollectionWeightData[i].TotalNGCount);
 			}
 			// The caption text picks the mode. Exactly "Pass" shows the pass sum; any other
 			// caption shows the total.
 			if (this.labelStaticTotalCount.Text == "Pass")
 			{
-				if (this.labelTotalCount.Text != num2.ToString())
+				if (this.labelTotalCount.Text != passCount.ToString())
 				{
-					this.labelTotalCount.Text = num2.ToString();
+					this.labelTotalCount.Text = passCount.ToString();
 				}
 			}
-			else if (this.labelTotalCount.Text != num.ToString())
+			else if (this.labelTotalCount.Text != totalCount.ToString())
 			{
-				this.labelTotalCount.Text = num.ToString();
+				this.labelTotalCount.Text = totalCount.ToString();
 			}
 			// The reject count is shown in both modes.
-			if (this.labelNGCount.Text != num3.ToString())
+			if (this.labelNGCount.Text != ngCount.ToString())
 			{
-				this.labelNGCount.Text = num3.ToString();
+				this.labelNGCount.Text = ngCount.ToString();
 			}
 		}
 
 		public void CallBackUserListLoginTimeoutDataEvent(UserManager.UserMgr_login_timeout_t user)
 		{
-			string message = "";
-			string text = "";
-			string text2 = "";
+			string title = "";
+			string message1 = "";
+			string message2 = "";
 			int warningTime = 0;
 			// A nonzero remaining time means logout is still ahead, so only a warning is shown.
 			// Zero means the logout is carried out now.
@@ -248,39 +248,39 @@ namespace INT69DB_2A.Forms
 				switch (language)
 				{
 				case LanguageID.Korean:
-					message = "로그인";
-					text = "잠시 후에 로그아웃 됩니다";
-					text2 = "";
+					title = "로그인";
+					message1 = "잠시 후에 로그아웃 됩니다";
+					message2 = "";
 					break;
 				case LanguageID.English:
-					message = "Login";
-					text = "You will be logged out after a while";
-					text2 = "";
+					title = "Login";
+					message1 = "You will be logged out after a while";
+					message2 = "";
 					break;
 				case LanguageID.Chinese:
-					message = "Login";
-					text = "You will be logged out after a while";
-					text2 = "";
+					title = "Login";
+					message1 = "You will be logged out after a while";
+					message2 = "";
 					break;
 				case LanguageID.Czech:
-					message = "Login";
-					text = "You will be logged out after a while";
-					text2 = "";
+					title = "Login";
+					message1 = "You will be logged out after a while";
+					message2 = "";
 					break;
 				case LanguageID.German:
-					message = "Login";
-					text = "You will be logged out after a while";
-					text2 = "";
+					title = "Login";
+					message1 = "You will be logged out after a while";
+					message2 = "";
 					break;
 				}
 				// The dialog receives the configured warning time less 2, e.g. 10 gives 8. The
 				// logged-out notice below passes 0 instead.
 				warningTime = this.ParentForm.FlagAutomaticLogoutWarningTime - 2;
-				// The delegate captures message, text, text2 and warningTime, so it reads these
+				// The delegate captures title, message1, message2 and warningTime, so it reads these
 				// locals as set above.
 				UI_Invoke(delegate
 				{
-					DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(DataStore.MessageBoxIcon.Asterisk, message, text, text2, warningTime);
+					DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(DataStore.MessageBoxIcon.Asterisk, title, message1, message2, warningTime);
 					dialogFormMessage.ShowDialog();
 				});
 			}
@@ -289,29 +289,29 @@ namespace INT69DB_2A.Forms
 				switch (this.ParentForm.SystemConfig.Language)
 				{
 				case LanguageID.Korean:
-					message = "Login";
-					text = "자동 로그아웃 되었습니다";
-					text2 = "";
+					title = "Login";
+					message1 = "자동 로그아웃 되었습니다";
+					message2 = "";
 					break;
 				case LanguageID.English:
-					message = "Login";
-					text = "automatically logged out";
-					text2 = "";
+					title = "Login";
+					message1 = "automatically logged out";
+					message2 = "";
 					break;
 				case LanguageID.Chinese:
-					message = "Login";
-					text = "automatically logged out";
-					text2 = "";
+					title = "Login";
+					message1 = "automatically logged out";
+					message2 = "";
 					break;
 				case LanguageID.Czech:
-					message = "Login";
-					text = "automatically logged out";
-					text2 = "";
+					title = "Login";
+					message1 = "automatically logged out";
+					message2 = "";
 					break;
 				case LanguageID.German:
-					message = "Login";
-					text = "automatically logged out";
-					text2 = "";
+					title = "Login";
+					message1 = "automatically logged out";
+					message2 = "";
 					break;
 				}
 				// The user session is ended in UserManager first. Then Logout and the notice are
@@ -323,8 +323,8 @@ namespace INT69DB_2A.Forms
 				});
 				UI_Invoke(delegate
 				{
-					DialogForms.DialogFormMessage dialogFormMessage2 = new DialogForms.DialogFormMessage(DataStore.MessageBoxIcon.Asterisk, message, text, text2, 0);
-					dialogFormMessage2.ShowDialog();
+					DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(DataStore.MessageBoxIcon.Asterisk, title, message1, message2, 0);
+					dialogFormMessage.ShowDialog();
 				});
 			}
 		}

@@ -793,21 +793,21 @@ namespace INT69DB_2A.Forms
                     // value it can return.
                     if (expirepass != "-")
                     {
-                        int num = int.Parse(expirepass);
+                        int days = int.Parse(expirepass);
                         // Zero means the register date is today. "D-0" is shown in the warning
                         // colour.
-                        if (num == 0)
+                        if (days == 0)
                         {
                             labelExpireOfPassword.ForeColor = ParentForm.ColorLogOff;
                             labelExpireOfPassword.Text = "D-0";
                         }
-                        else if (num < 0)
+                        else if (days < 0)
                         {
                             // The label never shows more days than the user's password period
-                            // allows. With ExpirePassword 90 and num -95, the text is clamped to
-                            // "D-89". Only the text is clamped; num keeps its real value for the
+                            // allows. With ExpirePassword 90 and days -95, the text is clamped to
+                            // "D-89". Only the text is clamped; days keeps its real value for the
                             // colour test below.
-                            if ((num * -1) > ParentForm.SystemConfig.CurrentUser.ExpirePassword)
+                            if ((days * -1) > ParentForm.SystemConfig.CurrentUser.ExpirePassword)
                             {
                                 // The cast to int is applied after subtracting one, so the clamped
                                 // text is always one day short of the period.
@@ -816,11 +816,11 @@ namespace INT69DB_2A.Forms
                             // expirepass already carries its minus sign, so "D" plus the text
                             // gives "D-5" for -5.
                             labelExpireOfPassword.Text = "D" + expirepass;
-                            // The colour check uses the unclamped num. From 10 days before the
+                            // The colour check uses the unclamped days. From 10 days before the
                             // register date down to 1 day before ("D-10" to "D-1"), the label uses
                             // the log-off colour as a warning. Earlier than that, it uses the
                             // log-on colour.
-                            if (num >= -10)
+                            if (days >= -10)
                             {
                                 labelExpireOfPassword.ForeColor = ParentForm.ColorLogOff;
                             }
