@@ -336,8 +336,7 @@ namespace INT69DB_2A.Forms
 		public void UpdateCurrentProductDisplay(EquipmentStatus status, ProductItem pItem, JudgmentSetItem jItem, Collection<WeightData> weightDatas)
 		{
 			string text = "";
-			int num = pItem.Number;
-			text = num.ToString();
+			text = pItem.Number.ToString();
 			// Each field is written only when its text differs, so repeated updates with the same
 			// values leave Text untouched.
 			if (this.buttonProductNo.Text != text)
@@ -377,38 +376,32 @@ namespace INT69DB_2A.Forms
 				this.buttonTare.Text = text;
 			}
 			// Only sorter 1 timings are shown.
-			num = jItem.Sorter1DelayTime;
-			text = num.ToString();
+			text = jItem.Sorter1DelayTime.ToString();
 			if (this.labelSorterDelayTime.Text != text)
 			{
 				this.labelSorterDelayTime.Text = text;
 			}
-			num = jItem.Sorter1RunTime;
-			text = num.ToString();
+			text = jItem.Sorter1RunTime.ToString();
 			if (this.labelSorterRunTime.Text != text)
 			{
 				this.labelSorterRunTime.Text = text;
 			}
-			num = jItem.RejectConveyorDelayTime;
-			text = num.ToString();
+			text = jItem.RejectConveyorDelayTime.ToString();
 			if (this.labelDischargeConveyorDelayTime.Text != text)
 			{
 				this.labelDischargeConveyorDelayTime.Text = text;
 			}
-			num = jItem.RejectConveyorRunTime;
-			text = num.ToString();
+			text = jItem.RejectConveyorRunTime.ToString();
 			if (this.labelDischargeConveyorOperatingTime.Text != text)
 			{
 				this.labelDischargeConveyorOperatingTime.Text = text;
 			}
-			num = jItem.FeedingConveyorDelayTime;
-			text = num.ToString();
+			text = jItem.FeedingConveyorDelayTime.ToString();
 			if (this.labelFeedingConveyorDelayTime.Text != text)
 			{
 				this.labelFeedingConveyorDelayTime.Text = text;
 			}
-			num = jItem.FeedingConveyorRunTime;
-			text = num.ToString();
+			text = jItem.FeedingConveyorRunTime.ToString();
 			if (this.labelFeedingConveyorOperatingTime.Text != text)
 			{
 				this.labelFeedingConveyorOperatingTime.Text = text;
@@ -884,8 +877,7 @@ namespace INT69DB_2A.Forms
 			string text = "";
 			// Production speed is taken only from the first lane's entry. weightDatas must hold at
 			// least one item, or the Collection<T> indexer throws ArgumentOutOfRangeException.
-			int num = weightDatas[0].ProductionSpeed;
-			text = num.ToString();
+			text = weightDatas[0].ProductionSpeed.ToString();
 			if (this.labelProductionSpeed.Text != text)
 			{
 				this.labelProductionSpeed.Text = text;
