@@ -809,9 +809,9 @@ namespace INT69DB_2A.Forms
                             // colour test below.
                             if ((days * -1) > ParentForm.SystemConfig.CurrentUser.ExpirePassword)
                             {
-                                // The cast to int is applied after subtracting one, so the clamped
-                                // text is always one day short of the period.
-                                expirepass = "-" + ((int)(ParentForm.SystemConfig.CurrentUser.ExpirePassword - 1)).ToString();
+                                // One is subtracted, so the clamped text is always one day short
+                                // of the period.
+                                expirepass = "-" + (ParentForm.SystemConfig.CurrentUser.ExpirePassword - 1).ToString();
                             }
                             // expirepass already carries its minus sign, so "D" plus the text
                             // gives "D-5" for -5.
