@@ -61,7 +61,7 @@ namespace INT69DB_2A.Forms
                     // Reached when the entered pass weight is above the over weight or below the
                     // under weight. Both comparisons are strict, so pass may equal either bound.
                     // Nothing is stored, sent or logged.
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -134,7 +134,7 @@ namespace INT69DB_2A.Forms
                 {
                     // Over must not be below pass, though equal is accepted. This handler sets no
                     // upper bound for over.
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -201,7 +201,7 @@ namespace INT69DB_2A.Forms
                 {
                     // Tare accepts 0 through 999.99 inclusive and is not checked against the pass
                     // or over weights.
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -297,7 +297,7 @@ namespace INT69DB_2A.Forms
 
                 // The menu is refreshed before it is shown.
                 this.ParentForm.ChildFormMenu.DisplayRefresh();
-                ((FormMain)this.Owner).smartForm.Show(2);
+                ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
             }
             else
             {
@@ -412,7 +412,7 @@ namespace INT69DB_2A.Forms
                 // judgment set and the boards untouched.
                 if (formNumKeypad.doubleValue < 0 || formNumKeypad.doubleValue > 9999)
                 {
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -470,7 +470,7 @@ namespace INT69DB_2A.Forms
                 // Same 0 to 9999 inclusive range as the other timing settings.
                 if (formNumKeypad.doubleValue < 0 || formNumKeypad.doubleValue > 9999)
                 {
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -520,7 +520,7 @@ namespace INT69DB_2A.Forms
                 // Same 0 to 9999 inclusive range as the other timing settings.
                 if (formNumKeypad.doubleValue < 0 || formNumKeypad.doubleValue > 9999)
                 {
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -570,7 +570,7 @@ namespace INT69DB_2A.Forms
                 // Same 0 to 9999 inclusive range as the other timing settings.
                 if (formNumKeypad.doubleValue < 0 || formNumKeypad.doubleValue > 9999)
                 {
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -626,7 +626,7 @@ namespace INT69DB_2A.Forms
                 // Same 0 to 9999 inclusive range as the other timing settings.
                 if (formNumKeypad.doubleValue < 0 || formNumKeypad.doubleValue > 9999)
                 {
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }
@@ -677,7 +677,7 @@ namespace INT69DB_2A.Forms
                 // Same 0 to 9999 inclusive range as the other timing settings.
                 if (formNumKeypad.doubleValue < 0 || formNumKeypad.doubleValue > 9999)
                 {
-                    var formMessage = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    var formMessage = new DialogForms.DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     formMessage.ShowDialog();
                     return;
                 }

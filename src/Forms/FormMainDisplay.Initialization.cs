@@ -259,7 +259,7 @@ namespace INT69DB_2A.Forms
 			
 			// Any nonzero serial 3 mode shows the serial icon. The print button below needs mode 4
 			// exactly.
-			if(ParentForm.SystemConfig.Serial3Mode == 0)
+			if(ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f0_None)
 			{
 				labelIconSerial3.Visible = false;
 			}
@@ -268,7 +268,7 @@ namespace INT69DB_2A.Forms
 				labelIconSerial3.Visible = true;
 			}
 			
-			if(ParentForm.SystemConfig.Serial3Mode == 4) // Print
+			if(ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f4_Printer) // Print
 			{
 				this.buttonPrint.Visible = true;
 			}
@@ -497,7 +497,7 @@ namespace INT69DB_2A.Forms
 			
 			// Mode 0 means no Ethernet icon at all. Otherwise the form starts by showing the
 			// disconnected icon.
-			if(ParentForm.SystemConfig.EthernetMode == 0)
+			if(ParentForm.SystemConfig.EthernetMode == (int)EthernetMode.f0_None)
 			{
 				this.pictureBoxEthernetConnection.Visible = false;
 				this.pictureBoxEthernetDisconnection.Visible = false;

@@ -20,7 +20,7 @@ namespace INT69DB_2A.Forms
             String speed = "";
 
             //生産速度表示
-            if (System.Convert.ToInt16(ParentForm.SystemConfig.EquipmentMode) == 2) //ライン接続時
+            if (System.Convert.ToInt16(ParentForm.SystemConfig.EquipmentMode) == (int)EquipmentMode.SideSorter) //ライン接続時
             {
                 speed = weightData.ProductionSpeed.ToString();
                 // The label is assigned only when the speed text actually changes, so an unchanged
@@ -401,7 +401,7 @@ namespace INT69DB_2A.Forms
                 this.pictureBoxEthernetDisconnection.Visible = false;
 
                 // Client or Server
-                if (ParentForm.SystemConfig.EthernetOperationMode == 1)
+                if (ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
                 {
                     //クライアントEthernetモードのとき、タイマー起動
                     ParentForm.TimerPingEnabled(2000, true);
@@ -415,7 +415,7 @@ namespace INT69DB_2A.Forms
                 this.pictureBoxEthernetDisconnection.Visible = true;
 
                 // Client or Server
-                if (ParentForm.SystemConfig.EthernetOperationMode == 1)
+                if (ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
                 {
                     //クライアントEthernetモードのとき、タイマー停止
                     ParentForm.TimerPingEnabled(false);
@@ -451,7 +451,7 @@ namespace INT69DB_2A.Forms
             this.pictureBoxUSBBackOn.Visible = ParentForm.SystemConfig.IsDataBackup;
 
             // Serial port 3 shows its icon in every mode except 0.
-            if (ParentForm.SystemConfig.Serial3Mode == 0)
+            if (ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f0_None)
             {
                 this.labelIconSerial3.Visible = false;
             }
@@ -461,7 +461,7 @@ namespace INT69DB_2A.Forms
             }
 
             // The print button appears only in Serial3Mode 4.
-            if (ParentForm.SystemConfig.Serial3Mode == 4)
+            if (ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f4_Printer)
             {
                 this.buttonPrint.Visible = true;
             }
@@ -477,7 +477,7 @@ namespace INT69DB_2A.Forms
             // a running server or stopping a stopped one.
             if (ParentForm.SystemConfig.IsEthernetEnable == true)
             {
-                if (ParentForm.SystemConfig.EthernetOperationMode == 2)
+                if (ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
                 {
                     ParentForm.EthernetClientDisconnect();
                 }
@@ -490,7 +490,7 @@ namespace INT69DB_2A.Forms
             {
                 // With Ethernet disabled, mode 2 also disconnects the client, and any other mode
                 // stops the server only if it is running.
-                if (ParentForm.SystemConfig.EthernetOperationMode == 2)
+                if (ParentForm.SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Client)
                 {
                     ParentForm.EthernetClientDisconnect();
                 }
@@ -566,7 +566,7 @@ namespace INT69DB_2A.Forms
                 // the switch itself uses IntValue.
                 if (KeyPad.doubleValue < 1 || KeyPad.doubleValue > 1000)
                 {
-                    INT69DB_2A.DialogForms.DialogFormMessage Message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    INT69DB_2A.DialogForms.DialogFormMessage Message = new DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     Message.ShowDialog();
                     return;
                 }
@@ -613,7 +613,7 @@ namespace INT69DB_2A.Forms
                 // rejection, message 1 is shown and nothing is stored, saved or sent.
                 if (KeyPad.doubleValue > Helper.StringToWeight(ParentForm.CurrentProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
-                    DialogFormMessage Message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage Message = new DialogFormMessage((int)ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     Message.ShowDialog();
                     return;
                 }
