@@ -26,7 +26,7 @@ namespace INT69DB_2A.Forms
 			// only 10 is handled in default, and other counts clear nothing.
 			switch (this.ParentForm.SystemConfig.EquipmentColumns)
 			{
-				case 0x02:
+				case 2:
 				{
 					if (this.MainDisplayEachBarGraph2 != null)
 					{
@@ -410,7 +410,7 @@ namespace INT69DB_2A.Forms
 			// A view that is null is skipped.
 			switch (this.ParentForm.SystemConfig.EquipmentColumns)
 			{
-				case 0x02:
+				case 2:
 				{
 					if (this.MainDisplayEachBarGraph2 != null)
 					{
@@ -576,7 +576,7 @@ namespace INT69DB_2A.Forms
 			}
 			switch (this.ParentForm.SystemConfig.EquipmentColumns)
 			{
-				case 0x02:
+				case 2:
 				{
 					if (this.MainDisplayEachBarGraph2 != null)
 					{
@@ -726,7 +726,7 @@ namespace INT69DB_2A.Forms
 		{
 			switch (this.ParentForm.SystemConfig.EquipmentColumns)
 			{
-				case 0x02:
+				case 2:
 				{
 					if (this.MainDisplayEachBarGraph2 != null)
 					{
@@ -884,7 +884,7 @@ namespace INT69DB_2A.Forms
 			}
 			switch (this.ParentForm.SystemConfig.EquipmentColumns)
 			{
-				case 0x02:
+				case 2:
 				{
 					if (this.MainDisplayEachBarGraph2 != null)
 					{
