@@ -140,16 +140,16 @@ namespace INT69DB_2A.Forms
         public void TransferDirectToEDBMotor(byte[] value)
         {
             byte[] fullbyteStream = new byte[value.Length + 4];
-            byte[] tmpString = new byte[4];
+            byte[] lengthDigits = new byte[4];
             
             // The length prefix is the decimal digit text of the payload length, written from byte
             // 0. Unused prefix bytes stay zero. A 9-byte SendCommand frame gives "9" followed by
             // three zero bytes, then the frame, 13 bytes in all.
-            tmpString = System.Text.Encoding.UTF8.GetBytes(value.Length.ToString());
+            lengthDigits = System.Text.Encoding.UTF8.GetBytes(value.Length.ToString());
             
-            for (int i = 0 ; i < tmpString.Length ; i++)
+            for (int i = 0 ; i < lengthDigits.Length ; i++)
             {
-                fullbyteStream[i] = tmpString[i];
+                fullbyteStream[i] = lengthDigits[i];
             }
 
             for (int i = 0 ; i < value.Length ; i++)
@@ -185,13 +185,13 @@ namespace INT69DB_2A.Forms
         private void TransferDirectETX0x0DCOM1(string value)
         {
             byte[] fullbyteStream = new byte[value.Length + 1];
-            byte[] tmpString = new byte[value.Length];
+            byte[] valueBytes = new byte[value.Length];
 
-            tmpString = System.Text.Encoding.UTF8.GetBytes(value);
+            valueBytes = System.Text.Encoding.UTF8.GetBytes(value);
             
-            for (int i = 0 ; i < tmpString.Length ; i++)
+            for (int i = 0 ; i < valueBytes.Length ; i++)
             {
-                fullbyteStream[i] = tmpString[i];
+                fullbyteStream[i] = valueBytes[i];
             }
 
             fullbyteStream[value.Length] = (byte)0x0d;
@@ -205,15 +205,15 @@ namespace INT69DB_2A.Forms
         private void TransferDirectSTXETX0x0ACOM1(string value)
         {
             byte[] fullbyteStream = new byte[value.Length + 2];
-            byte[] tmpString = new byte[value.Length];
+            byte[] valueBytes = new byte[value.Length];
 
             fullbyteStream[0] = (byte)0x0a;
 
-            tmpString = System.Text.Encoding.UTF8.GetBytes(value);
+            valueBytes = System.Text.Encoding.UTF8.GetBytes(value);
             
-            for (int i = 0 ; i < tmpString.Length ; i++)
+            for (int i = 0 ; i < valueBytes.Length ; i++)
             {
-                fullbyteStream[i + 1] = tmpString[i];
+                fullbyteStream[i + 1] = valueBytes[i];
             }
 
             fullbyteStream[value.Length + 1] = (byte)0x0a;
@@ -429,9 +429,9 @@ namespace INT69DB_2A.Forms
 
         private void labelDownloadValue_Click(object sender, EventArgs e)
         {
-            SmartLabel button = sender as SmartLabel;
+            SmartLabel label = sender as SmartLabel;
 
-            if (button == this.label1)
+            if (label == this.label1)
             {
                 // The keypad accepts as many digits as the maximum has, so a maximum of 900000
                 // allows 6 digits. Values outside the range are replaced by the bound. Values in
@@ -453,7 +453,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label2)
+            else if (label == this.label2)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label2.Text, Value2Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -472,7 +472,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label3)
+            else if (label == this.label3)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label3.Text, Value3Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -491,7 +491,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label4)
+            else if (label == this.label4)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label4.Text, Value4Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -511,7 +511,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label5)
+            else if (label == this.label5)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label5.Text, Value5Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -530,7 +530,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label6)
+            else if (label == this.label6)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label6.Text, Value6Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
