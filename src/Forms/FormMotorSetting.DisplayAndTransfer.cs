@@ -194,7 +194,7 @@ namespace INT69DB_2A.Forms
                 fullbyteStream[i] = valueBytes[i];
             }
 
-            fullbyteStream[value.Length] = (byte)0x0d;
+            fullbyteStream[value.Length] = 0x0d;
 
             // The COM1 variants write straight to serialPort1 with no length prefix. If the port
             // is closed, the command is dropped without any error.
@@ -207,7 +207,7 @@ namespace INT69DB_2A.Forms
             byte[] fullbyteStream = new byte[value.Length + 2];
             byte[] valueBytes = new byte[value.Length];
 
-            fullbyteStream[0] = (byte)0x0a;
+            fullbyteStream[0] = 0x0a;
 
             valueBytes = System.Text.Encoding.UTF8.GetBytes(value);
             
@@ -216,7 +216,7 @@ namespace INT69DB_2A.Forms
                 fullbyteStream[i + 1] = valueBytes[i];
             }
 
-            fullbyteStream[value.Length + 1] = (byte)0x0a;
+            fullbyteStream[value.Length + 1] = 0x0a;
 
             if (serialPort1.IsOpen)
                 serialPort1.Write(fullbyteStream, 0, value.Length + 2);
@@ -372,8 +372,8 @@ namespace INT69DB_2A.Forms
             // number is its distance from '0'. SelectImpellerNo is later cast to a byte as the frame
             // address, and SelectImpellerTag prefixes the type 2 commands. Line N maps to the Nth
             // letter, A to J.
-            SelectImpellerNo = ((SmartButton)sender).Tag.ToString()[0] - '0';
-            SelectImpellerTag = ((SmartButton)sender).Tag.ToString();
+            SelectImpellerNo = button.Tag.ToString()[0] - '0';
+            SelectImpellerTag = button.Tag.ToString();
 
             if (button == buttonLine1)
             {
