@@ -19,7 +19,7 @@ namespace INT69DB_2A.Forms
             LoadImpellerFile();
             switch (type)
             {
-                case 0:
+                case (int)DataStore.StepMotorType.MDrive:
                     labelTitle1.Text = "Rc";
                     labelTitle2.Text = "Hc";
                     labelTitle3.Text = "Ms";
@@ -38,7 +38,7 @@ namespace INT69DB_2A.Forms
                     buttonInitialDownload.Location = new Point(105, 35);
                     break;
 
-                case 2:
+                case (int)DataStore.StepMotorType.Moons:
                     labelTitle1.Text = "CC";
                     labelTitle2.Text = "PI";
                     labelTitle3.Text = "EG";
@@ -347,7 +347,7 @@ namespace INT69DB_2A.Forms
             // always hides buttonScreen, and every other type shows it only for Developer and Level3 users.
             switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMT790, EDB
             {
-                case 1: buttonScreen.Visible = false; break;
+                case (int)DataStore.StepMotorType.EDB_ALL_P: buttonScreen.Visible = false; break;
                 default: buttonScreen.Visible = (ParentForm.SystemConfig.CurrentUser.Group == DataStore.UserGroup.Developer || ParentForm.SystemConfig.CurrentUser.Group == DataStore.UserGroup.Level3); break;
             }
             Time = 0;
@@ -361,7 +361,7 @@ namespace INT69DB_2A.Forms
             panel1.Visible = false;
             buttonSave.Visible = false;
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         private void buttonSelectImpeller_Click(object sender, EventArgs e)
@@ -593,7 +593,7 @@ namespace INT69DB_2A.Forms
                 // for fields 1 and 2 are in the ×100 display form.
                 switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMTAE
                 {
-                    case 0:
+                    case (int)DataStore.StepMotorType.MDrive:
                         this.label1.Text = "65";
                         this.label2.Text = "30";
                         this.label3.Text = "180";
@@ -601,9 +601,9 @@ namespace INT69DB_2A.Forms
                         this.label5.Text = "180000";
                         this.label6.Text = "900000";
                         break;
-                    case 1:
+                    case (int)DataStore.StepMotorType.EDB_ALL_P:
                         break;
-                    case 2:
+                    case (int)DataStore.StepMotorType.Moons:
                         this.label1.Text = "40";
                         this.label2.Text = "35";
                         this.label3.Text = "36000";
@@ -709,17 +709,17 @@ namespace INT69DB_2A.Forms
                 }
                 switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMTAE
                 {
-                    case 0:
+                    case (int)DataStore.StepMotorType.MDrive:
                         // Releasing sets the holding value to zero for each type. For type 1 this
                         // is command 0x05, type 0x07, value 0. The EDB address is the impeller
                         // number.
                         sValue = "Hc=0";
                         TransferDirectSTXETX0x0A(DeviceName + sValue);
                         break;
-                    case 1:
+                    case (int)DataStore.StepMotorType.EDB_ALL_P:
                         TransferDirectToEDBMotor(SendCommand((byte)SelectImpellerNo, 0x05, 0x07, 0x00, 0));    
                         break;
-                    case 2:
+                    case (int)DataStore.StepMotorType.Moons:
                         TransferDirectETX0x0D(SelectImpellerTag + "PI" + "0");
                         break;
                 }
@@ -765,17 +765,17 @@ namespace INT69DB_2A.Forms
                 }
                 switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMTAE
                 {
-                    case 0:
+                    case (int)DataStore.StepMotorType.MDrive:
                         // Type 0 restores Hc from the on-screen field 2, which may hold an unsaved
                         // edit. Type 2 restores the stored PI in its raw form, not the ×100
                         // display form. Type 1 sends a fixed value of 20.
                         sValue = "Hc=" + this.label2.Text.Trim();
                         TransferDirectSTXETX0x0A(DeviceName + sValue);
                         break;
-                    case 1:
+                    case (int)DataStore.StepMotorType.EDB_ALL_P:
                         TransferDirectToEDBMotor(SendCommand((byte)SelectImpellerNo, 0x05, 0x07, 0x00, 20));    
                         break;
-                    case 2:
+                    case (int)DataStore.StepMotorType.Moons:
                         TransferDirectETX0x0D(SelectImpellerTag + "PI" + CurrentImpellerMotorItem.PI);
                         break;
                     

@@ -357,7 +357,7 @@ namespace INT69DB_2A.Forms
 
             // The two-step rotation controls are hidden only when motor type and equipment mode
             // are both 1. Every other combination shows them.
-            if (ParentForm.SystemConfig.StepMotorType == 1 && ParentForm.SystemConfig.EquipmentMode == 1)
+            if (ParentForm.SystemConfig.StepMotorType == (int)DataStore.StepMotorType.EDB_ALL_P && ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.Packer)
             {
                 Visible2StepRotate(false);
             }
@@ -749,7 +749,7 @@ namespace INT69DB_2A.Forms
             // limits as they were before the call.
             switch (type)
             {
-                case 0:
+                case (int)DataStore.StepMotorType.MDrive:
                     Value1Max = 100;
                     Value2Max = 100;
                     Value3Max = 200;
@@ -757,9 +757,9 @@ namespace INT69DB_2A.Forms
                     Value5Max = 999999;
                     Value6Max = 9999999;
                     break;
-                case 1:
+                case (int)DataStore.StepMotorType.EDB_ALL_P:
                     break;
-                case 2:
+                case (int)DataStore.StepMotorType.Moons:
                     Value1Max = 500;
                     Value2Max = 450;
                     Value3Max = 999999;

@@ -93,7 +93,7 @@ namespace INT69DB_2A.Forms
                 // check
                 if(dialog.doubleValue<1000 ||dialog.doubleValue>9999)
                 {
-                    DialogFormMessage messagebox = new DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    DialogFormMessage messagebox = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     messagebox.ShowDialog();
                     return;
                 }
@@ -170,14 +170,14 @@ namespace INT69DB_2A.Forms
                 // HALT command
                 switch(this.ParentForm.SystemConfig.StepMotorType)
                 {
-                    case 0: 
+                    case (int)DataStore.StepMotorType.MDrive: 
                         command = "Hc=0";
                         TransferDirectSTXETX0x0A(this.DeviceAll + command);
                         break;
-                    case 1:                        
+                    case (int)DataStore.StepMotorType.EDB_ALL_P:                        
                         TransferDirectToEDBMotor(SendCommand((Byte)this.SelectImpellerNo, 5, 7, 0, 0));
                         break;
-                    case 2:
+                    case (int)DataStore.StepMotorType.Moons:
                         TransferDirectETX0x0D("PI0");
                         break;
                 }
@@ -212,14 +212,14 @@ namespace INT69DB_2A.Forms
             // HALT release command
             switch (this.ParentForm.SystemConfig.StepMotorType)
             {
-                case 0:
+                case (int)DataStore.StepMotorType.MDrive:
                     command = "Hc=" + this.label2.Text.Trim();
                     TransferDirectSTXETX0x0A(this.DeviceAll + command);
                     break;
-                case 1:
+                case (int)DataStore.StepMotorType.EDB_ALL_P:
                     TransferDirectToEDBMotor(SendCommand((Byte)this.SelectImpellerNo, 5, 7, 0, 20));
                     break;
-                case 2:
+                case (int)DataStore.StepMotorType.Moons:
                     TransferDirectETX0x0D("PI" + this.CurrentImpellerMotorItem.PI);
                     break;
             }
@@ -297,7 +297,7 @@ namespace INT69DB_2A.Forms
                 // check
                 if (dialog.doubleValue < 1000 || dialog.doubleValue > 9999)
                 {
-                    DialogFormMessage messagebox = new DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    DialogFormMessage messagebox = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     messagebox.ShowDialog();
                     return;
                 }
@@ -348,7 +348,7 @@ namespace INT69DB_2A.Forms
             // Only motor types 0 and 2 have a sequence here.
             switch (this.ParentForm.SystemConfig.StepMotorType)
             {
-                case 0:
+                case (int)DataStore.StepMotorType.MDrive:
                     if (this.Time == 1)
                     {
                         command = "CP";
@@ -443,7 +443,7 @@ namespace INT69DB_2A.Forms
                         }
                     }
                     break;
-                case 2:
+                case (int)DataStore.StepMotorType.Moons:
                     if (this.Time == 1)
                     {
                         // Type 2 stores CC and PI as the label value divided by 100, so "250"
@@ -564,7 +564,7 @@ namespace INT69DB_2A.Forms
             SerialPort1OpenForMotor(115200);
             switch (this.ParentForm.SystemConfig.StepMotorType)
             {
-                case 0:
+                case (int)DataStore.StepMotorType.MDrive:
                     if (this.ParentForm.SystemConfig.IsImpellerMotorDirectionCW)
                     {
                         data = "MR -" + this.CurrentAngle + "00";
@@ -575,7 +575,7 @@ namespace INT69DB_2A.Forms
                     }
                     TransferDirectSTXETX0x0ACOM1(this.DeviceName + data);
                     break;
-                case 2:
+                case (int)DataStore.StepMotorType.Moons:
                     if (this.ParentForm.SystemConfig.IsImpellerMotorDirectionCW)
                     {
                         data = this.SelectImpellerTag + "FL-" + this.CurrentAngle + "00";
@@ -597,7 +597,7 @@ namespace INT69DB_2A.Forms
             SerialPort1OpenForMotor(115200);
             switch (this.ParentForm.SystemConfig.StepMotorType)
             {
-                case 0:
+                case (int)DataStore.StepMotorType.MDrive:
                     if (this.ParentForm.SystemConfig.IsImpellerMotorDirectionCW)
                     {
                         data = "MR " + this.CurrentAngle + "00";
@@ -608,7 +608,7 @@ namespace INT69DB_2A.Forms
                     }
                     TransferDirectSTXETX0x0ACOM1(this.DeviceName + data);
                     break;
-                case 2:
+                case (int)DataStore.StepMotorType.Moons:
                     if (this.ParentForm.SystemConfig.IsImpellerMotorDirectionCW)
                     {
                         data = this.SelectImpellerTag + "FL" + this.CurrentAngle + "00";
