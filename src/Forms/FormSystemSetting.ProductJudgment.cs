@@ -128,14 +128,14 @@ namespace INT69DB_2A.Forms
             // int.Parse throws unless the label holds a plain integer. Callers must write
             // labelJudgmentCount before redrawing, as DisplayControls(JudgmentSetItem) and
             // labelJudgmentCount_Click both do.
-            int rowNumber = int.Parse(this.labelJudgmentCount.Text);
+            int judgmentCount = int.Parse(this.labelJudgmentCount.Text);
             // The red marker sits at 430 minus four pixels per count. JudgmentCount is limited to
             // 1..20 when edited, so the line falls between x = 350 (count 20) and x = 426 (count
             // 1), inside the blue frame drawn at x = 30 and x = 427.
-            int titleColumNumber = 430 - (rowNumber * 4);
+            int markerX = 430 - (judgmentCount * 4);
 
             smartDraw.BackDraw.SetPenStyle(Color.Red, 1);
-            smartDraw.BackDraw.Line(titleColumNumber, 40, titleColumNumber, 240);
+            smartDraw.BackDraw.Line(markerX, 40, markerX, 240);
         }
 
         private void DisplayControls(JudgmentSetItem item)
