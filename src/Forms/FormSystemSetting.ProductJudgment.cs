@@ -145,26 +145,22 @@ namespace INT69DB_2A.Forms
             if (item == null)
                 return;
 
-            int iValue = item.Filter;
-            string_Value = iValue.ToString();
+            string_Value = item.Filter.ToString();
             // Each label is written only when its text differs, so unchanged values are not
             // reassigned.
             if (this.labelFilter.Text != string_Value)
                 this.labelFilter.Text = string_Value;
 
 
-            iValue = item.JudgmentDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.JudgmentDelayTime.ToString();
             if (this.labelJudgmentDelayTime.Text != string_Value)
                 this.labelJudgmentDelayTime.Text = string_Value;
 
-            iValue = item.DoubleDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.DoubleDelayTime.ToString();
             if (this.labelDoubleDelayTime.Text != string_Value)
                 this.labelDoubleDelayTime.Text = string_Value;
 
-            iValue = item.JudgmentCount;
-            string_Value = iValue.ToString();
+            string_Value = item.JudgmentCount.ToString();
             if (this.labelJudgmentCount.Text != string_Value)
                 this.labelJudgmentCount.Text = string_Value;
 
@@ -174,23 +170,19 @@ namespace INT69DB_2A.Forms
             if (this.labelDynamicCorrection.Text != string_Value)
                 this.labelDynamicCorrection.Text = string_Value;
 
-            iValue = item.ForcedZeroDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.ForcedZeroDelayTime.ToString();
             if (this.labelForcedZeroDelayTime.Text != string_Value)
                 this.labelForcedZeroDelayTime.Text = string_Value;
 
-            iValue = item.RejectConveyorDelayTime ;
-            string_Value = iValue.ToString();
+            string_Value = item.RejectConveyorDelayTime.ToString();
             if (this.labelRejectConveyorDelayTime.Text != string_Value)
                 this.labelRejectConveyorDelayTime.Text = string_Value;
 
-            iValue = item.RejectConveyorRunTime;
-            string_Value = iValue.ToString();
+            string_Value = item.RejectConveyorRunTime.ToString();
             if (this.labelRejectConveyorRunTime.Text != string_Value)
                 this.labelRejectConveyorRunTime.Text = string_Value;
 
-            iValue = item.FeedingConveyorDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.FeedingConveyorDelayTime.ToString();
             if (this.labelFeedingConveyorDelayTime.Text != string_Value)
                 this.labelFeedingConveyorDelayTime.Text = string_Value;
 
