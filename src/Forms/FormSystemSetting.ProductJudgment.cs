@@ -489,7 +489,7 @@ namespace INT69DB_2A.Forms
         private void buttonUnder_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonUnder.Text, 5,
-                    (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
@@ -497,7 +497,7 @@ namespace INT69DB_2A.Forms
                 // Together with the Pass and Over handlers this keeps Under ≤ Pass ≤ Over, with
                 // equality allowed. Stored ranges have no decimal point, so they are converted
                 // back to a weight with the configured decimal places before comparing.
-                if (form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.PassRange, (int)ParentForm.SystemConfig.DecimalPlaces))
+                if (form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
                     DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
@@ -516,13 +516,13 @@ namespace INT69DB_2A.Forms
         private void buttonPass_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonPass.Text, 5
-                    , (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    , ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
             {
-                if ((form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.OverRange, (int)ParentForm.SystemConfig.DecimalPlaces))
-                    || (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.UnderRange, (int)ParentForm.SystemConfig.DecimalPlaces)))
+                if ((form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.OverRange, ParentForm.SystemConfig.DecimalPlaces))
+                    || (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.UnderRange, ParentForm.SystemConfig.DecimalPlaces)))
                 {
                     DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
@@ -539,12 +539,12 @@ namespace INT69DB_2A.Forms
         private void buttonOver_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonOver.Text, 5
-                    , (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    , ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
             {
-                if (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.PassRange, (int)ParentForm.SystemConfig.DecimalPlaces))
+                if (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
                     DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
@@ -561,7 +561,7 @@ namespace INT69DB_2A.Forms
         private void buttonTare_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonTare.Text, 5
-                    , (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    , ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
