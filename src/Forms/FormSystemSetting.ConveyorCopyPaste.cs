@@ -27,7 +27,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formDialog.doubleValue < 0 || formDialog.doubleValue > 9999)
                 {
-                    DialogFormMessage formMes = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage formMes = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     formMes.ShowDialog();
 
                     return;
@@ -67,7 +67,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formDialog.doubleValue < 0 || formDialog.doubleValue > 9999)
                 {
-                    DialogFormMessage formMes = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage formMes = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     formMes.ShowDialog();
 
                     return;
@@ -94,7 +94,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formDialog.doubleValue < 0 || formDialog.doubleValue > 9999)
                 {
-                    DialogFormMessage formMes = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage formMes = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     formMes.ShowDialog();
 
                     return;
@@ -119,7 +119,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formDialog.doubleValue < 0 || formDialog.doubleValue > 9999)
                 {
-                    DialogFormMessage formMes = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage formMes = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     formMes.ShowDialog();
 
                     return;
@@ -144,7 +144,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formDialog.doubleValue < 0 || formDialog.doubleValue > 9999)
                 {
-                    DialogFormMessage formMes = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage formMes = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     formMes.ShowDialog();
 
                     return;

@@ -257,7 +257,7 @@ namespace INT69DB_2A.Forms
             }
 
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
         #endregion
 
@@ -274,7 +274,7 @@ namespace INT69DB_2A.Forms
                 // changes.
                 if ((form.doubleValue < 1) || (form.doubleValue > 1000))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -499,7 +499,7 @@ namespace INT69DB_2A.Forms
                 // back to a weight with the configured decimal places before comparing.
                 if (form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -524,7 +524,7 @@ namespace INT69DB_2A.Forms
                 if ((form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.OverRange, ParentForm.SystemConfig.DecimalPlaces))
                     || (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.UnderRange, ParentForm.SystemConfig.DecimalPlaces)))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -546,7 +546,7 @@ namespace INT69DB_2A.Forms
             {
                 if (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -569,7 +569,7 @@ namespace INT69DB_2A.Forms
                 // Tare is checked only against 0..99999, not against the other ranges.
                 if ((form.doubleValue < 0) || (form.doubleValue > 99999))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -594,7 +594,7 @@ namespace INT69DB_2A.Forms
                 // boards and saved for the current product.
                 if ((form.doubleValue < 1) || (form.doubleValue > 16))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -624,7 +624,7 @@ namespace INT69DB_2A.Forms
                 // Zero is allowed here, unlike Filter and JudgmentCount, which start at 1.
                 if ((form.doubleValue < 0) || (form.doubleValue > 9999))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -653,7 +653,7 @@ namespace INT69DB_2A.Forms
             {
                 if ((form.doubleValue < 0) || (form.doubleValue > 9999))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -682,7 +682,7 @@ namespace INT69DB_2A.Forms
             {
                 if ((form.doubleValue < 1) || (form.doubleValue > 20))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -716,7 +716,7 @@ namespace INT69DB_2A.Forms
                 // reformatting below depends on.
                 if ((form.doubleValue < 0.5) || (form.doubleValue > 2))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
