@@ -95,9 +95,9 @@ namespace INT69DB_2A.Forms
 				{
 					item.Enabled = false;
 				}
-				foreach (SmartButton item2 in CollectionButtonReverse)
+				foreach (SmartButton item in CollectionButtonReverse)
 				{
-					item2.Enabled = false;
+					item.Enabled = false;
 				}
 				// This return keeps the off branch below from re-enabling the buttons.
 				return;
@@ -105,13 +105,13 @@ namespace INT69DB_2A.Forms
 			timer.Enabled = false;
 			buttonForwardDirection.Enabled = true;
 			buttonReverseDirection.Enabled = true;
-			foreach (SmartButton item3 in CollectionButtonForward)
+			foreach (SmartButton item in CollectionButtonForward)
 			{
-				item3.Enabled = true;
+				item.Enabled = true;
 			}
-			foreach (SmartButton item4 in CollectionButtonReverse)
+			foreach (SmartButton item in CollectionButtonReverse)
 			{
-				item4.Enabled = true;
+				item.Enabled = true;
 			}
 		}
 

@@ -603,57 +603,57 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonZero_Click(object sender, EventArgs e)
         {
-            SmartButton form = sender as SmartButton;
+            SmartButton button = sender as SmartButton;
 
-            if (form == null)
+            if (button == null)
                 return;
 
-            if (form == this.buttonZero1)
+            if (button == this.buttonZero1)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard1);
                 return ;
             }
-            else if (form == this.buttonZero2)
+            else if (button == this.buttonZero2)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard2);
                 return;
             }
-            else if (form == this.buttonZero3)
+            else if (button == this.buttonZero3)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard3);
                 return;
             }
-            else if (form == this.buttonZero4)
+            else if (button == this.buttonZero4)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard4);
                 return;
             }
-            else if (form == this.buttonZero5)
+            else if (button == this.buttonZero5)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard5);
                 return;
             }
-            else if (form == this.buttonZero6)
+            else if (button == this.buttonZero6)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard6);
                 return;
             }
-            else if (form == this.buttonZero7)
+            else if (button == this.buttonZero7)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard7);
                 return;
             }
-            else if (form == this.buttonZero8)
+            else if (button == this.buttonZero8)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard8);
                 return;
             }
-            else if (form == this.buttonZero9)
+            else if (button == this.buttonZero9)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard9);
                 return;
             }
-            else if (form == this.buttonZero10)
+            else if (button == this.buttonZero10)
             {
                 ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard10);
                 return;
@@ -711,34 +711,34 @@ namespace INT69DB_2A.Forms
         {
             string sNum = "";
 
-            SmartButton form = sender as SmartButton;
+            SmartButton button = sender as SmartButton;
 
-            if (form == null)
+            if (button == null)
                 return;
 
             if (ParentForm.SystemConfig.StepMotorType != 2)
             {
                 // Other motor types address heads by letter, 'A' + head number - 1, so head 1 is
                 // "A" and head 10 is "J".
-                if (form == this.buttonForwardDirection1)
+                if (button == this.buttonForwardDirection1)
                     sNum = "A";
-                else if (form == this.buttonForwardDirection2)
+                else if (button == this.buttonForwardDirection2)
                     sNum = "B";
-                else if (form == this.buttonForwardDirection3)
+                else if (button == this.buttonForwardDirection3)
                     sNum = "C";
-                else if (form == this.buttonForwardDirection4)
+                else if (button == this.buttonForwardDirection4)
                     sNum = "D";
-                else if (form == this.buttonForwardDirection5)
+                else if (button == this.buttonForwardDirection5)
                     sNum = "E";
-                else if (form == this.buttonForwardDirection6)
+                else if (button == this.buttonForwardDirection6)
                     sNum = "F";
-                else if (form == this.buttonForwardDirection7)
+                else if (button == this.buttonForwardDirection7)
                     sNum = "G";
-                else if (form == this.buttonForwardDirection8)
+                else if (button == this.buttonForwardDirection8)
                     sNum = "H";
-                else if (form == this.buttonForwardDirection9)
+                else if (button == this.buttonForwardDirection9)
                     sNum = "I";
-                else if (form == this.buttonForwardDirection10)
+                else if (button == this.buttonForwardDirection10)
                     sNum = "J";
 
                 // The angle label text is joined as text, not computed: a label of "90" sends
@@ -757,25 +757,25 @@ namespace INT69DB_2A.Forms
             {
                 // Type 2 heads are addressed by the character '0' + head number, so heads 1 to 9
                 // are "1" to "9" and head 10 is ":", the next ASCII character after '9'.
-                if (form == this.buttonForwardDirection1)
+                if (button == this.buttonForwardDirection1)
                     sNum = "1";
-                else if (form == this.buttonForwardDirection2)
+                else if (button == this.buttonForwardDirection2)
                     sNum = "2";
-                else if (form == this.buttonForwardDirection3)
+                else if (button == this.buttonForwardDirection3)
                     sNum = "3";
-                else if (form == this.buttonForwardDirection4)
+                else if (button == this.buttonForwardDirection4)
                     sNum = "4";
-                else if (form == this.buttonForwardDirection5)
+                else if (button == this.buttonForwardDirection5)
                     sNum = "5";
-                else if (form == this.buttonForwardDirection6)
+                else if (button == this.buttonForwardDirection6)
                     sNum = "6";
-                else if (form == this.buttonForwardDirection7)
+                else if (button == this.buttonForwardDirection7)
                     sNum = "7";
-                else if (form == this.buttonForwardDirection8)
+                else if (button == this.buttonForwardDirection8)
                     sNum = "8";
-                else if (form == this.buttonForwardDirection9)
+                else if (button == this.buttonForwardDirection9)
                     sNum = "9";
-                else if (form == this.buttonForwardDirection10)
+                else if (button == this.buttonForwardDirection10)
                     sNum = ":";
 
                 if (ParentForm.SystemConfig.IsImpellerMotorDirectionCW == true)
@@ -793,34 +793,34 @@ namespace INT69DB_2A.Forms
         {
             string sNum = "";
 
-            SmartButton form = sender as SmartButton;
+            SmartButton button = sender as SmartButton;
 
-            if (form == null)
+            if (button == null)
                 return;
 
             // Mirror of the forward handler: for the same CW setting, every sign here is the
             // opposite of the forward one, in both motor-type branches.
             if (ParentForm.SystemConfig.StepMotorType != 2)
             {
-                if (form == this.buttonReverseDirection1)
+                if (button == this.buttonReverseDirection1)
                     sNum = "A";
-                else if (form == this.buttonReverseDirection2)
+                else if (button == this.buttonReverseDirection2)
                     sNum = "B";
-                else if (form == this.buttonReverseDirection3)
+                else if (button == this.buttonReverseDirection3)
                     sNum = "C";
-                else if (form == this.buttonReverseDirection4)
+                else if (button == this.buttonReverseDirection4)
                     sNum = "D";
-                else if (form == this.buttonReverseDirection5)
+                else if (button == this.buttonReverseDirection5)
                     sNum = "E";
-                else if (form == this.buttonReverseDirection6)
+                else if (button == this.buttonReverseDirection6)
                     sNum = "F";
-                else if (form == this.buttonReverseDirection7)
+                else if (button == this.buttonReverseDirection7)
                     sNum = "G";
-                else if (form == this.buttonReverseDirection8)
+                else if (button == this.buttonReverseDirection8)
                     sNum = "H";
-                else if (form == this.buttonReverseDirection9)
+                else if (button == this.buttonReverseDirection9)
                     sNum = "I";
-                else if (form == this.buttonReverseDirection10)
+                else if (button == this.buttonReverseDirection10)
                     sNum = "J";
 
                 // With CW set, reverse uses "MR " (the space form) here and "FL-" in the type 2
@@ -836,25 +836,25 @@ namespace INT69DB_2A.Forms
             }
             else
             {
-                if (form == this.buttonReverseDirection1)
+                if (button == this.buttonReverseDirection1)
                     sNum = "1";
-                else if (form == this.buttonReverseDirection2)
+                else if (button == this.buttonReverseDirection2)
                     sNum = "2";
-                else if (form == this.buttonReverseDirection3)
+                else if (button == this.buttonReverseDirection3)
                     sNum = "3";
-                else if (form == this.buttonReverseDirection4)
+                else if (button == this.buttonReverseDirection4)
                     sNum = "4";
-                else if (form == this.buttonReverseDirection5)
+                else if (button == this.buttonReverseDirection5)
                     sNum = "5";
-                else if (form == this.buttonReverseDirection6)
+                else if (button == this.buttonReverseDirection6)
                     sNum = "6";
-                else if (form == this.buttonReverseDirection7)
+                else if (button == this.buttonReverseDirection7)
                     sNum = "7";
-                else if (form == this.buttonReverseDirection8)
+                else if (button == this.buttonReverseDirection8)
                     sNum = "8";
-                else if (form == this.buttonReverseDirection9)
+                else if (button == this.buttonReverseDirection9)
                     sNum = "9";
-                else if (form == this.buttonReverseDirection10)
+                else if (button == this.buttonReverseDirection10)
                     sNum = ":";
 
                 if (ParentForm.SystemConfig.IsImpellerMotorDirectionCW == true)
