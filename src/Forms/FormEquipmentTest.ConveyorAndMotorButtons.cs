@@ -22,12 +22,12 @@ namespace INT69DB_2A.Forms
 					labelRotationAngle1.Text = dialogFormNumKeyPad.StringValue;
 					// The motor command is sent only for motor types 2 and 0; any other type
 					// updates the label without moving the motor.
-					if (ParentForm.SystemConfig.StepMotorType == 2)
+					if (ParentForm.SystemConfig.StepMotorType == (int)DataStore.StepMotorType.Moons)
 					{
 						// Two zeros are appended to the entered angle, so 90 is sent as "FL9000".
 						ParentForm.ChildFormMotorSetting.TransferDirectETX0x0D("FL" + labelRotationAngle1.Text + "00");
 					}
-					else if (ParentForm.SystemConfig.StepMotorType == 0)
+					else if (ParentForm.SystemConfig.StepMotorType == (int)DataStore.StepMotorType.MDrive)
 					{
 						ParentForm.ChildFormMotorSetting.TransferDirectSTXETX0x0A("*MR" + labelRotationAngle1.Text + "00");
 					}
@@ -39,11 +39,11 @@ namespace INT69DB_2A.Forms
 		{
 			if (buttonFeedingConveyor.ButtonStatus == SmartButton.BUTSTATUS.On)
 			{
-				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, "7705", Helper.StringZeroFillDigits4("1"));
+				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, CommunicationAddress._7705_Output5, Helper.StringZeroFillDigits4("1"));
 			}
 			else
 			{
-				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, "7705", Helper.StringZeroFillDigits4("0"));
+				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, CommunicationAddress._7705_Output5, Helper.StringZeroFillDigits4("0"));
 			}
 		}
 
@@ -54,12 +54,12 @@ namespace INT69DB_2A.Forms
 				// Reject conveyor CW and CCW exclude each other: turning one on locks the other
 				// until it is switched off.
 				buttonRejectConveyorCCW.Enabled = false;
-				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, "7707", Helper.StringZeroFillDigits4("1"));
+				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, CommunicationAddress._7707_Output7, Helper.StringZeroFillDigits4("1"));
 			}
 			else
 			{
 				buttonRejectConveyorCCW.Enabled = true;
-				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, "7707", Helper.StringZeroFillDigits4("0"));
+				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, CommunicationAddress._7707_Output7, Helper.StringZeroFillDigits4("0"));
 			}
 		}
 
@@ -68,12 +68,12 @@ namespace INT69DB_2A.Forms
 			if (buttonRejectConveyorCCW.ButtonStatus == SmartButton.BUTSTATUS.On)
 			{
 				buttonRejectConveyorCW.Enabled = false;
-				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, "7708", Helper.StringZeroFillDigits4("1"));
+				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, CommunicationAddress._7708_Output8, Helper.StringZeroFillDigits4("1"));
 			}
 			else
 			{
 				buttonRejectConveyorCW.Enabled = true;
-				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, "7708", Helper.StringZeroFillDigits4("0"));
+				ParentForm.TransferDataStream(CommunicationCommand.IOTest, CommunicationID.MainBoard, CommunicationAddress._7708_Output8, Helper.StringZeroFillDigits4("0"));
 			}
 		}
 

@@ -561,7 +561,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
-            if (ParentForm.SystemConfig.StepMotorType != 2)
+            if (ParentForm.SystemConfig.StepMotorType != (int)DataStore.StepMotorType.Moons)
             {
                 if (ParentForm.SystemConfig.IsImpellerMotorDirectionCW == true)
                     ParentForm.ChildFormMotorSetting.TransferDirectSTXETX0x0A("*MR-" + this.labelRotationAngle1.Text + "00");
@@ -594,7 +594,7 @@ namespace INT69DB_2A.Forms
         private void buttonBack_Click(object sender, EventArgs e)
         {
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)(this.Owner)).smartForm.Show(2);
+            ((FormMain)(this.Owner)).smartForm.Show((int)FormStore.FormMenu);
         }
 
         /// <summary>
@@ -716,7 +716,7 @@ namespace INT69DB_2A.Forms
             if (button == null)
                 return;
 
-            if (ParentForm.SystemConfig.StepMotorType != 2)
+            if (ParentForm.SystemConfig.StepMotorType != (int)DataStore.StepMotorType.Moons)
             {
                 // Other motor types address heads by letter, 'A' + head number - 1, so head 1 is
                 // "A" and head 10 is "J".
@@ -800,7 +800,7 @@ namespace INT69DB_2A.Forms
 
             // Mirror of the forward handler: for the same CW setting, every sign here is the
             // opposite of the forward one, in both motor-type branches.
-            if (ParentForm.SystemConfig.StepMotorType != 2)
+            if (ParentForm.SystemConfig.StepMotorType != (int)DataStore.StepMotorType.Moons)
             {
                 if (button == this.buttonReverseDirection1)
                     sNum = "A";
@@ -874,7 +874,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonForwardDirectionAll_Click(object sender, EventArgs e)
         {
-            if (ParentForm.SystemConfig.StepMotorType != 2)
+            if (ParentForm.SystemConfig.StepMotorType != (int)DataStore.StepMotorType.Moons)
             {
                 if (ParentForm.SystemConfig.IsImpellerMotorDirectionCW == true)
                     ParentForm.ChildFormMotorSetting.TransferDirectSTXETX0x0A("*MR-" + this.labelRotationAngle1.Text + "00");
@@ -895,7 +895,7 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonReverseDirectionAll_Click(object sender, EventArgs e)
         {
-            if (ParentForm.SystemConfig.StepMotorType != 2)
+            if (ParentForm.SystemConfig.StepMotorType != (int)DataStore.StepMotorType.Moons)
             {
                 if (ParentForm.SystemConfig.IsImpellerMotorDirectionCW == true)
                     ParentForm.ChildFormMotorSetting.TransferDirectSTXETX0x0A("*MR " + this.labelRotationAngle1.Text + "00");
