@@ -191,9 +191,9 @@ namespace INT69DB_2A.Forms
 
         private void textBoxLevel1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            string Temp, Text;
-            Temp = "";
-            Text = "";
+            string oldName, newName;
+            oldName = "";
+            newName = "";
 
             // Any key press, not only Enter or Escape, turns the other controls back on and
             // unlocks all three name boxes.
@@ -218,10 +218,10 @@ namespace INT69DB_2A.Forms
                 }
                 else
                 {
-                    Temp = BeforeTextBox1;
+                    oldName = BeforeTextBox1;
                     // The chained assignment stores the new name and keeps a copy for the history
-                    // check. Inside this method the local Text hides the form's Text property.
-                    Text = ParentForm.SystemConfig.User_Level1_Name = textBoxLevel1.Text;
+                    // check.
+                    newName = ParentForm.SystemConfig.User_Level1_Name = textBoxLevel1.Text;
 
                     // The config is saved before the other screens are refreshed. The user
                     // editor's rights list and the main and menu displays then read the new name
@@ -234,8 +234,8 @@ namespace INT69DB_2A.Forms
                     // History is written only when the name really changed. For example, pressing
                     // Enter on an unedited "Operator" logs nothing. BeforeTextBox1 is set by
                     // buttonEdit_Click, so this comparison relies on editing having started there.
-                    if (Temp != Text)
-                        ParentForm.SetTrackingHistoryData(DataStore.TrackingParameter.ChangeL1Name, "", Temp, Text);
+                    if (oldName != newName)
+                        ParentForm.SetTrackingHistoryData(DataStore.TrackingParameter.ChangeL1Name, "", oldName, newName);
                 }
             }
             else if (e.KeyChar == (char)Keys.Escape)
@@ -258,9 +258,9 @@ namespace INT69DB_2A.Forms
 
         private void textBoxLevel2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            string Temp, Text;
-            Temp = "";
-            Text = "";
+            string oldName, newName;
+            oldName = "";
+            newName = "";
 
             EnableWhenUsingKeyboard(true);
 
@@ -282,18 +282,17 @@ namespace INT69DB_2A.Forms
                 }
                 else
                 {
-                    Temp = BeforeTextBox2;
+                    oldName = BeforeTextBox2;
                     // Stores the name and keeps the same string for the history comparison below.
-                    // The local Text hides the form's Text property.
-                    Text = ParentForm.SystemConfig.User_Level2_Name = textBoxLevel2.Text;
+                    newName = ParentForm.SystemConfig.User_Level2_Name = textBoxLevel2.Text;
 
                     ParentForm.SaveSystemConfigurationFile(ParentForm.SystemConfig);
                     ParentForm.ChildFormUserEditor.UpdateAccessRightComboBox();
                     ParentForm.ChildFormMainDisplay.UpdateDisplayUser(ParentForm.SystemConfig.CurrentUser);
                     ParentForm.ChildFormMenu.UpdateDisplayUser(ParentForm.SystemConfig.CurrentUser);
 
-                    if (Temp != Text)
-                        ParentForm.SetTrackingHistoryData(DataStore.TrackingParameter.ChangeL2Name, "", Temp, Text);
+                    if (oldName != newName)
+                        ParentForm.SetTrackingHistoryData(DataStore.TrackingParameter.ChangeL2Name, "", oldName, newName);
                 }
             }
             else if (e.KeyChar == (char)Keys.Escape)
@@ -314,9 +313,9 @@ namespace INT69DB_2A.Forms
 
         private void textBoxLevel3_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            string Temp, Text;
-            Temp = "";
-            Text = "";
+            string oldName, newName;
+            oldName = "";
+            newName = "";
 
             EnableWhenUsingKeyboard(true);
 
@@ -337,18 +336,17 @@ namespace INT69DB_2A.Forms
                 }
                 else
                 {
-                    Temp = BeforeTextBox3;
+                    oldName = BeforeTextBox3;
                     // Stores the name and keeps the same string for the history comparison below.
-                    // The local Text hides the form's Text property.
-                    Text = ParentForm.SystemConfig.User_Level3_Name = textBoxLevel3.Text;
+                    newName = ParentForm.SystemConfig.User_Level3_Name = textBoxLevel3.Text;
 
                     ParentForm.SaveSystemConfigurationFile(ParentForm.SystemConfig);
                     ParentForm.ChildFormUserEditor.UpdateAccessRightComboBox();
                     ParentForm.ChildFormMainDisplay.UpdateDisplayUser(ParentForm.SystemConfig.CurrentUser);
                     ParentForm.ChildFormMenu.UpdateDisplayUser(ParentForm.SystemConfig.CurrentUser);
 
-                    if (Temp != Text)
-                        ParentForm.SetTrackingHistoryData(DataStore.TrackingParameter.ChangeL3Name, "", Temp, Text);
+                    if (oldName != newName)
+                        ParentForm.SetTrackingHistoryData(DataStore.TrackingParameter.ChangeL3Name, "", oldName, newName);
                 }
             }
             else if (e.KeyChar == (char)Keys.Escape)
