@@ -319,7 +319,7 @@ namespace INT69DB_2A.Controls
         #region Weight Display
 
         // Update Weight~Dgap Display
-        public void UpdateStartWEightDisplay(DataStore.EquipmentStatus status, Collection<WeightData> weightDatas)
+        public void UpdateStartWeightDisplay(DataStore.EquipmentStatus status, Collection<WeightData> weightDatas)
         {
             // Always updates exactly two lanes, so weightDatas must hold at least two entries
             // regardless of EquipmentColumns.

@@ -443,9 +443,9 @@ namespace INT69DB_2A.Controls
             {
                 box.Visible = false;
             }
-            foreach (PictureBox box2 in this.CollectionPictureBoxBypass)
+            foreach (PictureBox box in this.CollectionPictureBoxBypass)
             {
-                box2.Visible = false;
+                box.Visible = false;
             }
             this.InitialzeDraws();
             this.draw1.BringToFront();
@@ -470,13 +470,13 @@ namespace INT69DB_2A.Controls
             draw.BackDraw.TextOut(15, 0xc7, Helper.StringToDecimalPlaces(pItem.UnderRange, sItem.DecimalPlaces), new object[0]);
             draw.BackDraw.Line(0x67, 0x76, 730, 0x76);
             draw.BackDraw.TextOut(15, 0x67, Helper.StringToDecimalPlaces(pItem.OverRange, sItem.DecimalPlaces), new object[0]);
-            SmartDraw.CHARTPENSTYLE[] cpenstyleArray1 = new SmartDraw.CHARTPENSTYLE[1];
-            cpenstyleArray1[0].m_chColor = Color.Yellow;
-            cpenstyleArray1[0].m_iPenWidth = 2;
+            SmartDraw.CHARTPENSTYLE[] penStyles = new SmartDraw.CHARTPENSTYLE[1];
+            penStyles[0].m_chColor = Color.Yellow;
+            penStyles[0].m_iPenWidth = 2;
             // The plot origin is set at x 103, y 310, the same corner where the blue axes meet,
             // with a height of 290 to match the clamp in UpdateDraw.
             draw.SetChartCfg(0x67, 0x136, 0x273, 290, 2, SmartDraw.CHARTREFRESH.SCROLL, 1);
-            draw.ChartChannelPenStyle = cpenstyleArray1;
+            draw.ChartChannelPenStyle = penStyles;
         }
 
         /// <summary>
@@ -496,43 +496,43 @@ namespace INT69DB_2A.Controls
 
         private void UpdateDraw(SmartDraw draw, WeightData weightData)
         {
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
-            double num4 = 0.0;
-            double num5 = 0.0;
+            int span = 0;
+            int point = 0;
+            int baseWeight = 0;
+            double scale = 0.0;
+            double position = 0.0;
             // Unjudged weighings add no point, so the trend does not advance for them.
             if (weightData.JudgmentStatus != DataStore.JudgmentStatus.Empty)
             {
                 // One over-minus-under span maps to 97 chart units, and the scale starts one span
                 // below the under limit. With Under 100 and Over 110: span 10, 9.7 units per gram,
                 // base 90, so the under limit plots at 97 and the over limit at 194.
-                num = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.OverRange) - int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange);
-                num4 = 97.0 / ((double) num);
-                num3 = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange) - num;
+                span = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.OverRange) - int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange);
+                scale = 97.0 / ((double) span);
+                baseWeight = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange) - span;
                 try
                 {
                     // A weight string that does not parse as an integer falls to 0 and is then
                     // raised to the floor of 2.
-                    num5 = (int.Parse(weightData.WeightString) - num3) * num4;
+                    position = (int.Parse(weightData.WeightString) - baseWeight) * scale;
                 }
                 catch (Exception)
                 {
-                    num5 = 0.0;
+                    position = 0.0;
                 }
                 // Clamped to 2..290 so every point stays inside the 290-unit chart height passed
                 // to SetChartCfg in InitializeDraw.
-                if (num5 > 290.0)
+                if (position > 290.0)
                 {
-                    num5 = 290.0;
+                    position = 290.0;
                 }
-                if (num5 < 2.0)
+                if (position < 2.0)
                 {
-                    num5 = 2.0;
+                    position = 2.0;
                 }
                 // Rounds to a whole chart unit before plotting.
-                num2 = int.Parse(string.Format("{0:f0}", num5));
-                draw.PutData(new int[] { num2 });
+                point = int.Parse(string.Format("{0:f0}", position));
+                draw.PutData(new int[] { point });
             }
         }
 

@@ -59,7 +59,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         private Forms.FormMainDisplay m_ParentForm = null;
 
-        List<PictureBox> pictureBoxWidthZeroGauge;
+        List<PictureBox> CollectionPictureBoxZero;
 
         /// <summary>
         /// Colección con las referencias de los Draw.
@@ -551,7 +551,7 @@ namespace INT69DB_2A.Controls
         {
             // List position matches the lane: index 0 is lane 1, through index 5 for lane 6. The
             // other two collections follow the same order.
-            this.pictureBoxWidthZeroGauge = new List<PictureBox>
+            this.CollectionPictureBoxZero = new List<PictureBox>
             {
                 pictureBox1,
                 pictureBox2,
@@ -587,7 +587,7 @@ namespace INT69DB_2A.Controls
         /// </summary>
         private void InitializeControl()
         {
-            foreach (PictureBox pictureBox in this.pictureBoxWidthZeroGauge)
+            foreach (PictureBox pictureBox in this.CollectionPictureBoxZero)
             {
                 pictureBox.Visible = false;
             }
@@ -639,13 +639,13 @@ namespace INT69DB_2A.Controls
             draw.BackDraw.Line(103, 118, 730, 118);
             draw.BackDraw.TextOut(15, 103, Helper.StringToDecimalPlaces(pItem.OverRange, sItem.DecimalPlaces));
 
-            SmartDraw.CHARTPENSTYLE[] Pen = new SmartDraw.CHARTPENSTYLE[1];
-            Pen[0].m_chColor = System.Drawing.Color.Yellow;
-            Pen[0].m_iPenWidth = 2;
+            SmartDraw.CHARTPENSTYLE[] penStyles = new SmartDraw.CHARTPENSTYLE[1];
+            penStyles[0].m_chColor = System.Drawing.Color.Yellow;
+            penStyles[0].m_iPenWidth = 2;
             // Chart area starts at (103, 310) with width 627, which ends at x=730 like the limit
             // lines, and height 290, which matches the clamp in UpdateDraw.
             draw.SetChartCfg(103, 310, 627, 290, 2, SmartDraw.CHARTREFRESH.CHARTREFRESH_MOVE, 1);
-            draw.ChartChannelPenStyle = Pen;
+            draw.ChartChannelPenStyle = penStyles;
         }
 
         /// <summary>
@@ -691,36 +691,36 @@ namespace INT69DB_2A.Controls
             }
             // The chart band is twice the gap between the limits, starting one gap below
             // UnderRange. With UnderRange 1000 and OverRange 1100: divisor 100, scale 0.97,
-            // actualRange 900. So 1000 plots at 97 and 1100 at 194, near the limit lines drawn 96
+            // baseWeight 900. So 1000 plots at 97 and 1100 at 194, near the limit lines drawn 96
             // and 192 pixels above the axis.
             int divisor = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.OverRange) - int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange);
             double scale = 97.0 / divisor;
-            int actualRange = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange) - divisor;
-            double auxScale;
+            int baseWeight = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange) - divisor;
+            double position;
             try
             {
                 // If the weight string does not parse as an integer, the point is plotted at the
                 // floor. Only this parse is guarded, so both range strings must parse as integers.
-                auxScale = ((int.Parse(weightData.WeightString)) - actualRange) * scale;
+                position = ((int.Parse(weightData.WeightString)) - baseWeight) * scale;
             }
             catch (Exception)
             {
-                auxScale = 0;
+                position = 0;
             }
 
             // Values are clamped to the 2..290 band so the point stays within the chart height set
             // in InitializeDraw.
-            if (auxScale > 290)
+            if (position > 290)
             {
-                auxScale = 290;
+                position = 290;
             }
-            if (auxScale < 2)
+            if (position < 2)
             {
-                auxScale = 2;
+                position = 2;
             }
             // The value is formatted with no decimals and then parsed back, which rounds to a
             // whole pixel.
-            int result = int.Parse(string.Format("{0:f0}", auxScale));
+            int result = int.Parse(string.Format("{0:f0}", position));
             draw.PutData(result);
         }
 
@@ -756,17 +756,17 @@ namespace INT69DB_2A.Controls
 
             if (status == DataStore.EquipmentStatus.Stop)
             {
-                // The index addresses pictureBoxWidthZeroGauge, which holds six markers, so
+                // The index addresses CollectionPictureBoxZero, which holds six markers, so
                 // EquipmentColumns must not exceed six.
                 for (int i = 0; i < ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
                 {
                     if (weightDatas[i].Status == DataStore.WeightStatus.WeightZero)
                     {
-                        this.pictureBoxWidthZeroGauge[i].Visible = true;
+                        this.CollectionPictureBoxZero[i].Visible = true;
                     }
                     else
                     {
-                        this.pictureBoxWidthZeroGauge[i].Visible = false;
+                        this.CollectionPictureBoxZero[i].Visible = false;
                     }
                 }
             }
@@ -776,11 +776,11 @@ namespace INT69DB_2A.Controls
                 {
                     if (weightDatas[i].Status == DataStore.WeightStatus.WeightZero)
                     {
-                        this.pictureBoxWidthZeroGauge[i].Visible = true;
+                        this.CollectionPictureBoxZero[i].Visible = true;
                     }
                     else
                     {
-                        this.pictureBoxWidthZeroGauge[i].Visible = false;
+                        this.CollectionPictureBoxZero[i].Visible = false;
                     }
                 }
             }
@@ -855,33 +855,33 @@ namespace INT69DB_2A.Controls
         /// </summary>
         private void buttonSelectDraw_Click(object sender, EventArgs e)
         {
-            SmartButton function = sender as SmartButton;
+            SmartButton button = sender as SmartButton;
             // Only SmartButton senders are handled. Any other sender is ignored.
-            if (function == null)
+            if (button == null)
                 return;
             // Each button raises its own lane's chart above the others, without changing the data
             // of any chart.
-            if (function == this.button1)
+            if (button == this.button1)
             {
                 this.draw1.BringToFront();
             }
-            else if (function == this.button2)
+            else if (button == this.button2)
             {
                 this.draw2.BringToFront();
             }
-            else if (function == this.button3)
+            else if (button == this.button3)
             {
                 this.draw3.BringToFront();
             }
-            else if (function == this.button4)
+            else if (button == this.button4)
             {
                 this.draw4.BringToFront();
             }
-            else if (function == this.button5)
+            else if (button == this.button5)
             {
                 this.draw5.BringToFront();
             }
-            else if (function == this.button6)
+            else if (button == this.button6)
             {
                 this.draw6.BringToFront();
             }

@@ -726,14 +726,14 @@ namespace INT69DB_2A.Controls
         /// <summary>
         /// Maps a weight to a chart height so that UnderRange plots at 97 and OverRange at 194,
         /// close to the limit lines drawn 96 and 192 pixels above the axis. For example, with under
-        /// 100 and over 200, rangeDiff is 100, rangeRatio 0.97 and targetWeight 0, so a weight of
+        /// 100 and over 200, rangeDiff is 100, rangeRatio 0.97 and zeroPoint 0, so a weight of
         /// 150 plots at 145.5.
         /// </summary>
         void UpdateDraw(SmartX.SmartDraw draw, WeightData weightData)
         {
             int lineY = 0;
             int rangeDiff = 0;
-            int targetWeight = 0;
+            int zeroPoint = 0;
             double rangeRatio = 0;
             double targetPoint = 0;
 
@@ -751,14 +751,14 @@ namespace INT69DB_2A.Controls
 
             // The zero point sits one full range below UnderRange, which leaves one range of
             // headroom under the lower limit.
-            targetWeight = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange) - rangeDiff;
+            zeroPoint = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange) - rangeDiff;
 
             // Target Point
             try
             {
                 // Only the weight string is guarded here. A weight that does not parse as an
                 // integer plots at the floor value 2.
-                targetPoint = (int.Parse(weightData.WeightString) - targetWeight) * rangeRatio;
+                targetPoint = (int.Parse(weightData.WeightString) - zeroPoint) * rangeRatio;
             }
             catch (Exception)
             {

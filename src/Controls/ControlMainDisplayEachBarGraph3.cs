@@ -514,9 +514,9 @@ namespace INT69DB_2A.Controls
             {
                 box.Visible = false;
             }
-            foreach (PictureBox box2 in this.CollectionPictureBoxBypass)
+            foreach (PictureBox box in this.CollectionPictureBoxBypass)
             {
-                box2.Visible = false;
+                box.Visible = false;
             }
             foreach (SmartLabel label in this.CollectionLabelWeightValue)
             {
