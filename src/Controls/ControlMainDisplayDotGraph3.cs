@@ -366,7 +366,7 @@ namespace INT69DB_2A.Controls
             penStyles[0].m_chColor = Color.Yellow;
             penStyles[0].m_iPenWidth = 2;
 
-            draw.SetChartCfg(103, 310, 627, 290, (int)penStyles[0].m_iPenWidth, SmartDraw.CHARTREFRESH.NORMAL, 1);
+            draw.SetChartCfg(103, 310, 627, 290, penStyles[0].m_iPenWidth, SmartDraw.CHARTREFRESH.NORMAL, 1);
             draw.ChartChannelPenStyle = penStyles;
         }
 

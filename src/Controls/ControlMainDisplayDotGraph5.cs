@@ -508,7 +508,7 @@ namespace INT69DB_2A.Controls
                 // below the under limit. With Under 100 and Over 110: span 10, 9.7 units per gram,
                 // base 90, so the under limit plots at 97 and the over limit at 194.
                 span = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.OverRange) - int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange);
-                scale = 97.0 / ((double) span);
+                scale = 97.0 / span;
                 baseWeight = int.Parse(this.ParentForm.ParentForm.CurrentProductItem.UnderRange) - span;
                 try
                 {

@@ -926,58 +926,49 @@ namespace INT69DB_2A.Controls
         private void SetCount(System.Collections.ObjectModel.Collection<WeightData> weightdatas)
         {
             string text = "";
-            int num = weightdatas[0].TotalNGCount;
-            text = num.ToString();
+            text = weightdatas[0].TotalNGCount.ToString();
             // Text is assigned only when it differs, so unchanged labels are not set again on
             // every update.
             if (this.labelNGCount1.Text != text)
             {
                 this.labelNGCount1.Text = text;
             }
-            num = weightdatas[0].PassCount;
-            text = num.ToString();
+            text = weightdatas[0].PassCount.ToString();
             if (this.labelPassCount1.Text != text)
             {
                 this.labelPassCount1.Text = text;
             }
-            num = weightdatas[1].TotalNGCount;
-            text = num.ToString();
+            text = weightdatas[1].TotalNGCount.ToString();
             if (this.labelNGCount2.Text != text)
             {
                 this.labelNGCount2.Text = text;
             }
-            num = weightdatas[1].PassCount;
-            text = num.ToString();
+            text = weightdatas[1].PassCount.ToString();
             if (this.labelPassCount2.Text != text)
             {
                 this.labelPassCount2.Text = text;
             }
-            num = weightdatas[2].TotalNGCount;
-            text = num.ToString();
+            text = weightdatas[2].TotalNGCount.ToString();
             if (this.labelNGCount3.Text != text)
             {
                 this.labelNGCount3.Text = text;
             }
-            num = weightdatas[2].PassCount;
-            text = num.ToString();
+            text = weightdatas[2].PassCount.ToString();
             if (this.labelPassCount3.Text != text)
             {
                 this.labelPassCount3.Text = text;
             }
-            num = weightdatas[3].TotalNGCount;
-            text = num.ToString();
+            text = weightdatas[3].TotalNGCount.ToString();
             if (this.labelNGCount4.Text != text)
             {
                 this.labelNGCount4.Text = text;
             }
-            num = weightdatas[3].PassCount;
-            text = num.ToString();
+            text = weightdatas[3].PassCount.ToString();
             if (this.labelPassCount4.Text != text)
             {
                 this.labelPassCount4.Text = text;
             }
-            num = weightdatas[4].TotalNGCount;
-            text = num.ToString();
+            text = weightdatas[4].TotalNGCount.ToString();
             if (this.labelNGCount5.Text != text)
             {
                 this.labelNGCount5.Text = text;
@@ -1104,8 +1095,7 @@ namespace INT69DB_2A.Controls
                 {
                     this.labelWeightValue1.Text = text;
                 }
-                int count = weightData.PassCount;
-                text = count.ToString();
+                text = weightData.PassCount.ToString();
                 if (this.labelPassCount1.Text != text)
                 {
                     this.labelPassCount1.Text = text;
@@ -1131,8 +1121,7 @@ namespace INT69DB_2A.Controls
                 {
                     this.labelWeightValue2.Text = text;
                 }
-                int count = weightData.PassCount;
-                text = count.ToString();
+                text = weightData.PassCount.ToString();
                 if (this.labelPassCount2.Text != text)
                 {
                     this.labelPassCount2.Text = text;
@@ -1156,8 +1145,7 @@ namespace INT69DB_2A.Controls
                 {
                     this.labelWeightValue3.Text = text;
                 }
-                int count = weightData.PassCount;
-                text = count.ToString();
+                text = weightData.PassCount.ToString();
                 if (this.labelPassCount3.Text != text)
                 {
                     this.labelPassCount3.Text = text;
@@ -1181,8 +1169,7 @@ namespace INT69DB_2A.Controls
                 {
                     this.labelWeightValue4.Text = text;
                 }
-                int count = weightData.PassCount;
-                text = count.ToString();
+                text = weightData.PassCount.ToString();
                 if (this.labelPassCount4.Text != text)
                 {
                     this.labelPassCount4.Text = text;
@@ -1206,8 +1193,7 @@ namespace INT69DB_2A.Controls
                 {
                     this.labelWeightValue5.Text = text;
                 }
-                int count = weightData.PassCount;
-                text = count.ToString();
+                text = weightData.PassCount.ToString();
                 if (this.labelPassCount5.Text != text)
                 {
                     this.labelPassCount5.Text = text;
