@@ -1270,91 +1270,91 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightdatas"></param>
 	private void SetCount(Collection<WeightData> weightdatas)
 	{
-		string strBefore = "";
+		string strValue = "";
 
                 // 総NGカウント数
-                strBefore = weightdatas[0].TotalNGCount.ToString();
+                strValue = weightdatas[0].TotalNGCount.ToString();
                 // Each Text is written only when the new string differs, so unchanged labels are
                 // not reassigned on every update.
-                if (labelNGCount1.Text != strBefore)
+                if (labelNGCount1.Text != strValue)
 		{
-			labelNGCount1.Text = strBefore;
+			labelNGCount1.Text = strValue;
 		}
-                strBefore = weightdatas[0].PassCount.ToString();
-                if (labelPassCount1.Text != strBefore)
+                strValue = weightdatas[0].PassCount.ToString();
+                if (labelPassCount1.Text != strValue)
 		{
-			labelPassCount1.Text = strBefore;
-		}
-
-                strBefore = weightdatas[1].TotalNGCount.ToString();
-                if (labelNGCount2.Text != strBefore)
-		{
-			labelNGCount2.Text = strBefore;
-		}
-                strBefore = weightdatas[1].PassCount.ToString();
-                if (labelPassCount2.Text != strBefore)
-		{
-			labelPassCount2.Text = strBefore;
+			labelPassCount1.Text = strValue;
 		}
 
-
-                strBefore = weightdatas[2].TotalNGCount.ToString();
-                if (labelNGCount3.Text != strBefore)
+                strValue = weightdatas[1].TotalNGCount.ToString();
+                if (labelNGCount2.Text != strValue)
 		{
-			labelNGCount3.Text = strBefore;
+			labelNGCount2.Text = strValue;
 		}
-                strBefore = weightdatas[2].PassCount.ToString();
-                if (labelPassCount3.Text != strBefore)
+                strValue = weightdatas[1].PassCount.ToString();
+                if (labelPassCount2.Text != strValue)
 		{
-			labelPassCount3.Text = strBefore;
+			labelPassCount2.Text = strValue;
 		}
 
 
-                strBefore = weightdatas[3].TotalNGCount.ToString();
-                if (labelNGCount4.Text != strBefore)
+                strValue = weightdatas[2].TotalNGCount.ToString();
+                if (labelNGCount3.Text != strValue)
 		{
-			labelNGCount4.Text = strBefore;
+			labelNGCount3.Text = strValue;
 		}
-                strBefore = weightdatas[3].PassCount.ToString();
-                if (labelPassCount4.Text != strBefore)
+                strValue = weightdatas[2].PassCount.ToString();
+                if (labelPassCount3.Text != strValue)
 		{
-			labelPassCount4.Text = strBefore;
-		}
-
-
-                strBefore = weightdatas[4].TotalNGCount.ToString();
-                if (labelNGCount5.Text != strBefore)
-		{
-			labelNGCount5.Text = strBefore;
-		}
-                strBefore = weightdatas[4].PassCount.ToString();
-                if (labelPassCount5.Text != strBefore)
-		{
-			labelPassCount5.Text = strBefore;
+			labelPassCount3.Text = strValue;
 		}
 
 
-                strBefore = weightdatas[5].TotalNGCount.ToString();
-                if (labelNGCount6.Text != strBefore)
+                strValue = weightdatas[3].TotalNGCount.ToString();
+                if (labelNGCount4.Text != strValue)
 		{
-			labelNGCount6.Text = strBefore;
+			labelNGCount4.Text = strValue;
 		}
-                strBefore = weightdatas[5].PassCount.ToString();
-                if (labelPassCount6.Text != strBefore)
+                strValue = weightdatas[3].PassCount.ToString();
+                if (labelPassCount4.Text != strValue)
 		{
-			labelPassCount6.Text = strBefore;
+			labelPassCount4.Text = strValue;
 		}
 
 
-                strBefore = weightdatas[6].TotalNGCount.ToString();
-                if (labelNGCount7.Text != strBefore)
+                strValue = weightdatas[4].TotalNGCount.ToString();
+                if (labelNGCount5.Text != strValue)
 		{
-			labelNGCount7.Text = strBefore;
+			labelNGCount5.Text = strValue;
 		}
-                strBefore = weightdatas[6].PassCount.ToString();
-                if (labelPassCount7.Text != strBefore)
+                strValue = weightdatas[4].PassCount.ToString();
+                if (labelPassCount5.Text != strValue)
 		{
-			labelPassCount7.Text = strBefore;
+			labelPassCount5.Text = strValue;
+		}
+
+
+                strValue = weightdatas[5].TotalNGCount.ToString();
+                if (labelNGCount6.Text != strValue)
+		{
+			labelNGCount6.Text = strValue;
+		}
+                strValue = weightdatas[5].PassCount.ToString();
+                if (labelPassCount6.Text != strValue)
+		{
+			labelPassCount6.Text = strValue;
+		}
+
+
+                strValue = weightdatas[6].TotalNGCount.ToString();
+                if (labelNGCount7.Text != strValue)
+		{
+			labelNGCount7.Text = strValue;
+		}
+                strValue = weightdatas[6].PassCount.ToString();
+                if (labelPassCount7.Text != strValue)
+		{
+			labelPassCount7.Text = strValue;
 		}
 
 		// 総カウンタ数更新
@@ -1409,16 +1409,16 @@ namespace INT69DB_2A.Controls
         /// <param name="status"></param>
         public void UpdateEquipmentStatusDisplay(DataStore.EquipmentStatus status)
         {
-		string strBefore = "";
+		string strValue = "";
 
 		// Weights return to zero and bars to empty for any status, both when automatic running
 		// starts and when it stops.
 		foreach (SmartLabel item in CollectionLabelWeightValue)
 		{
-                    strBefore = Helper.StringToDecimalPlaces("0", ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                    if (item.Text != strBefore)
+                    strValue = Helper.StringToDecimalPlaces("0", ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                    if (item.Text != strValue)
                     {
-                        item.Text = strBefore;
+                        item.Text = strValue;
                     }
 		}
 		foreach (SmartProgressBar item in CollectionProgressBar)
@@ -1448,7 +1448,7 @@ namespace INT69DB_2A.Controls
         /// <param name="weightDatas"></param>
         public void UpdateStopWeightDisplay(DataStore.EquipmentStatus status, Collection<WeightData> weightDatas)
         {
-		string strBefore = "";
+		string strValue = "";
 
 		// Guards the weightDatas[i] reads below. If there are fewer entries than configured
 		// columns, no marker or weight changes.
@@ -1464,10 +1464,10 @@ namespace INT69DB_2A.Controls
                         // keep what they already showed.
                         for (int i = 0; i < ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
                         {
-                                strBefore = Helper.DoubleToString(weightDatas[i].Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                                if (CollectionLabelWeightValue[i].Text != strBefore)
+                                strValue = Helper.DoubleToString(weightDatas[i].Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                                if (CollectionLabelWeightValue[i].Text != strValue)
                                 {
-                                        CollectionLabelWeightValue[i].Text = strBefore;
+                                        CollectionLabelWeightValue[i].Text = strValue;
                                 }
 				// The zero marker follows the lane's latest status on every call, turning on or
 				// off.
@@ -1524,7 +1524,7 @@ namespace INT69DB_2A.Controls
 	{
 		// An unjudged (Empty) result returns before anything is written, so the lane keeps its previous
 		// weight, counts and bar.
-		string strBefore = "";
+		string strValue = "";
 
 		// 未判定の場合は比較を行わない
                 if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
@@ -1532,21 +1532,21 @@ namespace INT69DB_2A.Controls
 			return;	// 未判定データは表示しない
 		}
                 // 重量値
-                strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                if (labelWeightValue1.Text != strBefore)
+                strValue = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                if (labelWeightValue1.Text != strValue)
                 {
-                        labelWeightValue1.Text = strBefore;
+                        labelWeightValue1.Text = strValue;
                 }
                 // 判定値
-                strBefore = weightData.PassCount.ToString();
-                if (labelPassCount1.Text != strBefore)
+                strValue = weightData.PassCount.ToString();
+                if (labelPassCount1.Text != strValue)
                 {
-                        labelPassCount1.Text = strBefore;
+                        labelPassCount1.Text = strValue;
                 }
-                strBefore = weightData.TotalNGCount.ToString();
-                if (labelNGCount1.Text != strBefore)
+                strValue = weightData.TotalNGCount.ToString();
+                if (labelNGCount1.Text != strValue)
                 {
-                        labelNGCount1.Text = strBefore;
+                        labelNGCount1.Text = strValue;
                 }
 
 		// プログレスバー更新
@@ -1561,7 +1561,7 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightData"></param>
 	public void UpdateStartWeightDisplay2(DataStore.EquipmentStatus status, WeightData weightData)
 	{
-		string strBefore = "";
+		string strValue = "";
 
 		// 未判定の場合は比較を行わない
                 if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
@@ -1569,21 +1569,21 @@ namespace INT69DB_2A.Controls
 			return;	// 未判定データは表示しない
 		}
                 // 重量値
-                strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                if (labelWeightValue2.Text != strBefore)
+                strValue = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                if (labelWeightValue2.Text != strValue)
                 {
-                        labelWeightValue2.Text = strBefore;
+                        labelWeightValue2.Text = strValue;
                 }
                 // 判定値
-                strBefore = weightData.PassCount.ToString();
-                if (labelPassCount2.Text != strBefore)
+                strValue = weightData.PassCount.ToString();
+                if (labelPassCount2.Text != strValue)
                 {
-                        labelPassCount2.Text = strBefore;
+                        labelPassCount2.Text = strValue;
                 }
-                strBefore = weightData.TotalNGCount.ToString();
-                if (labelNGCount2.Text != strBefore)
+                strValue = weightData.TotalNGCount.ToString();
+                if (labelNGCount2.Text != strValue)
                 {
-                        labelNGCount2.Text = strBefore;
+                        labelNGCount2.Text = strValue;
                 }
 
 		// プログレスバー更新
@@ -1597,7 +1597,7 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightData"></param>
 	public void UpdateStartWeightDisplay3(DataStore.EquipmentStatus status, WeightData weightData)
 	{
-		string strBefore = "";
+		string strValue = "";
 
 		// 未判定の場合は比較を行わない
                 if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
@@ -1605,21 +1605,21 @@ namespace INT69DB_2A.Controls
 			return;	// 未判定データは表示しない
 		}
                 // 重量値
-                strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                if (labelWeightValue3.Text != strBefore)
+                strValue = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                if (labelWeightValue3.Text != strValue)
                 {
-                        labelWeightValue3.Text = strBefore;
+                        labelWeightValue3.Text = strValue;
                 }
                 // 判定値
-                strBefore = weightData.PassCount.ToString();
-                if (labelPassCount3.Text != strBefore)
+                strValue = weightData.PassCount.ToString();
+                if (labelPassCount3.Text != strValue)
                 {
-                        labelPassCount3.Text = strBefore;
+                        labelPassCount3.Text = strValue;
                 }
-                strBefore = weightData.TotalNGCount.ToString();
-                if (labelNGCount3.Text != strBefore)
+                strValue = weightData.TotalNGCount.ToString();
+                if (labelNGCount3.Text != strValue)
                 {
-                        labelNGCount3.Text = strBefore;
+                        labelNGCount3.Text = strValue;
                 }
 
 		// プログレスバー更新
@@ -1633,7 +1633,7 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightData"></param>
 	public void UpdateStartWeightDisplay4(DataStore.EquipmentStatus status, WeightData weightData)
 	{
-		string strBefore = "";
+		string strValue = "";
 
 		// 未判定の場合は比較を行わない
                 if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
@@ -1641,21 +1641,21 @@ namespace INT69DB_2A.Controls
 			return;	// 未判定データは表示しない
 		}
                 // 重量値
-                strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                if (labelWeightValue4.Text != strBefore)
+                strValue = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                if (labelWeightValue4.Text != strValue)
                 {
-                        labelWeightValue4.Text = strBefore;
+                        labelWeightValue4.Text = strValue;
                 }
                 // 判定値
-                strBefore = weightData.PassCount.ToString();
-                if (labelPassCount4.Text != strBefore)
+                strValue = weightData.PassCount.ToString();
+                if (labelPassCount4.Text != strValue)
                 {
-                        labelPassCount4.Text = strBefore;
+                        labelPassCount4.Text = strValue;
                 }
-                strBefore = weightData.TotalNGCount.ToString();
-                if (labelNGCount4.Text != strBefore)
+                strValue = weightData.TotalNGCount.ToString();
+                if (labelNGCount4.Text != strValue)
                 {
-                        labelNGCount4.Text = strBefore;
+                        labelNGCount4.Text = strValue;
                 }
 
 		// プログレスバー更新
@@ -1669,7 +1669,7 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightData"></param>
 	public void UpdateStartWeightDisplay5(DataStore.EquipmentStatus status, WeightData weightData)
 	{
-		string strBefore = "";
+		string strValue = "";
 
 		// 未判定の場合は比較を行わない
                 if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
@@ -1677,21 +1677,21 @@ namespace INT69DB_2A.Controls
 			return;	// 未判定データは表示しない
 		}
                 // 重量値
-                strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                if (labelWeightValue5.Text != strBefore)
+                strValue = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                if (labelWeightValue5.Text != strValue)
                 {
-                        labelWeightValue5.Text = strBefore;
+                        labelWeightValue5.Text = strValue;
                 }
                 // 判定値
-                strBefore = weightData.PassCount.ToString();
-                if (labelPassCount5.Text != strBefore)
+                strValue = weightData.PassCount.ToString();
+                if (labelPassCount5.Text != strValue)
                 {
-                        labelPassCount5.Text = strBefore;
+                        labelPassCount5.Text = strValue;
                 }
-                strBefore = weightData.TotalNGCount.ToString();
-                if (labelNGCount5.Text != strBefore)
+                strValue = weightData.TotalNGCount.ToString();
+                if (labelNGCount5.Text != strValue)
                 {
-                        labelNGCount5.Text = strBefore;
+                        labelNGCount5.Text = strValue;
                 }
 
 		// プログレスバー更新
@@ -1705,7 +1705,7 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightData"></param>
 	public void UpdateStartWeightDisplay6(DataStore.EquipmentStatus status, WeightData weightData)
 	{
-		string strBefore = "";
+		string strValue = "";
 
 		// 未判定の場合は比較を行わない
                 if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
@@ -1713,21 +1713,21 @@ namespace INT69DB_2A.Controls
 			return;	// 未判定データは表示しない
 		}
                 // 重量値
-                strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                if (labelWeightValue6.Text != strBefore)
+                strValue = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                if (labelWeightValue6.Text != strValue)
                 {
-                        labelWeightValue6.Text = strBefore;
+                        labelWeightValue6.Text = strValue;
                 }
                 // 判定値
-                strBefore = weightData.PassCount.ToString();
-                if (labelPassCount6.Text != strBefore)
+                strValue = weightData.PassCount.ToString();
+                if (labelPassCount6.Text != strValue)
                 {
-                        labelPassCount6.Text = strBefore;
+                        labelPassCount6.Text = strValue;
                 }
-                strBefore = weightData.TotalNGCount.ToString();
-                if (labelNGCount6.Text != strBefore)
+                strValue = weightData.TotalNGCount.ToString();
+                if (labelNGCount6.Text != strValue)
                 {
-                        labelNGCount6.Text = strBefore;
+                        labelNGCount6.Text = strValue;
                 }
 
 		// プログレスバー更新
@@ -1741,7 +1741,7 @@ namespace INT69DB_2A.Controls
 	/// <param name="weightData"></param>
 	public void UpdateStartWeightDisplay7(DataStore.EquipmentStatus status, WeightData weightData)
 	{
-		string strBefore = "";
+		string strValue = "";
 
 		// 未判定の場合は比較を行わない
                 if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
@@ -1749,21 +1749,21 @@ namespace INT69DB_2A.Controls
 			return;	// 未判定データは表示しない
 		}
                 // 重量値
-                strBefore = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-                if (labelWeightValue7.Text != strBefore)
+                strValue = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                if (labelWeightValue7.Text != strValue)
                 {
-                        labelWeightValue7.Text = strBefore;
+                        labelWeightValue7.Text = strValue;
                 }
                 // 判定値
-                strBefore = weightData.PassCount.ToString();
-                if (labelPassCount7.Text != strBefore)
+                strValue = weightData.PassCount.ToString();
+                if (labelPassCount7.Text != strValue)
                 {
-                        labelPassCount7.Text = strBefore;
+                        labelPassCount7.Text = strValue;
                 }
-                strBefore = weightData.TotalNGCount.ToString();
-                if (labelNGCount7.Text != strBefore)
+                strValue = weightData.TotalNGCount.ToString();
+                if (labelNGCount7.Text != strValue)
                 {
-                        labelNGCount7.Text = strBefore;
+                        labelNGCount7.Text = strValue;
                 }
 
 		// プログレスバー更新
