@@ -49,8 +49,8 @@ namespace INT69DB_2A.DialogForms
 
         private void buttonRead_Click(System.Object sender, System.EventArgs e)
         {
-            int num1;
-            num1 = 0;
+            int result;
+            result = 0;
             // -1 means no group has been selected yet.
             if (this.ParentForm.SelectNodeIndex != -1)
             {
@@ -65,14 +65,14 @@ namespace INT69DB_2A.DialogForms
                     this.ParentForm.ClearData();
                     if (this.ParentForm.ParentForm.SystemConfig.EquipmentMode == 2)
                     {
-                        num1 = this.ParentForm.DataRead2();
+                        result = this.ParentForm.DataRead2();
                     }
                     else
                     {
-                        num1 = this.ParentForm.DataRead1();
+                        result = this.ParentForm.DataRead1();
                     }
                     // Only a return of 0 counts as success and closes with OK.
-                    if (num1 == 0)
+                    if (result == 0)
                     {
                         this.DialogResult = DialogResult.OK;
                         this.Close();
@@ -97,36 +97,36 @@ namespace INT69DB_2A.DialogForms
         /// </summary>
         private System.Collections.ObjectModel.Collection<List<string>> FileClassification(List<string> files)
         {
-            string str1;
-            string str2;
-            int num1;
-            System.Collections.ObjectModel.Collection<List<string>> collection1;
-            List<string> list1;
-            str1 = "";
-            str2 = "";
-            collection1 = new System.Collections.ObjectModel.Collection<List<string>>();
-            list1 = new List<string>();
-            for (num1 = 0; num1 < files.Count; num1 = num1 + 1)
+            string prefix;
+            string groupPrefix;
+            int index;
+            System.Collections.ObjectModel.Collection<List<string>> groups;
+            List<string> group;
+            prefix = "";
+            groupPrefix = "";
+            groups = new System.Collections.ObjectModel.Collection<List<string>>();
+            group = new List<string>();
+            for (index = 0; index < files.Count; index = index + 1)
             {
-                str1 = files[num1].Substring(0, 12);
-                if (num1 == 0)
+                prefix = files[index].Substring(0, 12);
+                if (index == 0)
                 {
-                    str2 = str1;
+                    groupPrefix = prefix;
                 }
-                if (str1 == str2)
+                if (prefix == groupPrefix)
                 {
-                    list1.Add(files[num1]);
+                    group.Add(files[index]);
                 }
                 else
                 {
-                    str2 = str1;
-                    collection1.Add(new List<string>(list1));
-                    list1 = new List<string>();
-                    list1.Add(files[num1]);
+                    groupPrefix = prefix;
+                    groups.Add(new List<string>(group));
+                    group = new List<string>();
+                    group.Add(files[index]);
                 }
             }
-            collection1.Add(new List<string>(list1));
-            return collection1;
+            groups.Add(new List<string>(group));
+            return groups;
         }
 
         /// <summary>
@@ -136,25 +136,25 @@ namespace INT69DB_2A.DialogForms
         /// </summary>
         private List<string> FileSort(FileInfo[] files)
         {
-            List<string> list1;
-            List<string> list2;
-            Dictionary<string, int> dictionary1;
-            list1 = new List<string>();
-            dictionary1 = new Dictionary<string, int>();
-            foreach (FileInfo info1 in files)
+            List<string> sortedNames;
+            List<string> names;
+            Dictionary<string, int> usbIdByName;
+            sortedNames = new List<string>();
+            usbIdByName = new Dictionary<string, int>();
+            foreach (FileInfo file in files)
             {
-                if (info1.Name.StartsWith("20") != false)
+                if (file.Name.StartsWith("20") != false)
                 {
-                    dictionary1.Add(info1.Name, int.Parse(info1.Name.Split('_')[2]));
+                    usbIdByName.Add(file.Name, int.Parse(file.Name.Split('_')[2]));
                 }
             }
-            list2 = dictionary1.Keys.ToList();
-            list2.Sort();
-            foreach (string str1 in list2)
+            names = usbIdByName.Keys.ToList();
+            names.Sort();
+            foreach (string name in names)
             {
-                list1.Add(str1);
+                sortedNames.Add(name);
             }
-            return list1;
+            return sortedNames;
         }
 
         /// <summary>
@@ -162,21 +162,21 @@ namespace INT69DB_2A.DialogForms
         /// the file was started, Hmmss). For example, 2 sorts before 10, which a plain string
         /// sort would put first. OrderBy is stable, so equal numbers keep their name order.
         /// </summary>
-        private List<string> FileSort(List<string> lst)
+        private List<string> FileSort(List<string> group)
         {
-            List<string> list1;
-            Dictionary<string, int> dictionary1;
-            list1 = new List<string>();
-            dictionary1 = new Dictionary<string, int>();
-            foreach (string str1 in lst)
+            List<string> sortedNames;
+            Dictionary<string, int> startTimeByName;
+            sortedNames = new List<string>();
+            startTimeByName = new Dictionary<string, int>();
+            foreach (string name in group)
             {
-                dictionary1.Add(str1, int.Parse(str1.Split('_', '.')[3]));
+                startTimeByName.Add(name, int.Parse(name.Split('_', '.')[3]));
             }
-            foreach (KeyValuePair<string, int> pair1 in dictionary1.OrderBy(pair => pair.Value))
+            foreach (KeyValuePair<string, int> entry in startTimeByName.OrderBy(pair => pair.Value))
             {
-                list1.Add(pair1.Key);
+                sortedNames.Add(entry.Key);
             }
-            return list1;
+            return sortedNames;
         }
 
         private void DefaultSetting()
@@ -199,52 +199,52 @@ namespace INT69DB_2A.DialogForms
 
         private void DisplayTreeViewUpdate()
         {
-            int num1;
-            FileInfo[] infoArray1;
-            num1 = 0;
-            DirectoryInfo info1 = new DirectoryInfo(this.ParentForm.ParentForm.PathDataBackupFolder);
-            List<string> list1 = new List<string>();
-            if (info1.Exists == false)
+            int backupFileCount;
+            FileInfo[] files;
+            backupFileCount = 0;
+            DirectoryInfo folder = new DirectoryInfo(this.ParentForm.ParentForm.PathDataBackupFolder);
+            List<string> sortedNames = new List<string>();
+            if (folder.Exists == false)
             {
-                info1.Create();
+                folder.Create();
             }
-            infoArray1 = info1.GetFiles();
-            foreach (FileInfo info2 in infoArray1)
+            files = folder.GetFiles();
+            foreach (FileInfo file in files)
             {
-                if (info2.Name.StartsWith("20") != false)
+                if (file.Name.StartsWith("20") != false)
                 {
-                    num1 = num1 + 1;
+                    backupFileCount = backupFileCount + 1;
                 }
             }
-            if (num1 != 0)
+            if (backupFileCount != 0)
             {
-                list1 = this.FileSort(infoArray1);
+                sortedNames = this.FileSort(files);
                 // Tree root N is built from entry N of this collection, and SelectNodeIndex is a
                 // root index, so both must keep the same order. Only the tree children are
                 // reordered below; the collection keeps the name order.
-                this.ParentForm.CollectionFileClassification = this.FileClassification(list1);
-                foreach (List<string> list2 in this.ParentForm.CollectionFileClassification)
+                this.ParentForm.CollectionFileClassification = this.FileClassification(sortedNames);
+                foreach (List<string> group in this.ParentForm.CollectionFileClassification)
                 {
-                    List<string> list3;
-                    TreeNode node1;
-                    int num2;
-                    list3 = new List<string>();
+                    List<string> orderedGroup;
+                    TreeNode groupNode;
+                    int index;
+                    orderedGroup = new List<string>();
                     // Single-file groups and groups whose first name is 18 characters or shorter
                     // keep their name order.
-                    if ((list2.Count <= 1) || (list2[0].Length <= 18))
+                    if ((group.Count <= 1) || (group[0].Length <= 18))
                     {
-                        list3 = list2;
+                        orderedGroup = group;
                     }
                     else
                     {
-                        list3 = this.FileSort(list2);
+                        orderedGroup = this.FileSort(group);
                     }
-                    node1 = new TreeNode(list3[0].Substring(0, 12));
-                    for (num2 = 0; num2 < list3.Count; num2 = num2 + 1)
+                    groupNode = new TreeNode(orderedGroup[0].Substring(0, 12));
+                    for (index = 0; index < orderedGroup.Count; index = index + 1)
                     {
-                        node1.Nodes.Add(list3[num2]);
+                        groupNode.Nodes.Add(orderedGroup[index]);
                     }
-                    this.treeView1.Nodes.Add(node1);
+                    this.treeView1.Nodes.Add(groupNode);
                 }
             }
             return;
@@ -252,8 +252,8 @@ namespace INT69DB_2A.DialogForms
 
         private void InitializeComponent()
         {
-            ComponentResourceManager manager1;
-            manager1 = new ComponentResourceManager(typeof(DialogFormDataStatistics));
+            ComponentResourceManager resources;
+            resources = new ComponentResourceManager(typeof(DialogFormDataStatistics));
             this.smartForm1 = new SmartForm();
             this.treeView1 = new TreeView();
             this.buttonClose = new SmartButton();
@@ -274,7 +274,7 @@ namespace INT69DB_2A.DialogForms
             // smartForm1
             // 
             this.smartForm1.CenterLocation = false;
-            this.smartForm1.Image = ((Image)(manager1.GetObject("smartForm1.Image")));
+            this.smartForm1.Image = ((Image)(resources.GetObject("smartForm1.Image")));
             this.smartForm1.LCDDirection = SmartForm.LCDDIRECTIONS.HORIZONTAL;
             this.smartForm1.LCDSize = SmartForm.LCDRESOLUTION.RESOLUTION30;
             this.smartForm1.Location = new Point(0, 0);
@@ -303,7 +303,7 @@ namespace INT69DB_2A.DialogForms
             this.buttonClose.ButtonImageAutoSize = true;
             this.buttonClose.ColorKeySamplePosition = new Point(0, 0);
             this.buttonClose.DisableImage = null;
-            this.buttonClose.DownImage = ((Image)(manager1.GetObject("buttonClose.DownImage")));
+            this.buttonClose.DownImage = ((Image)(resources.GetObject("buttonClose.DownImage")));
             this.buttonClose.GroupID = 0;
             this.buttonClose.InitVisible = true;
             this.buttonClose.Location = new Point(0xed, 0x197);
@@ -323,7 +323,7 @@ namespace INT69DB_2A.DialogForms
             this.buttonClose.TextHAlign = SmartButton.TextHorAlign.CENTER;
             this.buttonClose.TextLocation = new Point(0, 0);
             this.buttonClose.TextVAlign = SmartButton.TextVerAlign.MIDDLE;
-            this.buttonClose.UpImage = ((Image)(manager1.GetObject("buttonClose.UpImage")));
+            this.buttonClose.UpImage = ((Image)(resources.GetObject("buttonClose.UpImage")));
             this.buttonClose.Click += new EventHandler(this.buttonClose_Click);
             // 
             // buttonRead
@@ -335,7 +335,7 @@ namespace INT69DB_2A.DialogForms
             this.buttonRead.ButtonImageAutoSize = true;
             this.buttonRead.ColorKeySamplePosition = new Point(0, 0);
             this.buttonRead.DisableImage = null;
-            this.buttonRead.DownImage = ((Image)(manager1.GetObject("buttonRead.DownImage")));
+            this.buttonRead.DownImage = ((Image)(resources.GetObject("buttonRead.DownImage")));
             this.buttonRead.GroupID = 0;
             this.buttonRead.InitVisible = true;
             this.buttonRead.Location = new Point(0xed, 0x15f);
@@ -355,7 +355,7 @@ namespace INT69DB_2A.DialogForms
             this.buttonRead.TextHAlign = SmartButton.TextHorAlign.CENTER;
             this.buttonRead.TextLocation = new Point(0, 0);
             this.buttonRead.TextVAlign = SmartButton.TextVerAlign.MIDDLE;
-            this.buttonRead.UpImage = ((Image)(manager1.GetObject("buttonRead.UpImage")));
+            this.buttonRead.UpImage = ((Image)(resources.GetObject("buttonRead.UpImage")));
             this.buttonRead.Click += new EventHandler(this.buttonRead_Click);
             // 
             // labelFileName
@@ -576,14 +576,14 @@ namespace INT69DB_2A.DialogForms
 
         private void InitializeContnrol()
         {
-            int num1;
-            int num2;
-            num1 = 0;
-            num2 = 0;
-            num1 = (Screen.PrimaryScreen.Bounds.Width / 2) - (base.Size.Width / 2);
-            num2 = (Screen.PrimaryScreen.Bounds.Height / 2) - (base.Size.Height / 2);
+            int x;
+            int y;
+            x = 0;
+            y = 0;
+            x = (Screen.PrimaryScreen.Bounds.Width / 2) - (base.Size.Width / 2);
+            y = (Screen.PrimaryScreen.Bounds.Height / 2) - (base.Size.Height / 2);
             base.StartPosition = FormStartPosition.Manual;
-            base.Location = new Point(num1, num2);
+            base.Location = new Point(x, y);
             return;
         }
 
@@ -604,23 +604,23 @@ namespace INT69DB_2A.DialogForms
 
         private void treeView1_AfterSelect(System.Object sender, TreeViewEventArgs e)
         {
-            string s;
-            s = "";
+            string groupName;
+            groupName = "";
             // A child selects its parent group, so the read always loads a whole group. The date is
             // in characters 0–7; the product number and the ID are the second and third fields of
             // the group's file names, yyyyMMdd_<product>_<usbid>_...
             if (e.Node.Parent == null)
             {
-                s = e.Node.Text;
+                groupName = e.Node.Text;
                 this.ParentForm.SelectNodeIndex = e.Node.Index;
             }
             else
             {
-                s = e.Node.Parent.Text;
+                groupName = e.Node.Parent.Text;
                 this.ParentForm.SelectNodeIndex = e.Node.Parent.Index;
             }
-            labelFileName.Text = s;
-            labelDate.Text = string.Format("{0}.{1}.{2}", s.Substring(0, 4), s.Substring(4, 2), s.Substring(6, 2));
+            labelFileName.Text = groupName;
+            labelDate.Text = string.Format("{0}.{1}.{2}", groupName.Substring(0, 4), groupName.Substring(4, 2), groupName.Substring(6, 2));
             labelProductNo.Text = this.ParentForm.CollectionFileClassification[this.ParentForm.SelectNodeIndex][0].Split('_')[1];
             labelId.Text = this.ParentForm.CollectionFileClassification[this.ParentForm.SelectNodeIndex][0].Split('_')[2];
             return;
