@@ -284,12 +284,12 @@ namespace INT69DB_2A
 
             int ProgressLevelMinimum;
             int ProgressLevelMaximum;
-            int Temp;
+            int RangeWidth;
 
-            Temp = int.Parse( OverRange) - int.Parse( UnderRange);
+            RangeWidth = int.Parse( OverRange) - int.Parse( UnderRange);
 
-            ProgressLevelMinimum = int.Parse(UnderRange) - Temp;
-            ProgressLevelMaximum = int.Parse( OverRange) + Temp;
+            ProgressLevelMinimum = int.Parse(UnderRange) - RangeWidth;
+            ProgressLevelMaximum = int.Parse( OverRange) + RangeWidth;
 
             ProgressBarMaximum = ProgressLevelMaximum;
             ProgressBarMinimum = ProgressLevelMinimum;

@@ -890,12 +890,12 @@ namespace INT69DB_2A.Forms
         /// <summary>
         /// 숫자를 해당하는 통신모드 이름으로 변경해 문자열 반환해주는 함수
         /// </summary>
-        private string ReturnCommunicationModeName(ComboBox comboBox, int num)
+        private string ReturnCommunicationModeName(ComboBox comboBox, int mode)
         {
             // Maps a stored mode index to the name written to tracking history. Index 4 is
             // "Modbus" only when comboBox is comboBoxMode. For any other argument, null included,
             // it is "Printer". Index 0 and any out-of-range value give "None".
-            switch(num)
+            switch(mode)
             {
                 case 0:
                     return "None";
@@ -2013,8 +2013,8 @@ namespace INT69DB_2A.Forms
         {
             string bufferBefore = "";
             string bufferAfter = "";
-            string bufferBefore2 = "";
-            string bufferBefore3 = "";
+            string baudRateBefore = "";
+            string baudRateAfter = "";
 
             // Here sender is buttonSave2, not a combo box, so selectComboBox is null.
             // ReturnCommunicationModeName then names index 4 as Printer, which is its COM3
@@ -2022,19 +2022,19 @@ namespace INT69DB_2A.Forms
             ComboBox selectComboBox = sender as ComboBox;
             bufferBefore = ReturnCommunicationModeName(selectComboBox, this.ParentForm.SystemConfig.Serial3Mode);
 
-            bufferBefore2 = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
+            baudRateBefore = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
             // The cast unboxes the int item added in InitializeControl.
             this.ParentForm.SystemConfig.Serial3BaudRate = (int)this.comboBoxSerial3BaudRate.SelectedItem;
             this.ParentForm.SystemConfig.Serial3Mode = this.comboBoxSerial3Mode.SelectedIndex;
             bufferAfter = ReturnCommunicationModeName(selectComboBox, this.ParentForm.SystemConfig.Serial3Mode);
-            bufferBefore3 = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
+            baudRateAfter = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
 
             /// 데이터 저장
             if (bufferBefore != bufferAfter)
                 this.ParentForm.SetTrackingHistoryData(TrackingParameter.Com3Mode, "", bufferBefore, bufferAfter);
 
-            if (bufferBefore2 != bufferBefore3)
-                this.ParentForm.SetTrackingHistoryData(TrackingParameter.Com3Baudrate, "", bufferBefore2, bufferBefore3);
+            if (baudRateBefore != baudRateAfter)
+                this.ParentForm.SetTrackingHistoryData(TrackingParameter.Com3Baudrate, "", baudRateBefore, baudRateAfter);
 
             this.ParentForm.SaveSystemConfigurationFile(this.ParentForm.SystemConfig);
 

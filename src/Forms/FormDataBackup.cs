@@ -343,14 +343,14 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void buttonBackup_Click(object sender, EventArgs e)
         {
-            int items = 0;
+            int fileCount = 0;
             bool flag = false;
             string path = "";
-            SmartSplash ss = new SmartSplash();
-            ss.CenterPosition = true;
-            ss.AnimationInterval = 100;
-            ss.LoadingImagePathname = "SmartLoading4";
-            items = this.listBoxDataList.Items.Count;
+            SmartSplash splash = new SmartSplash();
+            splash.CenterPosition = true;
+            splash.AnimationInterval = 100;
+            splash.LoadingImagePathname = "SmartLoading4";
+            fileCount = this.listBoxDataList.Items.Count;
             // Logging is stopped and both log files are closed before anything is moved. The open
             // flags are cleared to match. Nothing here reopens them.
             this.ParentForm.timerAdcLog.Enabled = false;
@@ -359,13 +359,13 @@ namespace INT69DB_2A.Forms
             this.ParentForm.IsCommunicationLogOpen = false;
             this.ParentForm.IsAdcLogOpen = false;
             // An empty list only shows a message; logging stays stopped anyway.
-            if (items == 0)
+            if (fileCount == 0)
             {
                 new DialogFormMessage(4, this.ParentForm.SystemConfig.Language).ShowDialog();
             }
             else
             {
-                ss.Start();
+                splash.Start();
                 // Listing the drive root is only a reachability probe. If it throws, message 5 is
                 // shown and nothing is moved.
                 try
@@ -375,38 +375,38 @@ namespace INT69DB_2A.Forms
                 catch
                 {
                     DialogFormMessage message = new DialogFormMessage(5, this.ParentForm.SystemConfig.Language);
-                    ss.Finish();
+                    splash.Finish();
                     message.ShowDialog();
                     return;
                 }
                 try
                 {
                     path = "하드 디스크/";
-                    DirectoryInfo info = new DirectoryInfo(this.ParentForm.PathDataBackupFolder);
-                    flag = info.Exists;
+                    DirectoryInfo folder = new DirectoryInfo(this.ParentForm.PathDataBackupFolder);
+                    flag = folder.Exists;
                     if (!flag)
                     {
-                        info.Create();
+                        folder.Create();
                     }
                     // The order is copy, then unlist, then delete, so a source is removed only
                     // after FileCopy returns. A throw partway through leaves earlier files already
                     // moved and unlisted, and the count label is not refreshed.
-                    foreach (FileInfo info2 in info.GetFiles())
+                    foreach (FileInfo file in folder.GetFiles())
                     {
-                        this.FileCopy(info2, path + info2.Name);
-                        this.listBoxDataList.Items.Remove(info2.Name);
-                        info2.Delete();
+                        this.FileCopy(file, path + file.Name);
+                        this.listBoxDataList.Items.Remove(file.Name);
+                        file.Delete();
                     }
                     this.labelFileCount.Text = this.listBoxDataList.Items.Count.ToString();
-                    DialogFormMessage message2 = new DialogFormMessage(items.ToString(), this.ParentForm.SystemConfig.Language);
-                    ss.Finish();
-                    message2.ShowDialog();
+                    DialogFormMessage doneMessage = new DialogFormMessage(fileCount.ToString(), this.ParentForm.SystemConfig.Language);
+                    splash.Finish();
+                    doneMessage.ShowDialog();
                 }
                 catch
                 {
-                    DialogFormMessage message3 = new DialogFormMessage(6, this.ParentForm.SystemConfig.Language);
-                    ss.Finish();
-                    message3.ShowDialog();
+                    DialogFormMessage errorMessage = new DialogFormMessage(6, this.ParentForm.SystemConfig.Language);
+                    splash.Finish();
+                    errorMessage.ShowDialog();
                 }
             }
         }
@@ -438,17 +438,17 @@ namespace INT69DB_2A.Forms
             bool flag = false;
             this.ParentForm.SystemConfig.CurrentForm = DataStore.FormStore.FormDataBackup;
             // The folder is created if missing so GetFiles does not throw on first use.
-            DirectoryInfo info = new DirectoryInfo(this.ParentForm.PathDataBackupFolder);
-            flag = info.Exists;
+            DirectoryInfo folder = new DirectoryInfo(this.ParentForm.PathDataBackupFolder);
+            flag = folder.Exists;
             if (!flag)
             {
-                info.Create();
+                folder.Create();
             }
-            FileInfo[] files = info.GetFiles();
+            FileInfo[] files = folder.GetFiles();
             this.listBoxDataList.Items.Clear();
-            foreach (FileInfo info2 in files)
+            foreach (FileInfo file in files)
             {
-                this.listBoxDataList.Items.Add(info2.Name);
+                this.listBoxDataList.Items.Add(file.Name);
             }
             if (this.ParentForm.SystemConfig.IsDataBackup)
             {

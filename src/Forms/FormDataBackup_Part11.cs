@@ -420,9 +420,9 @@ namespace INT69DB_2A.Forms
                 TempDictionary.Add(item.Name, int.Parse(item.Name));
             }
             var list = TempDictionary.OrderBy(x => x.Value);
-            foreach (KeyValuePair<string, int> Leader in list)
+            foreach (KeyValuePair<string, int> Entry in list)
             {
-                DirectorySort.Add(Leader.Key);
+                DirectorySort.Add(Entry.Key);
             }
             return DirectorySort;
         }
@@ -442,9 +442,9 @@ namespace INT69DB_2A.Forms
                 TempDictionary.Add(item.Name, int.Parse(item.Name.Substring(10, 1)));
             }
             var TempDic1 = TempDictionary.OrderBy(x => x.Value);
-            foreach (KeyValuePair<string, int> Leader in TempDic1)
+            foreach (KeyValuePair<string, int> Entry in TempDic1)
             {
-                DirectorySort.Add(Leader.Key);
+                DirectorySort.Add(Entry.Key);
             }
             TempDictionary = new Dictionary<string, int>();
             foreach (var item in DirectorySort)
@@ -453,9 +453,9 @@ namespace INT69DB_2A.Forms
             }
             DirectorySort.Clear();
             var TempDic2 = TempDictionary.OrderBy(x => x.Value);
-            foreach (KeyValuePair<string, int> Leader in TempDic2)
+            foreach (KeyValuePair<string, int> Entry in TempDic2)
             {
-                DirectorySort.Add(Leader.Key);
+                DirectorySort.Add(Entry.Key);
             }
             return DirectorySort;
         }
@@ -483,9 +483,9 @@ namespace INT69DB_2A.Forms
             {
                 TempDictionary2.Add(KeyStr, TempDictionary1[KeyStr]);
             }
-            foreach (KeyValuePair<string, int> Leader in TempDictionary2)
+            foreach (KeyValuePair<string, int> Entry in TempDictionary2)
             {
-                DirectorySort.Add(Leader.Key);
+                DirectorySort.Add(Entry.Key);
             }
             return DirectorySort;
         }
@@ -499,22 +499,22 @@ namespace INT69DB_2A.Forms
             // Only checked third-level (file) nodes count; checking a year or month node adds
             // nothing. Each entry is "Year\Month\File", the path below the source root.
             List<string> NodeList = new List<string>();
-            int RootCount1 = tree.Nodes.Count;
-            int RootCount2;
-            int RootCount3;
-            if (RootCount1 != 0)
+            int YearCount = tree.Nodes.Count;
+            int MonthCount;
+            int DayCount;
+            if (YearCount != 0)
             {
-                for (int i = 0; i < RootCount1; i++)
+                for (int i = 0; i < YearCount; i++)
                 {
-                    RootCount2 = tree.Nodes[i].Nodes.Count;
-                    if (RootCount2 != 0)
+                    MonthCount = tree.Nodes[i].Nodes.Count;
+                    if (MonthCount != 0)
                     {
-                        for (int j = 0; j < RootCount2; j++)
+                        for (int j = 0; j < MonthCount; j++)
                         {
-                            RootCount3 = tree.Nodes[i].Nodes[j].Nodes.Count;
-                            if (RootCount3 != 0)
+                            DayCount = tree.Nodes[i].Nodes[j].Nodes.Count;
+                            if (DayCount != 0)
                             {
-                                for (int k = 0; k < RootCount3; k++)
+                                for (int k = 0; k < DayCount; k++)
                                 {
                                     if (tree.Nodes[i].Nodes[j].Nodes[k].Checked == true)
                                     {
@@ -537,9 +537,9 @@ namespace INT69DB_2A.Forms
             // and FileCount counts only file nodes. Paths are built as root + Year + "\" + Month,
             // so the root must end with a separator.
             int FileCount = 0;
-            List<string> Folders1 = new List<string>();
-            List<string> Folders2 = new List<string>();
-            List<string> Folders3 = new List<string>();
+            List<string> YearFolders = new List<string>();
+            List<string> MonthFolders = new List<string>();
+            List<string> DayFiles = new List<string>();
             this.treeViewInspection.Nodes.Clear();
             this.ListInspectionFile.Clear();
             DirectoryInfo Diri = new DirectoryInfo(ParentForm.PathDataInspectionFolder);
@@ -548,24 +548,24 @@ namespace INT69DB_2A.Forms
                 Diri.Create();
             }
             DirectoryInfo[] folders = Diri.GetDirectories();
-            Folders1 = DirectorySort(folders);
-            if (Folders1.Count != 0)
+            YearFolders = DirectorySort(folders);
+            if (YearFolders.Count != 0)
             {
-                foreach (var Year in Folders1)
+                foreach (var Year in YearFolders)
                 {
                     DataBackupYear ListYear = new DataBackupYear(Year);
                     DirectoryInfo DirYear = new DirectoryInfo(string.Format("{0}{1}", ParentForm.PathDataInspectionFolder, Year));
-                    DirectoryInfo[] foldersDay = DirYear.GetDirectories();
-                    Folders2 = DirectorySort(foldersDay);
-                    if (Folders2.Count != 0)
+                    DirectoryInfo[] foldersMonth = DirYear.GetDirectories();
+                    MonthFolders = DirectorySort(foldersMonth);
+                    if (MonthFolders.Count != 0)
                     {
-                        foreach (var Month in Folders2)
+                        foreach (var Month in MonthFolders)
                         {
                             DirectoryInfo DirMonth = new DirectoryInfo(string.Format("{0}{1}/{2}", ParentForm.PathDataInspectionFolder, Year, Month));
                             FileInfo[] fileDay = DirMonth.GetFiles();
-                            Folders3 = DayInspectionDirectorySort(fileDay);
+                            DayFiles = DayInspectionDirectorySort(fileDay);
                             DataBackupMonth ListMonth = new DataBackupMonth(Month);
-                            ListMonth.Days = Folders3;
+                            ListMonth.Days = DayFiles;
                             ListYear.Months.Add(ListMonth);
                         }
                         this.ListInspectionFile.Add(ListYear);
@@ -601,9 +601,9 @@ namespace INT69DB_2A.Forms
             // Same layout as the inspection tree, with day files filtered and sorted by
             // DayHistoryDirectorySort.
             int FileCount = 0;
-            List<string> Folders1 = new List<string>();
-            List<string> Folders2 = new List<string>();
-            List<string> Folders3 = new List<string>();
+            List<string> YearFolders = new List<string>();
+            List<string> MonthFolders = new List<string>();
+            List<string> DayFiles = new List<string>();
             this.treeViewHistory.Nodes.Clear();
             this.ListHistoryFile.Clear();
             DirectoryInfo Diri = new DirectoryInfo(ParentForm.PathDataHistoryFolder);
@@ -612,24 +612,24 @@ namespace INT69DB_2A.Forms
                 Diri.Create();
             }
             DirectoryInfo[] folders = Diri.GetDirectories();
-            Folders1 = DirectorySort(folders);
-            if (Folders1.Count != 0)
+            YearFolders = DirectorySort(folders);
+            if (YearFolders.Count != 0)
             {
-                foreach (var Year in Folders1)
+                foreach (var Year in YearFolders)
                 {
                     DataBackupYear ListYear = new DataBackupYear(Year);
                     DirectoryInfo DirYear = new DirectoryInfo(string.Format("{0}{1}", ParentForm.PathDataHistoryFolder, Year));
-                    DirectoryInfo[] foldersDay = DirYear.GetDirectories();
-                    Folders2 = DirectorySort(foldersDay);
-                    if (Folders2.Count != 0)
+                    DirectoryInfo[] foldersMonth = DirYear.GetDirectories();
+                    MonthFolders = DirectorySort(foldersMonth);
+                    if (MonthFolders.Count != 0)
                     {
-                        foreach (var Month in Folders2)
+                        foreach (var Month in MonthFolders)
                         {
                             DirectoryInfo DirMonth = new DirectoryInfo(string.Format("{0}{1}/{2}", ParentForm.PathDataHistoryFolder, Year, Month));
                             FileInfo[] fileDay = DirMonth.GetFiles();
-                            Folders3 = DayHistoryDirectorySort(fileDay);
+                            DayFiles = DayHistoryDirectorySort(fileDay);
                             DataBackupMonth ListMonth = new DataBackupMonth(Month);
-                            ListMonth.Days = Folders3;
+                            ListMonth.Days = DayFiles;
                             ListYear.Months.Add(ListMonth);
                         }
                         ListHistoryFile.Add(ListYear);
@@ -689,11 +689,11 @@ namespace INT69DB_2A.Forms
             // thread, Invoke waits for the delegate, so a progress report cannot be matched
             // against a stale name. Output goes to the encryption folder under the bare file name,
             // so two queued sources with the same name in different months target one path.
-            string[] userName = sourceFilePath.Split('\\', '/');
-            string dest_path = string.Format("{0}{1}", ParentForm.PathEncryptionFolder, userName[userName.Length - 1]);
+            string[] folderSplit = sourceFilePath.Split('\\', '/');
+            string dest_path = string.Format("{0}{1}", ParentForm.PathEncryptionFolder, folderSplit[folderSplit.Length - 1]);
             this.UI_Invoke(() =>
             {
-                this.labelFileName.Text = userName[userName.Length - 1];
+                this.labelFileName.Text = folderSplit[folderSplit.Length - 1];
                 this.EncFileName = sourceFilePath;
                 this.timerTimeout.Stop();
                 this.timerTimeout.Start();

@@ -88,15 +88,15 @@ namespace INT69DB_2A.Forms{
 
             PathUpdateFile = PathUSB + "UpdateFiles/";
 
-            DirectoryInfo di = new DirectoryInfo(PathUSB);
-            DirectoryInfo di2 = new DirectoryInfo(PathUpdateFile);
+            DirectoryInfo usbFolder = new DirectoryInfo(PathUSB);
+            DirectoryInfo updateFolder = new DirectoryInfo(PathUpdateFile);
 
-            if (di.Exists == true)
+            if (usbFolder.Exists == true)
             {
-                if (di2.Exists == true)
+                if (updateFolder.Exists == true)
                 {
                     /// UpdateFiles 폴더에 아무것도 없다면
-                    FileInfo[] updateFiles = di2.GetFiles();
+                    FileInfo[] updateFiles = updateFolder.GetFiles();
                     if (updateFiles.Length == 0)
                     {
                         DialogFormMessage dfm = new DialogFormMessage(7, ParentForm.SystemConfig.Language);

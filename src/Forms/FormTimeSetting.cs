@@ -97,25 +97,25 @@ namespace INT69DB_2A.Forms
 
         private void buttonSave_Click(object sender, EventArgs e)
         {
-            string str1 = "";
-            string str2 = "";
+            string timeBefore = "";
+            string timeAfter = "";
             // Taken before the clock is set, so it holds the old time. Both strings are to the
             // minute, so saving within the same minute logs no history.
-            str1 = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            timeBefore = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm");
 
-            System.DateTime val;
+            System.DateTime newTime;
             try
             {
                 // Up-down limits allow day 31 in any month, so a date such as 02-31 throws here.
                 // The catch reloads the live time and leaves the clock unchanged. Seconds are
                 // always set to 0.
-                val = new System.DateTime(Int32.Parse(upDownYear.TxtValue), 
+                newTime = new System.DateTime(Int32.Parse(upDownYear.TxtValue), 
                                             Int32.Parse(upDownMonth.TxtValue),
                                             Int32.Parse(upDownDate.TxtValue),
                                             Int32.Parse(upDownHour.TxtValue),
                                             Int32.Parse(upDownMinute.TxtValue),
                                             0);
-                str2 = val.ToString("yyyy-MM-dd HH:mm");
+                timeAfter = newTime.ToString("yyyy-MM-dd HH:mm");
             }
             catch
             {
@@ -123,15 +123,15 @@ namespace INT69DB_2A.Forms
                 return;
             }
             
-            ParentForm.smartConfigs.ControlPanel.SetSystemDateTime(val);
+            ParentForm.smartConfigs.ControlPanel.SetSystemDateTime(newTime);
             
             // Resumes following the clock once the new time is set.
             TimerForTimeSetting.Enabled = true;
             buttonSave.Visible = false;
 
-            if (str2 != "" && str1 != str2)
+            if (timeAfter != "" && timeBefore != timeAfter)
             {
-                ParentForm.SetTrackingHistoryData(TrackingParameter.ChangeTime, "", str1, str2); //타임설정
+                ParentForm.SetTrackingHistoryData(TrackingParameter.ChangeTime, "", timeBefore, timeAfter); //타임설정
             }
             
         }
