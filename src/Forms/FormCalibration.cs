@@ -215,7 +215,7 @@ namespace INT69DB_2A.Forms
             if (buttonCancel.Enabled)
                 buttonCancel_Click(sender, e);
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ParentForm.smartForm.Show(2);
+            ParentForm.smartForm.Show((int)FormStore.FormMenu);
         }
     }
 }

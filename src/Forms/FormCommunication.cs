@@ -2098,7 +2098,7 @@ namespace INT69DB_2A.Forms
             // The menu is refreshed before it is shown. Owner must be the FormMain that owns this
             // form.
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
         #endregion
     }

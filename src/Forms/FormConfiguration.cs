@@ -150,7 +150,7 @@ namespace INT69DB_2A.Forms
         private void buttonBack_Click(object sender, EventArgs e)
         {
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ParentForm.smartForm.Show(2);
+            ParentForm.smartForm.Show((int)FormStore.FormMenu);
         }
     }
 }

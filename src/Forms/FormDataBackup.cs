@@ -333,7 +333,7 @@ namespace INT69DB_2A.Forms
         private void buttonBack_Click(object sender, EventArgs e)
         {
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain) base.Owner).smartForm.Show(2);
+            ((FormMain) base.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         /// <summary>

@@ -942,7 +942,7 @@ namespace INT69DB_2A.Forms
 		private void buttonBack_Click(object sender, EventArgs e)
 		{
 			this.ParentForm.ChildFormMenu.DisplayRefresh();
-			((FormMain)this.Owner).smartForm.Show(2);
+			((FormMain)this.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
 		}
 		private void InitializeComponent()
 		{

@@ -474,7 +474,7 @@ namespace INT69DB_2A.Forms
         {
             // Base.Owner must be a FormMain, or the cast yields null and Show throws.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            (base.Owner as FormMain).smartForm.Show(2);
+            (base.Owner as FormMain).smartForm.Show((int)FormStore.FormMenu);
         }
 
         protected override void Dispose(bool disposing)

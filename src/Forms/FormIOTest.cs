@@ -302,7 +302,7 @@ namespace INT69DB_2A.Forms
             InitializeControl();
             
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)FormStore.FormMenu);
         }
     }
 }

@@ -365,7 +365,7 @@ namespace INT69DB_2A.Forms
         {
             // The menu refreshes its own content before page 2 is shown again.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);      //2 -> FormMenu
+            ((FormMain)Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }//buttonBack_Click() - Back To FormManu
         #endregion
         //--------------------------------------------------------------------------------

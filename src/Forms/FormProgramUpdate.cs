@@ -105,7 +105,7 @@ namespace INT69DB_2A.Forms{
                     else
                     {
                         /// UpdateFiles에 파일이 존재 할 경우 업데이트 방법 안내문 출력
-                        ((FormMain)(this.Owner)).smartForm.Show(5);
+                        ((FormMain)(this.Owner)).smartForm.Show((int)FormStore.FormProgramUpdate);
                     }
                 }
                 else

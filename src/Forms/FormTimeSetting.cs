@@ -139,7 +139,7 @@ namespace INT69DB_2A.Forms
         private void buttonBack_Click(object sender, EventArgs e)//뒤로
         {
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)(this.Owner)).smartForm.Show(2);//설정으로 이동
+            ((FormMain)(this.Owner)).smartForm.Show((int)FormStore.FormMenu);//설정으로 이동
         }
     }
 }
