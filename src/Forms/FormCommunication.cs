@@ -1277,7 +1277,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formData.doubleValue < 0 || formData.doubleValue > 65535)
                 {
-                    DialogForms.DialogFormMessage dialogForm = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage dialogForm = new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1367,7 +1367,7 @@ namespace INT69DB_2A.Forms
 
                 /// "통신 설정 변경을 위해 \r재 부팅이 필요합니다.";
                 DialogForms.DialogFormMessage dialogForm =
-                    new DialogForms.DialogFormMessage(18, this.ParentForm.SystemConfig.Language);
+                    new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_01보드.E18_전원재투입, this.ParentForm.SystemConfig.Language);
                 dialogForm.ShowDialog();
 
             }
@@ -1400,7 +1400,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1428,7 +1428,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1457,7 +1457,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1486,7 +1486,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1515,7 +1515,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1543,7 +1543,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1571,7 +1571,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1599,7 +1599,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1623,7 +1623,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1645,7 +1645,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1669,7 +1669,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1692,7 +1692,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1831,7 +1831,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1859,7 +1859,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1887,7 +1887,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1915,7 +1915,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else

@@ -361,7 +361,7 @@ namespace INT69DB_2A.Forms
             // An empty list only shows a message; logging stays stopped anyway.
             if (fileCount == 0)
             {
-                new DialogFormMessage(4, this.ParentForm.SystemConfig.Language).ShowDialog();
+                new DialogFormMessage((int)DataStore.ErrorCode_01보드.E04_백업없음, this.ParentForm.SystemConfig.Language).ShowDialog();
             }
             else
             {
@@ -374,7 +374,7 @@ namespace INT69DB_2A.Forms
                 }
                 catch
                 {
-                    DialogFormMessage message = new DialogFormMessage(5, this.ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E05_USB없음, this.ParentForm.SystemConfig.Language);
                     splash.Finish();
                     message.ShowDialog();
                     return;
@@ -404,7 +404,7 @@ namespace INT69DB_2A.Forms
                 }
                 catch
                 {
-                    DialogFormMessage errorMessage = new DialogFormMessage(6, this.ParentForm.SystemConfig.Language);
+                    DialogFormMessage errorMessage = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E06_업데이트오류, this.ParentForm.SystemConfig.Language);
                     splash.Finish();
                     errorMessage.ShowDialog();
                 }
@@ -534,7 +534,7 @@ namespace INT69DB_2A.Forms
                 // unchanged.
                 if ((pad.doubleValue < 0.0) || (pad.doubleValue > 99.0))
                 {
-                    new DialogFormMessage(1, this.ParentForm.SystemConfig.Language).ShowDialog();
+                    new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language).ShowDialog();
                 }
                 else
                 {

@@ -99,7 +99,7 @@ namespace INT69DB_2A.Forms{
                     FileInfo[] updateFiles = updateFolder.GetFiles();
                     if (updateFiles.Length == 0)
                     {
-                        DialogFormMessage dfm = new DialogFormMessage(7, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dfm = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E07_USB미장착, ParentForm.SystemConfig.Language);
                         dfm.ShowDialog();
                     }
                     else
@@ -111,14 +111,14 @@ namespace INT69DB_2A.Forms{
                 else
                 {
                     /// UpdateFile폴더가 없을 경우 에러메시지 출력
-                    DialogFormMessage dfm = new DialogFormMessage(9, ParentForm.SystemConfig.Language);
+                    DialogFormMessage dfm = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E09_업데이트폴더, ParentForm.SystemConfig.Language);
                     dfm.ShowDialog();
                 }
             }
             else
             {
                 /// USB에 하드 디스크 폴더가 없을 경우
-                DialogFormMessage dfm = new DialogFormMessage(5, ParentForm.SystemConfig.Language);
+                DialogFormMessage dfm = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E05_USB없음, ParentForm.SystemConfig.Language);
                 dfm.ShowDialog();
             }
         }
