@@ -63,7 +63,7 @@ namespace INT69DB_2A.DialogForms
                 {
                     // Old data is cleared before either read runs.
                     this.ParentForm.ClearData();
-                    if (this.ParentForm.ParentForm.SystemConfig.EquipmentMode == 2)
+                    if (this.ParentForm.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
                         result = this.ParentForm.DataRead2();
                     }

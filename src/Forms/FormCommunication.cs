@@ -225,7 +225,7 @@ namespace INT69DB_2A.Forms
             // Serial3Mode is used directly as the list index, so it must lie between 0 and 5.
             this.comboBoxSerial3Mode.SelectedIndex = this.ParentForm.SystemConfig.Serial3Mode;
             /// 2019.12.06 디스플레이 Verify 과정에서 요청된 보드레이트 변경 잠금
-            if (this.comboBoxSerial3Mode.SelectedIndex == 5)
+            if (this.comboBoxSerial3Mode.SelectedIndex == (int)SerialMode.f5_OPT4)
             {
                 // Index 5 is the last entry of the mode list; while it is shown, the baud rate
                 // combo is locked.
@@ -234,7 +234,7 @@ namespace INT69DB_2A.Forms
             this.comboBoxSerial3Mode.SelectedIndexChanged += new EventHandler(this.comboBoxSerial3Mode_SelectedIndexChanged);
 
             /// 2019.12.06 COM3 communication off mode.
-            if (this.ParentForm.SystemConfig.Serial3Mode != 0)
+            if (this.ParentForm.SystemConfig.Serial3Mode != (int)SerialMode.f0_None)
             {
                 // Serial3Mode 0 is the off mode, so no test frame can be sent over COM3.
                 this.buttonSerialSend.Enabled = true;
@@ -527,7 +527,7 @@ namespace INT69DB_2A.Forms
             this.buttonSave2.Enabled = false;
 
             /// 2019.12.06 COM3 communication off mode.
-            if (this.ParentForm.SystemConfig.Serial3Mode != 0)
+            if (this.ParentForm.SystemConfig.Serial3Mode != (int)SerialMode.f0_None)
             {
                 this.buttonSerialSend.Enabled = true;
             }

@@ -353,7 +353,7 @@ namespace INT69DB_2A.Forms
                 ParentForm.SystemConfig.SerialNumber = labelSerialNo.Text;
                 ParentForm.SaveSystemConfigurationFile(ParentForm.SystemConfig);        //[SystemConfig.cfg]
             }
-            else if (e.KeyChar == (char)27)                             //ESC 이면
+            else if (e.KeyChar == (char)Keys.Escape)                    //ESC 이면
             {
                 e.Handled = true;
                 smartKeyboard1.Hide();
