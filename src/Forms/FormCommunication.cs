@@ -334,7 +334,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT1((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT1(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// OPT2
@@ -348,7 +348,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT2((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT2(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// OPT3
@@ -362,7 +362,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT3((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT3(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// OPT4
@@ -376,7 +376,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT4((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT4(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// 2019.11.24 수신처리 모드 추가
@@ -432,7 +432,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT1((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT1(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// OPT2
@@ -446,7 +446,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT2((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT2(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// OPT3
@@ -460,7 +460,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT3((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT3(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// OPT4
@@ -474,7 +474,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT4((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT4(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// 2019.11.24 수신처리 모드 추가
@@ -1055,7 +1055,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT1((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT1(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f2_OPT2)
@@ -1066,7 +1066,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT2((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT2(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f3_OPT3)
@@ -1077,7 +1077,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT3((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT3(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f4_Printer)
@@ -1088,7 +1088,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.Printer((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.Printer(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f5_OPT4)
@@ -1099,7 +1099,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT4((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT4(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
         }

@@ -97,7 +97,7 @@ namespace INT69DB_2A.Forms
         {
             bool Exists = false;
 
-            Exists = (new DirectoryInfo(ParentForm.PathRemoveFileFolder)).Exists ? true : false;
+            Exists = (new DirectoryInfo(ParentForm.PathRemoveFileFolder)).Exists;
             FileInfo[] files = new DirectoryInfo(ParentForm.PathSystemFileFolder2).GetFiles();
 
             if (Exists == false)
@@ -126,7 +126,7 @@ namespace INT69DB_2A.Forms
                 // apart, e.g. "20240105093012ProductItem.int". Two moves of one name within the
                 // same second give the same target, and MoveTo throws when the target already
                 // exists.
-                fileinfo.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fileinfo.Name.ToString());
+                fileinfo.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fileinfo.Name);
             }
         }
 

@@ -179,7 +179,7 @@ namespace INT69DB_2A.Forms
             // the 16 lamps throws, and a shorter one leaves the remaining lamps unchanged. Only
             // the exact string "1" lights a lamp.
             for (int i = 0; i < values.Count; i++)
-                SetlabelOnOff(CollectionInputLabel[i], values[i] == "1" ? true : false);
+                SetlabelOnOff(CollectionInputLabel[i], values[i] == "1");
         }
 
         public void DisplayRefresh()

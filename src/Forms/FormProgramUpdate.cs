@@ -174,7 +174,7 @@ namespace INT69DB_2A.Forms{
             //위에서 읽어온 구버전 파일들을 건너뛰기 폴더로 이동
             foreach (FileInfo fTemp in currentRunFile)
             {
-                fTemp.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fTemp.Name.ToString());
+                fTemp.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fTemp.Name);
             }
 
             this.progressBarUpdateBar.Value += 20;
@@ -185,7 +185,7 @@ namespace INT69DB_2A.Forms{
         {
             foreach (FileInfo fi in newFile)
             {
-                fi.CopyTo(PathRunFolder + fi.Name.ToString());  ///실행파일 폴더로 다시 저장
+                fi.CopyTo(PathRunFolder + fi.Name);  ///실행파일 폴더로 다시 저장
             }
 
             this.progressBarUpdateBar.Value += 20;
