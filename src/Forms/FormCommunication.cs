@@ -40,8 +40,6 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void InitializeDesign()
         {
-            INT69DB_2A_ImageDll.ImageDll imgdll = new INT69DB_2A_ImageDll.ImageDll();
-
             // The designer texts are Korean, so Korean needs no changes; only English and Chinese
             // overwrite them.
             if (this.ParentForm.SystemConfig.Language == LanguageID.Korean)

@@ -344,7 +344,6 @@ namespace INT69DB_2A.Forms
         private void buttonBackup_Click(object sender, EventArgs e)
         {
             int fileCount = 0;
-            bool flag = false;
             string path = "";
             SmartSplash splash = new SmartSplash();
             splash.CenterPosition = true;
@@ -383,8 +382,7 @@ namespace INT69DB_2A.Forms
                 {
                     path = "하드 디스크/";
                     DirectoryInfo folder = new DirectoryInfo(this.ParentForm.PathDataBackupFolder);
-                    flag = folder.Exists;
-                    if (!flag)
+                    if (!folder.Exists)
                     {
                         folder.Create();
                     }
@@ -435,12 +433,10 @@ namespace INT69DB_2A.Forms
 
         public void DisplayRefresh()
         {
-            bool flag = false;
             this.ParentForm.SystemConfig.CurrentForm = DataStore.FormStore.FormDataBackup;
             // The folder is created if missing so GetFiles does not throw on first use.
             DirectoryInfo folder = new DirectoryInfo(this.ParentForm.PathDataBackupFolder);
-            flag = folder.Exists;
-            if (!flag)
+            if (!folder.Exists)
             {
                 folder.Create();
             }

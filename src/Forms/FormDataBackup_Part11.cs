@@ -61,7 +61,6 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void InitializeDesign()
         {
-            INT69DB_2A_ImageDll.ImageDll Image = new INT69DB_2A_ImageDll.ImageDll();
             if (ParentForm.SystemConfig.Language == LanguageID.English)
             {
                 this.labelTitle.Text = "Data Backup";

@@ -1,5 +1,4 @@
 using static INT69DB_2A.DataStore;
-using INT69DB_2A_ImageDll;
 using SmartX;
 using System;
 using System.ComponentModel;
@@ -45,8 +44,6 @@ namespace INT69DB_2A.Forms
 
         private void InitializeDesign()
         {
-            ImageDll imageDll = new ImageDll();
-
             switch (ParentForm.SystemConfig.Language)
             {
                 // Korean keeps the texts set in InitializeComponent.
@@ -143,10 +140,6 @@ namespace INT69DB_2A.Forms
 
             StructSystemConfigurationItem data;
 
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
-
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 
             {
@@ -215,10 +208,6 @@ namespace INT69DB_2A.Forms
 
             StructProductItem data;
 
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
-
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 
             {
@@ -272,9 +261,6 @@ namespace INT69DB_2A.Forms
 
             StructJudgmentSetItem data;
 
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 
             {
@@ -344,10 +330,6 @@ namespace INT69DB_2A.Forms
             ParentForm.smartFileIO.FilePathName = fileFullName;
 
             StructCounter data;
-
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
 
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using static INT69DB_2A.DataStore;
-using INT69DB_2A_ImageDll;
 using SmartX;
 
 namespace INT69DB_2A.Forms
@@ -47,8 +46,6 @@ namespace INT69DB_2A.Forms
 
         private void InitializeDesign()
         {
-            ImageDll imagedll = new ImageDll();
-
             // Korean keeps the designer text. English changes only the title, while Chinese also
             // relabels the Read button.
             switch (ParentForm.SystemConfig.Language)

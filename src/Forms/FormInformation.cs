@@ -41,7 +41,6 @@ namespace INT69DB_2A.Forms
         //----------------------------------------------------------------
         private void InitializeDesign()
         {
-            INT69DB_2A_ImageDll.ImageDll image = new INT69DB_2A_ImageDll.ImageDll();
             // Korean keeps the designer's Korean title; only English and Chinese replace it.
             if (ParentForm.SystemConfig.Language == DataStore.LanguageID.Korean) { return; }      //부품설정
 

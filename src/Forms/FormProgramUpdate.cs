@@ -50,8 +50,6 @@ namespace INT69DB_2A.Forms{
 
         private void InitializeDesign()
         {
-            new INT69DB_2A_ImageDll.ImageDll();
-
             if (ParentForm.SystemConfig.Language == LanguageID.Korean)
             {
 

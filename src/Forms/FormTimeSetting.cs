@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SmartX;
 using static INT69DB_2A.DataStore;
-using INT69DB_2A_ImageDll;
 
 namespace INT69DB_2A.Forms
 {
@@ -27,10 +26,8 @@ namespace INT69DB_2A.Forms
 
         private void InitializeDesign()
         {
-            ImageDll ClassImageDll = new ImageDll();
-            int lang = (int)ParentForm.SystemConfig.Language;
             // Korean keeps the texts set in the designer.
-            if (lang == (int)LanguageID.Korean)
+            if (ParentForm.SystemConfig.Language == LanguageID.Korean)
             {
                 
             }
