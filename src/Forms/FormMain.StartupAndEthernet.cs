@@ -45,7 +45,7 @@ namespace INT69DB_2A.Forms
             OpenSmartUartLink();
 
             ChildFormMainDisplay.DisplayRefresh();
-            smartForm.Show(1);
+            smartForm.Show((int)DataStore.FormStore.FormMainDisplay);
             SmartSplashProgramLoad.Finish();
         }
 

@@ -1,5 +1,6 @@
-// Stands in for the InModbus library: the Modbus TCP helpers the panel calls (FormMain.2/.5/.7),
-// written from those callers. Only the members the program uses are here.
+// Stands in for the InModbus library: the Modbus TCP helpers the panel calls (FormMain's
+// ModbusRegisterRead, ModbusDataAndSystemFile and EventHandlers pieces), written from those
+// callers. Only the members the program uses are here.
 using System;
 
 namespace InModbus
