@@ -59,6 +59,8 @@ namespace INT69DB_2A.Controls
 
 		private bool IsCalibrationFinish;
 
+		private bool IsCalibrationError;
+
 		private System.Drawing.Color NormalColor = System.Drawing.Color.Black;
 
 		private System.Drawing.Color FinishColor = System.Drawing.Color.Blue;
@@ -136,7 +138,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine3.GroupID = 0;
 			this.buttonLine3.InitVisible = true;
 			this.buttonLine3.Location = new System.Drawing.Point(557, 41);
-			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
+			this.buttonLine3.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
 			this.buttonLine3.Name = "buttonLine3";
 			this.buttonLine3.NestedClickEventPrevent = false;
 			this.buttonLine3.RepeatInterval = 200;
@@ -163,7 +165,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine2.GroupID = 0;
 			this.buttonLine2.InitVisible = true;
 			this.buttonLine2.Location = new System.Drawing.Point(325, 41);
-			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
+			this.buttonLine2.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
 			this.buttonLine2.Name = "buttonLine2";
 			this.buttonLine2.NestedClickEventPrevent = false;
 			this.buttonLine2.RepeatInterval = 200;
@@ -190,7 +192,7 @@ namespace INT69DB_2A.Controls
 			this.buttonLine1.GroupID = 0;
 			this.buttonLine1.InitVisible = true;
 			this.buttonLine1.Location = new System.Drawing.Point(93, 40);
-			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.PUSH;
+			this.buttonLine1.Mode = SmartX.SmartButton.BUTTONMODE.TOGGLE;
 			this.buttonLine1.Name = "buttonLine1";
 			this.buttonLine1.NestedClickEventPrevent = false;
 			this.buttonLine1.RepeatInterval = 200;
@@ -787,8 +789,9 @@ namespace INT69DB_2A.Controls
 				break;
 			case DataStore.WeightStatus.CalStandby:
 				// This flag is shared by all lanes. Any lane reporting standby re-arms the single
-				// success log entry below.
+				// success log entry below, and the single failure entry.
 				IsCalibrationFinish = false;
+				IsCalibrationError = false;
 				if (rbChecked)
 				{
 					// This shows the balance weight negated. For example, a balance weight label
@@ -896,9 +899,12 @@ namespace INT69DB_2A.Controls
 				labelWeight.Text = Helper.DoubleToString(weightData.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
 				labelWeight.ForeColor = NormalColor;
 				labelADC.Text = weightData.ADCValue;
-				// Failure has no once-only guard. It is logged on every update that reports
-				// CalError for this lane.
-				ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, laneIndex + 1 + " Calibration Fail");
+				// Failure is logged once, until a CalStandby re-arms it.
+				if (!IsCalibrationError)
+				{
+					IsCalibrationError = true;
+					ParentForm.ParentForm.SetTrackingHistoryData(DataStore.TrackingOperation.Calibration, laneIndex + 1 + " Calibration Fail");
+				}
 				break;
 			}
 		}

@@ -40,8 +40,6 @@ namespace INT69DB_2A.Forms
         /// </summary>
         private void InitializeDesign()
         {
-            INT69DB_2A_ImageDll.ImageDll imgdll = new INT69DB_2A_ImageDll.ImageDll();
-
             // The designer texts are Korean, so Korean needs no changes; only English and Chinese
             // overwrite them.
             if (this.ParentForm.SystemConfig.Language == LanguageID.Korean)
@@ -225,7 +223,7 @@ namespace INT69DB_2A.Forms
             // Serial3Mode is used directly as the list index, so it must lie between 0 and 5.
             this.comboBoxSerial3Mode.SelectedIndex = this.ParentForm.SystemConfig.Serial3Mode;
             /// 2019.12.06 디스플레이 Verify 과정에서 요청된 보드레이트 변경 잠금
-            if (this.comboBoxSerial3Mode.SelectedIndex == 5)
+            if (this.comboBoxSerial3Mode.SelectedIndex == (int)SerialMode.f5_OPT4)
             {
                 // Index 5 is the last entry of the mode list; while it is shown, the baud rate
                 // combo is locked.
@@ -234,7 +232,7 @@ namespace INT69DB_2A.Forms
             this.comboBoxSerial3Mode.SelectedIndexChanged += new EventHandler(this.comboBoxSerial3Mode_SelectedIndexChanged);
 
             /// 2019.12.06 COM3 communication off mode.
-            if (this.ParentForm.SystemConfig.Serial3Mode != 0)
+            if (this.ParentForm.SystemConfig.Serial3Mode != (int)SerialMode.f0_None)
             {
                 // Serial3Mode 0 is the off mode, so no test frame can be sent over COM3.
                 this.buttonSerialSend.Enabled = true;
@@ -334,7 +332,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT1((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT1(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// OPT2
@@ -348,7 +346,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT2((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT2(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// OPT3
@@ -362,7 +360,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT3((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT3(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// OPT4
@@ -376,7 +374,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        SendMessage = this.ParentForm.OPT4((int)1, this.ParentForm.CollectionWeightData[0]);
+                        SendMessage = this.ParentForm.OPT4(1, this.ParentForm.CollectionWeightData[0]);
                     }
                 }
                 /// 2019.11.24 수신처리 모드 추가
@@ -432,7 +430,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT1((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT1(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// OPT2
@@ -446,7 +444,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT2((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT2(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// OPT3
@@ -460,7 +458,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT3((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT3(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// OPT4
@@ -474,7 +472,7 @@ namespace INT69DB_2A.Forms
                     /// Sorter(사이드 카메라) 모드
                     else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                     {
-                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT4((int)1, this.ParentForm.CollectionWeightData[0]));
+                        this.ParentForm.SerialUart3Send(this.ParentForm.OPT4(1, this.ParentForm.CollectionWeightData[0]));
                     }
                 }
                 /// 2019.11.24 수신처리 모드 추가
@@ -527,7 +525,7 @@ namespace INT69DB_2A.Forms
             this.buttonSave2.Enabled = false;
 
             /// 2019.12.06 COM3 communication off mode.
-            if (this.ParentForm.SystemConfig.Serial3Mode != 0)
+            if (this.ParentForm.SystemConfig.Serial3Mode != (int)SerialMode.f0_None)
             {
                 this.buttonSerialSend.Enabled = true;
             }
@@ -890,12 +888,12 @@ namespace INT69DB_2A.Forms
         /// <summary>
         /// 숫자를 해당하는 통신모드 이름으로 변경해 문자열 반환해주는 함수
         /// </summary>
-        private string ReturnCommunicationModeName(ComboBox comboBox, int num)
+        private string ReturnCommunicationModeName(ComboBox comboBox, int mode)
         {
             // Maps a stored mode index to the name written to tracking history. Index 4 is
             // "Modbus" only when comboBox is comboBoxMode. For any other argument, null included,
             // it is "Printer". Index 0 and any out-of-range value give "None".
-            switch(num)
+            switch(mode)
             {
                 case 0:
                     return "None";
@@ -1055,7 +1053,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT1((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT1(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f2_OPT2)
@@ -1066,7 +1064,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT2((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT2(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f3_OPT3)
@@ -1077,7 +1075,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT3((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT3(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f4_Printer)
@@ -1088,7 +1086,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.Printer((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.Printer(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
             else if (this.ParentForm.SystemConfig.Serial3Mode == (int)SerialMode.f5_OPT4)
@@ -1099,7 +1097,7 @@ namespace INT69DB_2A.Forms
                 }
                 else if (this.ParentForm.SystemConfig.EquipmentMode == (int)DataStore.EquipmentMode.SideSorter)
                 {
-                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT4((int)1, this.ParentForm.CollectionWeightData[0]));
+                    this.ParentForm.SerialUart3Send(this.ParentForm.OPT4(1, this.ParentForm.CollectionWeightData[0]));
                 }
             }
         }
@@ -1277,7 +1275,7 @@ namespace INT69DB_2A.Forms
             {
                 if (formData.doubleValue < 0 || formData.doubleValue > 65535)
                 {
-                    DialogForms.DialogFormMessage dialogForm = new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage dialogForm = new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, this.ParentForm.SystemConfig.Language);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1367,7 +1365,7 @@ namespace INT69DB_2A.Forms
 
                 /// "통신 설정 변경을 위해 \r재 부팅이 필요합니다.";
                 DialogForms.DialogFormMessage dialogForm =
-                    new DialogForms.DialogFormMessage(18, this.ParentForm.SystemConfig.Language);
+                    new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_01보드.E18_전원재투입, this.ParentForm.SystemConfig.Language);
                 dialogForm.ShowDialog();
 
             }
@@ -1400,7 +1398,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1428,7 +1426,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1457,7 +1455,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1486,7 +1484,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1515,7 +1513,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1543,7 +1541,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1571,7 +1569,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1599,7 +1597,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1623,7 +1621,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1645,7 +1643,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1669,7 +1667,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1692,7 +1690,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1831,7 +1829,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1859,7 +1857,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1887,7 +1885,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -1915,7 +1913,7 @@ namespace INT69DB_2A.Forms
                     numKeyPadMessageBoxText = "0 ~ 255";
 
                     DialogForms.DialogFormMessage dialogForm =
-                        new DialogForms.DialogFormMessage(1, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
+                        new DialogForms.DialogFormMessage((int)DataStore.ErrorCode_02보드.E01_범위에러, this.ParentForm.SystemConfig.Language, numKeyPadMessageBoxText);
                     dialogForm.ShowDialog();
                 }
                 else
@@ -2013,8 +2011,8 @@ namespace INT69DB_2A.Forms
         {
             string bufferBefore = "";
             string bufferAfter = "";
-            string bufferBefore2 = "";
-            string bufferBefore3 = "";
+            string baudRateBefore = "";
+            string baudRateAfter = "";
 
             // Here sender is buttonSave2, not a combo box, so selectComboBox is null.
             // ReturnCommunicationModeName then names index 4 as Printer, which is its COM3
@@ -2022,19 +2020,19 @@ namespace INT69DB_2A.Forms
             ComboBox selectComboBox = sender as ComboBox;
             bufferBefore = ReturnCommunicationModeName(selectComboBox, this.ParentForm.SystemConfig.Serial3Mode);
 
-            bufferBefore2 = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
+            baudRateBefore = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
             // The cast unboxes the int item added in InitializeControl.
             this.ParentForm.SystemConfig.Serial3BaudRate = (int)this.comboBoxSerial3BaudRate.SelectedItem;
             this.ParentForm.SystemConfig.Serial3Mode = this.comboBoxSerial3Mode.SelectedIndex;
             bufferAfter = ReturnCommunicationModeName(selectComboBox, this.ParentForm.SystemConfig.Serial3Mode);
-            bufferBefore3 = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
+            baudRateAfter = this.ParentForm.SystemConfig.Serial3BaudRate.ToString();
 
             /// 데이터 저장
             if (bufferBefore != bufferAfter)
                 this.ParentForm.SetTrackingHistoryData(TrackingParameter.Com3Mode, "", bufferBefore, bufferAfter);
 
-            if (bufferBefore2 != bufferBefore3)
-                this.ParentForm.SetTrackingHistoryData(TrackingParameter.Com3Baudrate, "", bufferBefore2, bufferBefore3);
+            if (baudRateBefore != baudRateAfter)
+                this.ParentForm.SetTrackingHistoryData(TrackingParameter.Com3Baudrate, "", baudRateBefore, baudRateAfter);
 
             this.ParentForm.SaveSystemConfigurationFile(this.ParentForm.SystemConfig);
 
@@ -2098,7 +2096,7 @@ namespace INT69DB_2A.Forms
             // The menu is refreshed before it is shown. Owner must be the FormMain that owns this
             // form.
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
         #endregion
     }

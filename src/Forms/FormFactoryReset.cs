@@ -1,5 +1,4 @@
 using static INT69DB_2A.DataStore;
-using INT69DB_2A_ImageDll;
 using SmartX;
 using System;
 using System.ComponentModel;
@@ -45,8 +44,6 @@ namespace INT69DB_2A.Forms
 
         private void InitializeDesign()
         {
-            ImageDll imageDll = new ImageDll();
-
             switch (ParentForm.SystemConfig.Language)
             {
                 // Korean keeps the texts set in InitializeComponent.
@@ -97,7 +94,7 @@ namespace INT69DB_2A.Forms
         {
             bool Exists = false;
 
-            Exists = (new DirectoryInfo(ParentForm.PathRemoveFileFolder)).Exists ? true : false;
+            Exists = (new DirectoryInfo(ParentForm.PathRemoveFileFolder)).Exists;
             FileInfo[] files = new DirectoryInfo(ParentForm.PathSystemFileFolder2).GetFiles();
 
             if (Exists == false)
@@ -126,7 +123,7 @@ namespace INT69DB_2A.Forms
                 // apart, e.g. "20240105093012ProductItem.int". Two moves of one name within the
                 // same second give the same target, and MoveTo throws when the target already
                 // exists.
-                fileinfo.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fileinfo.Name.ToString());
+                fileinfo.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fileinfo.Name);
             }
         }
 
@@ -142,10 +139,6 @@ namespace INT69DB_2A.Forms
             ParentForm.smartFileIO.FilePathName = fileFullName;
 
             StructSystemConfigurationItem data;
-
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
 
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 
@@ -215,10 +208,6 @@ namespace INT69DB_2A.Forms
 
             StructProductItem data;
 
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
-
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 
             {
@@ -272,9 +261,6 @@ namespace INT69DB_2A.Forms
 
             StructJudgmentSetItem data;
 
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 
             {
@@ -344,10 +330,6 @@ namespace INT69DB_2A.Forms
             ParentForm.smartFileIO.FilePathName = fileFullName;
 
             StructCounter data;
-
-            FileInfo fileInfo = new FileInfo(fileFullName);
-
-            bool checkExistence = fileInfo.Exists ? true : false;
 
             ParentForm.smartFileIO.Open(ParentForm.BufferSmartUart);
 
@@ -474,7 +456,7 @@ namespace INT69DB_2A.Forms
         {
             // Base.Owner must be a FormMain, or the cast yields null and Show throws.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            (base.Owner as FormMain).smartForm.Show(2);
+            (base.Owner as FormMain).smartForm.Show((int)FormStore.FormMenu);
         }
 
         protected override void Dispose(bool disposing)

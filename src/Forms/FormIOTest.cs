@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using static INT69DB_2A.DataStore;
-using INT69DB_2A_ImageDll;
 using SmartX;
 
 namespace INT69DB_2A.Forms
@@ -47,8 +46,6 @@ namespace INT69DB_2A.Forms
 
         private void InitializeDesign()
         {
-            ImageDll imagedll = new ImageDll();
-
             // Korean keeps the designer text. English changes only the title, while Chinese also
             // relabels the Read button.
             switch (ParentForm.SystemConfig.Language)
@@ -179,7 +176,7 @@ namespace INT69DB_2A.Forms
             // the 16 lamps throws, and a shorter one leaves the remaining lamps unchanged. Only
             // the exact string "1" lights a lamp.
             for (int i = 0; i < values.Count; i++)
-                SetlabelOnOff(CollectionInputLabel[i], values[i] == "1" ? true : false);
+                SetlabelOnOff(CollectionInputLabel[i], values[i] == "1");
         }
 
         public void DisplayRefresh()
@@ -302,7 +299,7 @@ namespace INT69DB_2A.Forms
             InitializeControl();
             
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)FormStore.FormMenu);
         }
     }
 }

@@ -41,7 +41,6 @@ namespace INT69DB_2A.Forms
         //----------------------------------------------------------------
         private void InitializeDesign()
         {
-            INT69DB_2A_ImageDll.ImageDll image = new INT69DB_2A_ImageDll.ImageDll();
             // Korean keeps the designer's Korean title; only English and Chinese replace it.
             if (ParentForm.SystemConfig.Language == DataStore.LanguageID.Korean) { return; }      //부품설정
 
@@ -353,7 +352,7 @@ namespace INT69DB_2A.Forms
                 ParentForm.SystemConfig.SerialNumber = labelSerialNo.Text;
                 ParentForm.SaveSystemConfigurationFile(ParentForm.SystemConfig);        //[SystemConfig.cfg]
             }
-            else if (e.KeyChar == (char)27)                             //ESC 이면
+            else if (e.KeyChar == (char)Keys.Escape)                    //ESC 이면
             {
                 e.Handled = true;
                 smartKeyboard1.Hide();
@@ -365,7 +364,7 @@ namespace INT69DB_2A.Forms
         {
             // The menu refreshes its own content before page 2 is shown again.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);      //2 -> FormMenu
+            ((FormMain)Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }//buttonBack_Click() - Back To FormManu
         #endregion
         //--------------------------------------------------------------------------------

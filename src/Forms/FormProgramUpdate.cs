@@ -50,8 +50,6 @@ namespace INT69DB_2A.Forms{
 
         private void InitializeDesign()
         {
-            new INT69DB_2A_ImageDll.ImageDll();
-
             if (ParentForm.SystemConfig.Language == LanguageID.Korean)
             {
 
@@ -88,37 +86,37 @@ namespace INT69DB_2A.Forms{
 
             PathUpdateFile = PathUSB + "UpdateFiles/";
 
-            DirectoryInfo di = new DirectoryInfo(PathUSB);
-            DirectoryInfo di2 = new DirectoryInfo(PathUpdateFile);
+            DirectoryInfo usbFolder = new DirectoryInfo(PathUSB);
+            DirectoryInfo updateFolder = new DirectoryInfo(PathUpdateFile);
 
-            if (di.Exists == true)
+            if (usbFolder.Exists == true)
             {
-                if (di2.Exists == true)
+                if (updateFolder.Exists == true)
                 {
                     /// UpdateFiles 폴더에 아무것도 없다면
-                    FileInfo[] updateFiles = di2.GetFiles();
+                    FileInfo[] updateFiles = updateFolder.GetFiles();
                     if (updateFiles.Length == 0)
                     {
-                        DialogFormMessage dfm = new DialogFormMessage(7, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dfm = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E07_USB미장착, ParentForm.SystemConfig.Language);
                         dfm.ShowDialog();
                     }
                     else
                     {
                         /// UpdateFiles에 파일이 존재 할 경우 업데이트 방법 안내문 출력
-                        ((FormMain)(this.Owner)).smartForm.Show(5);
+                        ((FormMain)(this.Owner)).smartForm.Show((int)FormStore.FormProgramUpdate);
                     }
                 }
                 else
                 {
                     /// UpdateFile폴더가 없을 경우 에러메시지 출력
-                    DialogFormMessage dfm = new DialogFormMessage(9, ParentForm.SystemConfig.Language);
+                    DialogFormMessage dfm = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E09_업데이트폴더, ParentForm.SystemConfig.Language);
                     dfm.ShowDialog();
                 }
             }
             else
             {
                 /// USB에 하드 디스크 폴더가 없을 경우
-                DialogFormMessage dfm = new DialogFormMessage(5, ParentForm.SystemConfig.Language);
+                DialogFormMessage dfm = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E05_USB없음, ParentForm.SystemConfig.Language);
                 dfm.ShowDialog();
             }
         }
@@ -134,7 +132,7 @@ namespace INT69DB_2A.Forms{
             TreatmentRemoveOldFile();
 
             TreatmentCopyNewFile(updateFiles);
-            this.progressBarUpdateBar.Value += 100;
+            this.progressBarUpdateBar.Value = 100;
 
             ParentForm.SetTrackingHistoryData(TrackingOperation.Update, "");
         }
@@ -174,7 +172,7 @@ namespace INT69DB_2A.Forms{
             //위에서 읽어온 구버전 파일들을 건너뛰기 폴더로 이동
             foreach (FileInfo fTemp in currentRunFile)
             {
-                fTemp.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fTemp.Name.ToString());
+                fTemp.MoveTo(ParentForm.PathRemoveFileFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + fTemp.Name);
             }
 
             this.progressBarUpdateBar.Value += 20;
@@ -185,7 +183,7 @@ namespace INT69DB_2A.Forms{
         {
             foreach (FileInfo fi in newFile)
             {
-                fi.CopyTo(PathRunFolder + fi.Name.ToString());  ///실행파일 폴더로 다시 저장
+                fi.CopyTo(PathRunFolder + fi.Name);  ///실행파일 폴더로 다시 저장
             }
 
             this.progressBarUpdateBar.Value += 20;

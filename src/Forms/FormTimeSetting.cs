@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SmartX;
 using static INT69DB_2A.DataStore;
-using INT69DB_2A_ImageDll;
 
 namespace INT69DB_2A.Forms
 {
@@ -27,10 +26,8 @@ namespace INT69DB_2A.Forms
 
         private void InitializeDesign()
         {
-            ImageDll ClassImageDll = new ImageDll();
-            int lang = (int)ParentForm.SystemConfig.Language;
             // Korean keeps the texts set in the designer.
-            if (lang == (int)LanguageID.Korean)
+            if (ParentForm.SystemConfig.Language == LanguageID.Korean)
             {
                 
             }
@@ -97,25 +94,25 @@ namespace INT69DB_2A.Forms
 
         private void buttonSave_Click(object sender, EventArgs e)
         {
-            string str1 = "";
-            string str2 = "";
+            string timeBefore = "";
+            string timeAfter = "";
             // Taken before the clock is set, so it holds the old time. Both strings are to the
             // minute, so saving within the same minute logs no history.
-            str1 = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            timeBefore = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm");
 
-            System.DateTime val;
+            System.DateTime newTime;
             try
             {
                 // Up-down limits allow day 31 in any month, so a date such as 02-31 throws here.
                 // The catch reloads the live time and leaves the clock unchanged. Seconds are
                 // always set to 0.
-                val = new System.DateTime(Int32.Parse(upDownYear.TxtValue), 
+                newTime = new System.DateTime(Int32.Parse(upDownYear.TxtValue), 
                                             Int32.Parse(upDownMonth.TxtValue),
                                             Int32.Parse(upDownDate.TxtValue),
                                             Int32.Parse(upDownHour.TxtValue),
                                             Int32.Parse(upDownMinute.TxtValue),
                                             0);
-                str2 = val.ToString("yyyy-MM-dd HH:mm");
+                timeAfter = newTime.ToString("yyyy-MM-dd HH:mm");
             }
             catch
             {
@@ -123,15 +120,15 @@ namespace INT69DB_2A.Forms
                 return;
             }
             
-            ParentForm.smartConfigs.ControlPanel.SetSystemDateTime(val);
+            ParentForm.smartConfigs.ControlPanel.SetSystemDateTime(newTime);
             
             // Resumes following the clock once the new time is set.
             TimerForTimeSetting.Enabled = true;
             buttonSave.Visible = false;
 
-            if (str2 != "" && str1 != str2)
+            if (timeAfter != "" && timeBefore != timeAfter)
             {
-                ParentForm.SetTrackingHistoryData(TrackingParameter.ChangeTime, "", str1, str2); //타임설정
+                ParentForm.SetTrackingHistoryData(TrackingParameter.ChangeTime, "", timeBefore, timeAfter); //타임설정
             }
             
         }
@@ -139,7 +136,7 @@ namespace INT69DB_2A.Forms
         private void buttonBack_Click(object sender, EventArgs e)//뒤로
         {
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)(this.Owner)).smartForm.Show(2);//설정으로 이동
+            ((FormMain)(this.Owner)).smartForm.Show((int)FormStore.FormMenu);//설정으로 이동
         }
     }
 }

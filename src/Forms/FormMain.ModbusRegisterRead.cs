@@ -17,8 +17,8 @@ namespace INT69DB_2A.Forms
             QuantityAddress[0] = readByte[10];
             QuantityAddress[1] = readByte[11];
 
-            int IsStartAddress = 0;
-            int IsQuantityAddress = 0;
+            int FirstRegister = 0;
+            int RegisterCount = 0;
 
 
             byte[] BufferStartAddress = new byte[2];
@@ -27,15 +27,15 @@ namespace INT69DB_2A.Forms
 
 
 
-            IsStartAddress = Modbus.ToBigEndianAndInt(StartAddress);
-            IsQuantityAddress = Modbus.ToBigEndianAndInt(QuantityAddress);
+            FirstRegister = Modbus.ToBigEndianAndInt(StartAddress);
+            RegisterCount = Modbus.ToBigEndianAndInt(QuantityAddress);
 
-            byte[] bits = new byte[IsQuantityAddress * 2];
+            byte[] bits = new byte[RegisterCount * 2];
 
             int counter = 0;
             if (readByte[7] == ModbusFunctionCode.FunctionCode_03)
             {
-                for (int i = IsStartAddress; i < IsStartAddress + IsQuantityAddress; i++, counter = counter + 2)
+                for (int i = FirstRegister; i < FirstRegister + RegisterCount; i++, counter = counter + 2)
                 {
                     switch (i)
                     {
@@ -187,7 +187,7 @@ namespace INT69DB_2A.Forms
                 double deadZoneLowLimit = Current30000ModbusData.DeadZoneLowLimit;
                 double deadZoneHighLimit = Current30000ModbusData.DeadZoneHighLimit;
 
-                for (int i = IsStartAddress; i < IsStartAddress + IsQuantityAddress; i++, counter = counter + 2)
+                for (int i = FirstRegister; i < FirstRegister + RegisterCount; i++, counter = counter + 2)
                 {
                     switch (i)
                     {
@@ -304,50 +304,50 @@ namespace INT69DB_2A.Forms
                             }
                             break;
                         case (int)Profinet_30001.Deviation_L:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
                         case (int)Profinet_30001.Deviation_H:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1028:
-                            BufferQuantityAddress = GetBytes((int)0);
+                        case (int)DataStore._30000_Modbus.IgnoreCount_High:
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1029:
-                            BufferQuantityAddress = GetBytes((int)0);
+                        case (int)DataStore._30000_Modbus.IgnoreCount_Low:
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
                         #region Lane 1-3 Client Data
-                        case 1200:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[0].Update);
+                        case (int)DataStore._30000_Modbus._1_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1201:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[0].Grade);
+                        case (int)DataStore._30000_Modbus._1_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1202:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._1_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[0].Weight);
@@ -357,8 +357,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1203:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._1_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[0].Weight);
@@ -368,84 +368,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1204:
+                        case (int)DataStore._30000_Modbus._1_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1205:
+                        case (int)DataStore._30000_Modbus._1_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1206:
+                        case (int)DataStore._30000_Modbus._1_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1207:
+                        case (int)DataStore._30000_Modbus._1_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1208:
+                        case (int)DataStore._30000_Modbus._1_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1209:
+                        case (int)DataStore._30000_Modbus._1_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1210:
+                        case (int)DataStore._30000_Modbus._1_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1211:
+                        case (int)DataStore._30000_Modbus._1_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1212:
+                        case (int)DataStore._30000_Modbus._1_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1213:
+                        case (int)DataStore._30000_Modbus._1_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1214:
+                        case (int)DataStore._30000_Modbus._1_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1215:
+                        case (int)DataStore._30000_Modbus._1_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[0].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -453,22 +453,22 @@ namespace INT69DB_2A.Forms
                             }
                             break;
 
-                        case 1250:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[1].Update);
+                        case (int)DataStore._30000_Modbus._2_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1251:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[1].Grade);
+                        case (int)DataStore._30000_Modbus._2_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1252:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._2_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[1].Weight);
@@ -478,8 +478,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1253:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._2_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[1].Weight);
@@ -489,84 +489,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1254:
+                        case (int)DataStore._30000_Modbus._2_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1255:
+                        case (int)DataStore._30000_Modbus._2_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1256:
+                        case (int)DataStore._30000_Modbus._2_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1257:
+                        case (int)DataStore._30000_Modbus._2_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1258:
+                        case (int)DataStore._30000_Modbus._2_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1259:
+                        case (int)DataStore._30000_Modbus._2_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1260:
+                        case (int)DataStore._30000_Modbus._2_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1261:
+                        case (int)DataStore._30000_Modbus._2_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1262:
+                        case (int)DataStore._30000_Modbus._2_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1263:
+                        case (int)DataStore._30000_Modbus._2_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1264:
+                        case (int)DataStore._30000_Modbus._2_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1265:
+                        case (int)DataStore._30000_Modbus._2_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[1].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -574,22 +574,22 @@ namespace INT69DB_2A.Forms
                             }
                             break;
 
-                        case 1300:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[2].Update);
+                        case (int)DataStore._30000_Modbus._3_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1301:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[2].Grade);
+                        case (int)DataStore._30000_Modbus._3_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1302:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._3_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[2].Weight);
@@ -599,8 +599,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1303:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._3_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[2].Weight);
@@ -610,84 +610,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1304:
+                        case (int)DataStore._30000_Modbus._3_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1305:
+                        case (int)DataStore._30000_Modbus._3_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1306:
+                        case (int)DataStore._30000_Modbus._3_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1307:
+                        case (int)DataStore._30000_Modbus._3_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1308:
+                        case (int)DataStore._30000_Modbus._3_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1309:
+                        case (int)DataStore._30000_Modbus._3_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1310:
+                        case (int)DataStore._30000_Modbus._3_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1311:
+                        case (int)DataStore._30000_Modbus._3_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1312:
+                        case (int)DataStore._30000_Modbus._3_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1313:
+                        case (int)DataStore._30000_Modbus._3_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1314:
+                        case (int)DataStore._30000_Modbus._3_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1315:
+                        case (int)DataStore._30000_Modbus._3_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[2].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -700,22 +700,22 @@ namespace INT69DB_2A.Forms
 
 
                         #region Lane 4 Client Data
-                        case 1350:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[3].Update);
+                        case (int)DataStore._30000_Modbus._4_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1351:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[3].Grade);
+                        case (int)DataStore._30000_Modbus._4_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1352:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._4_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[3].Weight);
@@ -725,8 +725,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1353:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._4_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[3].Weight);
@@ -736,84 +736,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1354:
+                        case (int)DataStore._30000_Modbus._4_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1355:
+                        case (int)DataStore._30000_Modbus._4_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1356:
+                        case (int)DataStore._30000_Modbus._4_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1357:
+                        case (int)DataStore._30000_Modbus._4_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1358:
+                        case (int)DataStore._30000_Modbus._4_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1359:
+                        case (int)DataStore._30000_Modbus._4_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1360:
+                        case (int)DataStore._30000_Modbus._4_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1361:
+                        case (int)DataStore._30000_Modbus._4_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1362:
+                        case (int)DataStore._30000_Modbus._4_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1363:
+                        case (int)DataStore._30000_Modbus._4_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1364:
+                        case (int)DataStore._30000_Modbus._4_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1365:
+                        case (int)DataStore._30000_Modbus._4_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[3].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -825,22 +825,22 @@ namespace INT69DB_2A.Forms
 
 
                         #region Lane 5 Client Data
-                        case 1400:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[4].Update);
+                        case (int)DataStore._30000_Modbus._5_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1401:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[4].Grade);
+                        case (int)DataStore._30000_Modbus._5_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1402:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._5_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[4].Weight);
@@ -850,8 +850,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1403:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._5_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[4].Weight);
@@ -861,84 +861,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1404:
+                        case (int)DataStore._30000_Modbus._5_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1405:
+                        case (int)DataStore._30000_Modbus._5_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1406:
+                        case (int)DataStore._30000_Modbus._5_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1407:
+                        case (int)DataStore._30000_Modbus._5_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1408:
+                        case (int)DataStore._30000_Modbus._5_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1409:
+                        case (int)DataStore._30000_Modbus._5_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1410:
+                        case (int)DataStore._30000_Modbus._5_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1411:
+                        case (int)DataStore._30000_Modbus._5_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1412:
+                        case (int)DataStore._30000_Modbus._5_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1413:
+                        case (int)DataStore._30000_Modbus._5_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1414:
+                        case (int)DataStore._30000_Modbus._5_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1415:
+                        case (int)DataStore._30000_Modbus._5_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[4].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -948,22 +948,22 @@ namespace INT69DB_2A.Forms
                         #endregion
 
                         #region Lane 6 Client Data
-                        case 1450:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[5].Update);
+                        case (int)DataStore._30000_Modbus._6_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1451:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[5].Grade);
+                        case (int)DataStore._30000_Modbus._6_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1452:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._6_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[5].Weight);
@@ -973,8 +973,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1453:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._6_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[5].Weight);
@@ -984,84 +984,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1454:
+                        case (int)DataStore._30000_Modbus._6_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1455:
+                        case (int)DataStore._30000_Modbus._6_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1456:
+                        case (int)DataStore._30000_Modbus._6_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1457:
+                        case (int)DataStore._30000_Modbus._6_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1458:
+                        case (int)DataStore._30000_Modbus._6_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1459:
+                        case (int)DataStore._30000_Modbus._6_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1460:
+                        case (int)DataStore._30000_Modbus._6_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1461:
+                        case (int)DataStore._30000_Modbus._6_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1462:
+                        case (int)DataStore._30000_Modbus._6_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1463:
+                        case (int)DataStore._30000_Modbus._6_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1464:
+                        case (int)DataStore._30000_Modbus._6_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1465:
+                        case (int)DataStore._30000_Modbus._6_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[5].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1071,22 +1071,22 @@ namespace INT69DB_2A.Forms
                         #endregion
 
                         #region Specialty_1 Client Data
-                        case 1500:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[6].Update);
+                        case (int)DataStore._30000_Modbus._7_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1501:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[6].Grade);
+                        case (int)DataStore._30000_Modbus._7_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1502:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._7_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[6].Weight);
@@ -1096,8 +1096,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1503:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._7_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[6].Weight);
@@ -1107,84 +1107,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1504:
+                        case (int)DataStore._30000_Modbus._7_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1505:
+                        case (int)DataStore._30000_Modbus._7_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1506:
+                        case (int)DataStore._30000_Modbus._7_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1507:
+                        case (int)DataStore._30000_Modbus._7_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1508:
+                        case (int)DataStore._30000_Modbus._7_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1509:
+                        case (int)DataStore._30000_Modbus._7_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1510:
+                        case (int)DataStore._30000_Modbus._7_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1511:
+                        case (int)DataStore._30000_Modbus._7_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1512:
+                        case (int)DataStore._30000_Modbus._7_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1513:
+                        case (int)DataStore._30000_Modbus._7_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1514:
+                        case (int)DataStore._30000_Modbus._7_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1515:
+                        case (int)DataStore._30000_Modbus._7_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[6].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1196,22 +1196,22 @@ namespace INT69DB_2A.Forms
 
                         #region Specialty_2 Client Data
 
-                        case 1550:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[7].Update);
+                        case (int)DataStore._30000_Modbus._8_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1551:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[7].Grade);
+                        case (int)DataStore._30000_Modbus._8_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1552:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._8_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[7].Weight);
@@ -1221,8 +1221,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1553:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._8_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[7].Weight);
@@ -1232,84 +1232,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1554:
+                        case (int)DataStore._30000_Modbus._8_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1555:
+                        case (int)DataStore._30000_Modbus._8_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1556:
+                        case (int)DataStore._30000_Modbus._8_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1557:
+                        case (int)DataStore._30000_Modbus._8_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1558:
+                        case (int)DataStore._30000_Modbus._8_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1559:
+                        case (int)DataStore._30000_Modbus._8_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1560:
+                        case (int)DataStore._30000_Modbus._8_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1561:
+                        case (int)DataStore._30000_Modbus._8_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1562:
+                        case (int)DataStore._30000_Modbus._8_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1563:
+                        case (int)DataStore._30000_Modbus._8_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1564:
+                        case (int)DataStore._30000_Modbus._8_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1565:
+                        case (int)DataStore._30000_Modbus._8_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[7].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1321,22 +1321,22 @@ namespace INT69DB_2A.Forms
                         #endregion
                         #region Lane 9 Client Data
 
-                        case 1600:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[8].Update);
+                        case (int)DataStore._30000_Modbus._9_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1601:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[8].Grade);
+                        case (int)DataStore._30000_Modbus._9_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1602:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._9_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[8].Weight);
@@ -1346,8 +1346,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1603:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._9_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[8].Weight);
@@ -1357,84 +1357,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1604:
+                        case (int)DataStore._30000_Modbus._9_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1605:
+                        case (int)DataStore._30000_Modbus._9_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1606:
+                        case (int)DataStore._30000_Modbus._9_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1607:
+                        case (int)DataStore._30000_Modbus._9_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1608:
+                        case (int)DataStore._30000_Modbus._9_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1609:
+                        case (int)DataStore._30000_Modbus._9_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1610:
+                        case (int)DataStore._30000_Modbus._9_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1611:
+                        case (int)DataStore._30000_Modbus._9_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1612:
+                        case (int)DataStore._30000_Modbus._9_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1613:
+                        case (int)DataStore._30000_Modbus._9_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1614:
+                        case (int)DataStore._30000_Modbus._9_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1615:
+                        case (int)DataStore._30000_Modbus._9_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[8].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1444,22 +1444,22 @@ namespace INT69DB_2A.Forms
                             #endregion
 
                         #region Customer_1 Client Data
-                        case 1650:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[9].Update);
+                        case (int)DataStore._30000_Modbus._10_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1651:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[9].Grade);
+                        case (int)DataStore._30000_Modbus._10_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1652:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._10_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[9].Weight);
@@ -1469,8 +1469,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1653:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._10_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[9].Weight);
@@ -1480,84 +1480,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1654:
+                        case (int)DataStore._30000_Modbus._10_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1655:
+                        case (int)DataStore._30000_Modbus._10_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1656:
+                        case (int)DataStore._30000_Modbus._10_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1657:
+                        case (int)DataStore._30000_Modbus._10_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1658:
+                        case (int)DataStore._30000_Modbus._10_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1659:
+                        case (int)DataStore._30000_Modbus._10_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1660:
+                        case (int)DataStore._30000_Modbus._10_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1661:
+                        case (int)DataStore._30000_Modbus._10_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1662:
+                        case (int)DataStore._30000_Modbus._10_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1663:
+                        case (int)DataStore._30000_Modbus._10_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1664:
+                        case (int)DataStore._30000_Modbus._10_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1665:
+                        case (int)DataStore._30000_Modbus._10_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[9].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1567,22 +1567,22 @@ namespace INT69DB_2A.Forms
                         #endregion
                         #region Customer_2 Client Data
 
-                        case 1700:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[10].Update);
+                        case (int)DataStore._30000_Modbus._11_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1701:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[10].Grade);
+                        case (int)DataStore._30000_Modbus._11_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1702:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._11_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[10].Weight);
@@ -1592,8 +1592,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1703:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._11_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[10].Weight);
@@ -1603,84 +1603,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1704:
+                        case (int)DataStore._30000_Modbus._11_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1705:
+                        case (int)DataStore._30000_Modbus._11_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1706:
+                        case (int)DataStore._30000_Modbus._11_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1707:
+                        case (int)DataStore._30000_Modbus._11_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1708:
+                        case (int)DataStore._30000_Modbus._11_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1709:
+                        case (int)DataStore._30000_Modbus._11_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1710:
+                        case (int)DataStore._30000_Modbus._11_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1711:
+                        case (int)DataStore._30000_Modbus._11_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1712:
+                        case (int)DataStore._30000_Modbus._11_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1713:
+                        case (int)DataStore._30000_Modbus._11_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1714:
+                        case (int)DataStore._30000_Modbus._11_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1715:
+                        case (int)DataStore._30000_Modbus._11_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[10].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1691,22 +1691,22 @@ namespace INT69DB_2A.Forms
 
                         #endregion
                         #region Customer_3 Client Data
-                        case 1750:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[11].Update);
+                        case (int)DataStore._30000_Modbus._12_Update:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].Update);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1751:
-                            BufferStartAddress = GetBytes((int)Current30000ModbusData.LaneModbusData[11].Grade);
+                        case (int)DataStore._30000_Modbus._12_Grade:
+                            BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].Grade);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1752:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._12_Weight_High:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[11].Weight);
@@ -1716,8 +1716,8 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[3 - shift];
                             }
                             break;
-                        case 1753:
-                            if ((int)EquipmentStatus == 0)
+                        case (int)DataStore._30000_Modbus._12_Weight_Low:
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 BufferQuantityAddress = GetBytes((float)0);
                             else
                                 BufferQuantityAddress = GetBytes((float)Current30000ModbusData.LaneModbusData[11].Weight);
@@ -1727,84 +1727,84 @@ namespace INT69DB_2A.Forms
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];
                             }
                             break;
-                        case 1754:
+                        case (int)DataStore._30000_Modbus._12_UnderCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1755:
+                        case (int)DataStore._30000_Modbus._12_UnderCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].UnderCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1756:
+                        case (int)DataStore._30000_Modbus._12_PassCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1757:
+                        case (int)DataStore._30000_Modbus._12_PassCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].PassCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1758:
+                        case (int)DataStore._30000_Modbus._12_OverCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1759:
+                        case (int)DataStore._30000_Modbus._12_OverCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].OverCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1760:
+                        case (int)DataStore._30000_Modbus._12_NGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1761:
+                        case (int)DataStore._30000_Modbus._12_NgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].NGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1762:
+                        case (int)DataStore._30000_Modbus._12_ExNGCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1763:
+                        case (int)DataStore._30000_Modbus._12_ExNgCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].ExNGCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[1 - shift];
                             }
                             break;
-                        case 1764:
+                        case (int)DataStore._30000_Modbus._12_TotalCount_High:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferStartAddress[3 - shift];
                             }
                             break;
-                        case 1765:
+                        case (int)DataStore._30000_Modbus._12_TotalCount_Low:
                             BufferStartAddress = GetBytes(Current30000ModbusData.LaneModbusData[11].TotalCount);
                             for (int shift = 0; shift < 2; shift++)
                             {
@@ -1814,7 +1814,7 @@ namespace INT69DB_2A.Forms
                         #endregion
 
                         default:
-                            BufferQuantityAddress = GetBytes((int)0);
+                            BufferQuantityAddress = GetBytes(0);
                             for (int shift = 0; shift < 2; shift++)
                             {
                                 bits[counter + shift] = BufferQuantityAddress[1 - shift];

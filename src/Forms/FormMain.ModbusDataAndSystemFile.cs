@@ -122,7 +122,7 @@ namespace INT69DB_2A.Forms
         {
             if ((SystemConfig.EthernetMode == (int)DataStore.EthernetMode.f4_Modbus))
             {
-                if ((SystemConfig.EthernetOperationMode == 1))
+                if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server))
                 {
                     // An exception from any client ends the loop, so clients later in the list get
                     // nothing for this call, and the error is not reported.
@@ -143,7 +143,7 @@ namespace INT69DB_2A.Forms
                     {
                     }
                 }
-                else if ((SystemConfig.EthernetOperationMode == 2))
+                else if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client))
                 {
                     // Mode 2 has no try block, so a failure here reaches the caller.
                     byte[] result = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Common_Data(), SystemConfig.ModbusTcpStartAddress);
@@ -160,13 +160,13 @@ namespace INT69DB_2A.Forms
         {
             if ((SystemConfig.EthernetMode == (int)DataStore.EthernetMode.f4_Modbus))
             {
-                if ((SystemConfig.EthernetOperationMode == 1))
+                if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server))
                 {
                     try
                     {
                         // Mode 1 address example: lane 2 gives 1150 + 2 * 50 = 1250. The payload
-                        // here is the common data block, not the lane block.
-                        byte[] result = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Common_Data(), (1150 + (lane * 50)));
+                        // here is the lane block.
+                        byte[] result = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Lane_Test_Data(lane), (1150 + (lane * 50)));
                         if ((smartTCPMultiServer.ClientInfoList != null))
                         {
                             foreach (SmartTCPMultiServer.CLIENTSINFOS item in smartTCPMultiServer.ClientInfoList)
@@ -179,7 +179,7 @@ namespace INT69DB_2A.Forms
                     {
                     }
                 }
-                else if ((SystemConfig.EthernetOperationMode == 2))
+                else if ((SystemConfig.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Client))
                 {
                     // Mode 2 address example: with ModbusTcpStartAddress 1000, lane 2 gives 1000 +
                     // 140 + 100 = 1240.
@@ -205,14 +205,14 @@ namespace INT69DB_2A.Forms
             // below 999. For example, 0.37 + 512 gives 512.37.
             float dummyWeight = float.Parse(string.Format("{0:F2}", randomInstance.NextDouble()));
 
-            srcData2 = GetBytes((int)Current30000ModbusData.LaneModbusData[laneIndex - 1].Update);
+            srcData2 = GetBytes(Current30000ModbusData.LaneModbusData[laneIndex - 1].Update);
             for (int i = 0; i < 2; i++)
             {
                 // The bytes are copied in reverse order into the buffer. Every field below follows
                 // the same pattern, with four bytes for weights and counts.
                 sendbuffer[0 + i] = srcData2[1 - i];
             }
-            srcData2 = GetBytes((int)Current30000ModbusData.LaneModbusData[laneIndex - 1].Grade);
+            srcData2 = GetBytes(Current30000ModbusData.LaneModbusData[laneIndex - 1].Grade);
             for (int i = 0; i < 2; i++)
             {
                 sendbuffer[2 + i] = srcData2[1 - i];
@@ -284,7 +284,7 @@ namespace INT69DB_2A.Forms
             for (int i = startaddress; i < (startaddress + len); i++, dataIndex += 2)
             {
                 //clear
-                if (i == 10)
+                if (i == _40000_ModbusAddress._01_Clear)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -309,7 +309,7 @@ namespace INT69DB_2A.Forms
                         }
                     }
                 }
-                else if (i == 11)
+                else if (i == _40000_ModbusAddress._02_ClearResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -320,7 +320,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40012_ClearResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Operation start/stop
-                else if (i == 12)
+                else if (i == _40000_ModbusAddress._03_Operation)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -346,7 +346,7 @@ namespace INT69DB_2A.Forms
                         }
                     }
                 }
-                else if (i == 13)
+                else if (i == _40000_ModbusAddress._04_OperationResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -355,7 +355,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40014_OperationResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Product Change
-                else if (i == 14 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._05_ProductChange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     // Product number, under, pass, over and tare each take two registers. They are
                     // handled only when both words are in the frame. A write that starts at the
@@ -371,7 +371,7 @@ namespace INT69DB_2A.Forms
                         {
                             // A product change is accepted only while the equipment is stopped.
                             // Otherwise the command is cleared and the result is 2.
-                            if ((int)EquipmentStatus == (int)DataStore.EquipmentStatus.Stop)
+                            if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                             {
                                 // While stopped, the result is set to 1 whether or not the number
                                 // is in 1..1000. Only numbers in that range actually change the
@@ -394,7 +394,7 @@ namespace INT69DB_2A.Forms
                         }
                     }
                 }
-                else if (i == 16)
+                else if (i == _40000_ModbusAddress._07_ProductChangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -403,7 +403,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40017_ProductChangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Under Range
-                else if (i == 17 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._08_UnderRange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -446,7 +446,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40020_UnderRangeResult = 2;//FAIL
                     }
                 }
-                else if (i == 19)
+                else if (i == _40000_ModbusAddress._10_UnderRangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -455,7 +455,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40020_UnderRangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Pass Range
-                else if (i == 20 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._11_PassRange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -488,7 +488,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40023_PassRangeResult = 2;//FAIL
                     }
                 }
-                else if (i == 22)
+                else if (i == _40000_ModbusAddress._13_PassRangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -497,7 +497,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40023_PassRangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Over Range
-                else if (i == 23 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._14_OverRange_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -528,7 +528,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40026_OverRangeResult = 2;//FAIL
                     }
                 }
-                else if (i == 25)
+                else if (i == _40000_ModbusAddress._16_OverRangeResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -537,7 +537,7 @@ namespace INT69DB_2A.Forms
                     Current40000ModbusData._40026_OverRangeResult = Modbus.ToBigEndianAndInt(wordValue);
                 }
                 //Setting Tare Weight
-                else if (i == 26 && 13 + dataIndex + 4 <= readByte.Length)
+                else if (i == _40000_ModbusAddress._17_TareWeight_High && 13 + dataIndex + 4 <= readByte.Length)
                 {
                     for (int j = 0; j < 4; j++)
                     {
@@ -568,7 +568,7 @@ namespace INT69DB_2A.Forms
                         Current40000ModbusData._40029_TareWeightResult = 2;//FAIL
                     }
                 }
-                else if (i == 28)
+                else if (i == _40000_ModbusAddress._19_TareWeightResult)
                 {
                     for (int j = 0; j < 2; j++)
                     {
@@ -930,7 +930,7 @@ namespace INT69DB_2A.Forms
             {
                 // On any read failure, message 17 is shown in the configured language and loading
                 // continues with whatever SystemConfig already holds.
-                INT69DB_2A.DialogForms.DialogFormMessage dialogFormMessage = new INT69DB_2A.DialogForms.DialogFormMessage(17, SystemConfig.Language);
+                INT69DB_2A.DialogForms.DialogFormMessage dialogFormMessage = new INT69DB_2A.DialogForms.DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialogFormMessage.Location = new Point(167, 207);
                 dialogFormMessage.ShowDialog();
                 smartFileIO.Close();

@@ -19,7 +19,7 @@ namespace INT69DB_2A.Forms
             LoadImpellerFile();
             switch (type)
             {
-                case 0:
+                case (int)DataStore.StepMotorType.MDrive:
                     labelTitle1.Text = "Rc";
                     labelTitle2.Text = "Hc";
                     labelTitle3.Text = "Ms";
@@ -38,7 +38,7 @@ namespace INT69DB_2A.Forms
                     buttonInitialDownload.Location = new Point(105, 35);
                     break;
 
-                case 2:
+                case (int)DataStore.StepMotorType.Moons:
                     labelTitle1.Text = "CC";
                     labelTitle2.Text = "PI";
                     labelTitle3.Text = "EG";
@@ -140,16 +140,16 @@ namespace INT69DB_2A.Forms
         public void TransferDirectToEDBMotor(byte[] value)
         {
             byte[] fullbyteStream = new byte[value.Length + 4];
-            byte[] tmpString = new byte[4];
+            byte[] lengthDigits = new byte[4];
             
             // The length prefix is the decimal digit text of the payload length, written from byte
             // 0. Unused prefix bytes stay zero. A 9-byte SendCommand frame gives "9" followed by
             // three zero bytes, then the frame, 13 bytes in all.
-            tmpString = System.Text.Encoding.UTF8.GetBytes(value.Length.ToString());
+            lengthDigits = System.Text.Encoding.UTF8.GetBytes(value.Length.ToString());
             
-            for (int i = 0 ; i < tmpString.Length ; i++)
+            for (int i = 0 ; i < lengthDigits.Length ; i++)
             {
-                fullbyteStream[i] = tmpString[i];
+                fullbyteStream[i] = lengthDigits[i];
             }
 
             for (int i = 0 ; i < value.Length ; i++)
@@ -185,16 +185,16 @@ namespace INT69DB_2A.Forms
         private void TransferDirectETX0x0DCOM1(string value)
         {
             byte[] fullbyteStream = new byte[value.Length + 1];
-            byte[] tmpString = new byte[value.Length];
+            byte[] valueBytes = new byte[value.Length];
 
-            tmpString = System.Text.Encoding.UTF8.GetBytes(value);
+            valueBytes = System.Text.Encoding.UTF8.GetBytes(value);
             
-            for (int i = 0 ; i < tmpString.Length ; i++)
+            for (int i = 0 ; i < valueBytes.Length ; i++)
             {
-                fullbyteStream[i] = tmpString[i];
+                fullbyteStream[i] = valueBytes[i];
             }
 
-            fullbyteStream[value.Length] = (byte)0x0d;
+            fullbyteStream[value.Length] = 0x0d;
 
             // The COM1 variants write straight to serialPort1 with no length prefix. If the port
             // is closed, the command is dropped without any error.
@@ -205,18 +205,18 @@ namespace INT69DB_2A.Forms
         private void TransferDirectSTXETX0x0ACOM1(string value)
         {
             byte[] fullbyteStream = new byte[value.Length + 2];
-            byte[] tmpString = new byte[value.Length];
+            byte[] valueBytes = new byte[value.Length];
 
-            fullbyteStream[0] = (byte)0x0a;
+            fullbyteStream[0] = 0x0a;
 
-            tmpString = System.Text.Encoding.UTF8.GetBytes(value);
+            valueBytes = System.Text.Encoding.UTF8.GetBytes(value);
             
-            for (int i = 0 ; i < tmpString.Length ; i++)
+            for (int i = 0 ; i < valueBytes.Length ; i++)
             {
-                fullbyteStream[i + 1] = tmpString[i];
+                fullbyteStream[i + 1] = valueBytes[i];
             }
 
-            fullbyteStream[value.Length + 1] = (byte)0x0a;
+            fullbyteStream[value.Length + 1] = 0x0a;
 
             if (serialPort1.IsOpen)
                 serialPort1.Write(fullbyteStream, 0, value.Length + 2);
@@ -343,12 +343,12 @@ namespace INT69DB_2A.Forms
             ValueLength = ("");
             SelectImpellerNo = 1;
             SelectImpellerTag = "1";
-            // This switch runs after the user-group check, so it overrides that result. Type 1
-            // always hides buttonScreen, and every other type shows it for all users.
+            // This switch runs after the user-group check, so type 1 overrides that result. Type 1
+            // always hides buttonScreen, and every other type shows it only for Developer and Level3 users.
             switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMT790, EDB
             {
-                case 1: buttonScreen.Visible = false; break;
-                default: buttonScreen.Visible = true; break;
+                case (int)DataStore.StepMotorType.EDB_ALL_P: buttonScreen.Visible = false; break;
+                default: buttonScreen.Visible = (ParentForm.SystemConfig.CurrentUser.Group == DataStore.UserGroup.Developer || ParentForm.SystemConfig.CurrentUser.Group == DataStore.UserGroup.Level3); break;
             }
             Time = 0;
             buttonSave.Visible = false;
@@ -361,7 +361,7 @@ namespace INT69DB_2A.Forms
             panel1.Visible = false;
             buttonSave.Visible = false;
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         private void buttonSelectImpeller_Click(object sender, EventArgs e)
@@ -372,8 +372,8 @@ namespace INT69DB_2A.Forms
             // number is its distance from '0'. SelectImpellerNo is later cast to a byte as the frame
             // address, and SelectImpellerTag prefixes the type 2 commands. Line N maps to the Nth
             // letter, A to J.
-            SelectImpellerNo = ((SmartButton)sender).Tag.ToString()[0] - '0';
-            SelectImpellerTag = ((SmartButton)sender).Tag.ToString();
+            SelectImpellerNo = button.Tag.ToString()[0] - '0';
+            SelectImpellerTag = button.Tag.ToString();
 
             if (button == buttonLine1)
             {
@@ -429,9 +429,9 @@ namespace INT69DB_2A.Forms
 
         private void labelDownloadValue_Click(object sender, EventArgs e)
         {
-            SmartLabel button = sender as SmartLabel;
+            SmartLabel label = sender as SmartLabel;
 
-            if (button == this.label1)
+            if (label == this.label1)
             {
                 // The keypad accepts as many digits as the maximum has, so a maximum of 900000
                 // allows 6 digits. Values outside the range are replaced by the bound. Values in
@@ -453,7 +453,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label2)
+            else if (label == this.label2)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label2.Text, Value2Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -472,7 +472,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label3)
+            else if (label == this.label3)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label3.Text, Value3Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -491,7 +491,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label4)
+            else if (label == this.label4)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label4.Text, Value4Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -511,7 +511,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label5)
+            else if (label == this.label5)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label5.Text, Value5Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -530,7 +530,7 @@ namespace INT69DB_2A.Forms
                     }
                 }
             }
-            else if (button == this.label6)
+            else if (label == this.label6)
             {
                 DialogFormNumKeyPad dlgNumPad = new DialogFormNumKeyPad(label6.Text, Value6Max.ToString().Length, 0, false, ParentForm.SystemConfig.Language);
                 if (dlgNumPad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -593,7 +593,7 @@ namespace INT69DB_2A.Forms
                 // for fields 1 and 2 are in the ×100 display form.
                 switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMTAE
                 {
-                    case 0:
+                    case (int)DataStore.StepMotorType.MDrive:
                         this.label1.Text = "65";
                         this.label2.Text = "30";
                         this.label3.Text = "180";
@@ -601,9 +601,9 @@ namespace INT69DB_2A.Forms
                         this.label5.Text = "180000";
                         this.label6.Text = "900000";
                         break;
-                    case 1:
+                    case (int)DataStore.StepMotorType.EDB_ALL_P:
                         break;
-                    case 2:
+                    case (int)DataStore.StepMotorType.Moons:
                         this.label1.Text = "40";
                         this.label2.Text = "35";
                         this.label3.Text = "36000";
@@ -709,17 +709,17 @@ namespace INT69DB_2A.Forms
                 }
                 switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMTAE
                 {
-                    case 0:
+                    case (int)DataStore.StepMotorType.MDrive:
                         // Releasing sets the holding value to zero for each type. For type 1 this
                         // is command 0x05, type 0x07, value 0. The EDB address is the impeller
                         // number.
                         sValue = "Hc=0";
                         TransferDirectSTXETX0x0A(DeviceName + sValue);
                         break;
-                    case 1:
+                    case (int)DataStore.StepMotorType.EDB_ALL_P:
                         TransferDirectToEDBMotor(SendCommand((byte)SelectImpellerNo, 0x05, 0x07, 0x00, 0));    
                         break;
-                    case 2:
+                    case (int)DataStore.StepMotorType.Moons:
                         TransferDirectETX0x0D(SelectImpellerTag + "PI" + "0");
                         break;
                 }
@@ -765,17 +765,17 @@ namespace INT69DB_2A.Forms
                 }
                 switch (ParentForm.SystemConfig.StepMotorType) // 2025.02.09 : Motor STEP, SSOMTAE
                 {
-                    case 0:
+                    case (int)DataStore.StepMotorType.MDrive:
                         // Type 0 restores Hc from the on-screen field 2, which may hold an unsaved
                         // edit. Type 2 restores the stored PI in its raw form, not the ×100
                         // display form. Type 1 sends a fixed value of 20.
                         sValue = "Hc=" + this.label2.Text.Trim();
                         TransferDirectSTXETX0x0A(DeviceName + sValue);
                         break;
-                    case 1:
+                    case (int)DataStore.StepMotorType.EDB_ALL_P:
                         TransferDirectToEDBMotor(SendCommand((byte)SelectImpellerNo, 0x05, 0x07, 0x00, 20));    
                         break;
-                    case 2:
+                    case (int)DataStore.StepMotorType.Moons:
                         TransferDirectETX0x0D(SelectImpellerTag + "PI" + CurrentImpellerMotorItem.PI);
                         break;
                     

@@ -128,14 +128,14 @@ namespace INT69DB_2A.Forms
             // int.Parse throws unless the label holds a plain integer. Callers must write
             // labelJudgmentCount before redrawing, as DisplayControls(JudgmentSetItem) and
             // labelJudgmentCount_Click both do.
-            int rowNumber = int.Parse(this.labelJudgmentCount.Text);
+            int judgmentCount = int.Parse(this.labelJudgmentCount.Text);
             // The red marker sits at 430 minus four pixels per count. JudgmentCount is limited to
             // 1..20 when edited, so the line falls between x = 350 (count 20) and x = 426 (count
             // 1), inside the blue frame drawn at x = 30 and x = 427.
-            int titleColumNumber = 430 - (rowNumber * 4);
+            int markerX = 430 - (judgmentCount * 4);
 
             smartDraw.BackDraw.SetPenStyle(Color.Red, 1);
-            smartDraw.BackDraw.Line(titleColumNumber, 40, titleColumNumber, 240);
+            smartDraw.BackDraw.Line(markerX, 40, markerX, 240);
         }
 
         private void DisplayControls(JudgmentSetItem item)
@@ -145,26 +145,22 @@ namespace INT69DB_2A.Forms
             if (item == null)
                 return;
 
-            int iValue = item.Filter;
-            string_Value = iValue.ToString();
+            string_Value = item.Filter.ToString();
             // Each label is written only when its text differs, so unchanged values are not
             // reassigned.
             if (this.labelFilter.Text != string_Value)
                 this.labelFilter.Text = string_Value;
 
 
-            iValue = item.JudgmentDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.JudgmentDelayTime.ToString();
             if (this.labelJudgmentDelayTime.Text != string_Value)
                 this.labelJudgmentDelayTime.Text = string_Value;
 
-            iValue = item.DoubleDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.DoubleDelayTime.ToString();
             if (this.labelDoubleDelayTime.Text != string_Value)
                 this.labelDoubleDelayTime.Text = string_Value;
 
-            iValue = item.JudgmentCount;
-            string_Value = iValue.ToString();
+            string_Value = item.JudgmentCount.ToString();
             if (this.labelJudgmentCount.Text != string_Value)
                 this.labelJudgmentCount.Text = string_Value;
 
@@ -174,23 +170,19 @@ namespace INT69DB_2A.Forms
             if (this.labelDynamicCorrection.Text != string_Value)
                 this.labelDynamicCorrection.Text = string_Value;
 
-            iValue = item.ForcedZeroDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.ForcedZeroDelayTime.ToString();
             if (this.labelForcedZeroDelayTime.Text != string_Value)
                 this.labelForcedZeroDelayTime.Text = string_Value;
 
-            iValue = item.RejectConveyorDelayTime ;
-            string_Value = iValue.ToString();
+            string_Value = item.RejectConveyorDelayTime.ToString();
             if (this.labelRejectConveyorDelayTime.Text != string_Value)
                 this.labelRejectConveyorDelayTime.Text = string_Value;
 
-            iValue = item.RejectConveyorRunTime;
-            string_Value = iValue.ToString();
+            string_Value = item.RejectConveyorRunTime.ToString();
             if (this.labelRejectConveyorRunTime.Text != string_Value)
                 this.labelRejectConveyorRunTime.Text = string_Value;
 
-            iValue = item.FeedingConveyorDelayTime;
-            string_Value = iValue.ToString();
+            string_Value = item.FeedingConveyorDelayTime.ToString();
             if (this.labelFeedingConveyorDelayTime.Text != string_Value)
                 this.labelFeedingConveyorDelayTime.Text = string_Value;
 
@@ -265,7 +257,7 @@ namespace INT69DB_2A.Forms
             }
 
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
         #endregion
 
@@ -282,7 +274,7 @@ namespace INT69DB_2A.Forms
                 // changes.
                 if ((form.doubleValue < 1) || (form.doubleValue > 1000))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -497,7 +489,7 @@ namespace INT69DB_2A.Forms
         private void buttonUnder_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonUnder.Text, 5,
-                    (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
@@ -505,9 +497,9 @@ namespace INT69DB_2A.Forms
                 // Together with the Pass and Over handlers this keeps Under ≤ Pass ≤ Over, with
                 // equality allowed. Stored ranges have no decimal point, so they are converted
                 // back to a weight with the configured decimal places before comparing.
-                if (form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.PassRange, (int)ParentForm.SystemConfig.DecimalPlaces))
+                if (form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -524,15 +516,15 @@ namespace INT69DB_2A.Forms
         private void buttonPass_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonPass.Text, 5
-                    , (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    , ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
             {
-                if ((form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.OverRange, (int)ParentForm.SystemConfig.DecimalPlaces))
-                    || (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.UnderRange, (int)ParentForm.SystemConfig.DecimalPlaces)))
+                if ((form.doubleValue > Helper.StringToWeight(this.SelectedProductItem.OverRange, ParentForm.SystemConfig.DecimalPlaces))
+                    || (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.UnderRange, ParentForm.SystemConfig.DecimalPlaces)))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -547,14 +539,14 @@ namespace INT69DB_2A.Forms
         private void buttonOver_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonOver.Text, 5
-                    , (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    , ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
             {
-                if (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.PassRange, (int)ParentForm.SystemConfig.DecimalPlaces))
+                if (form.doubleValue < Helper.StringToWeight(this.SelectedProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -569,7 +561,7 @@ namespace INT69DB_2A.Forms
         private void buttonTare_Click(object sender, EventArgs e)
         {
             DialogFormNumKeyPad form = new DialogFormNumKeyPad(this.buttonTare.Text, 5
-                    , (int)ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+                    , ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
 
             form.Location = new Point(100, 90);
             if (form.ShowDialog() == DialogResult.OK)
@@ -577,7 +569,7 @@ namespace INT69DB_2A.Forms
                 // Tare is checked only against 0..99999, not against the other ranges.
                 if ((form.doubleValue < 0) || (form.doubleValue > 99999))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -602,7 +594,7 @@ namespace INT69DB_2A.Forms
                 // boards and saved for the current product.
                 if ((form.doubleValue < 1) || (form.doubleValue > 16))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -632,7 +624,7 @@ namespace INT69DB_2A.Forms
                 // Zero is allowed here, unlike Filter and JudgmentCount, which start at 1.
                 if ((form.doubleValue < 0) || (form.doubleValue > 9999))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -661,7 +653,7 @@ namespace INT69DB_2A.Forms
             {
                 if ((form.doubleValue < 0) || (form.doubleValue > 9999))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -690,7 +682,7 @@ namespace INT69DB_2A.Forms
             {
                 if ((form.doubleValue < 1) || (form.doubleValue > 20))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -724,7 +716,7 @@ namespace INT69DB_2A.Forms
                 // reformatting below depends on.
                 if ((form.doubleValue < 0.5) || (form.doubleValue > 2))
                 {
-                    DialogFormMessage message = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    DialogFormMessage message = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E01_범위에러, ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }

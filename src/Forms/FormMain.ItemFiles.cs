@@ -145,7 +145,7 @@ namespace INT69DB_2A.Forms
                 // so the caller cannot tell from the return that the load failed.
                 DialogFormMessage dialog;
 
-                dialog = new DialogFormMessage(17, SystemConfig.Language);
+                dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
                 smartFileIO.Close();
@@ -361,7 +361,7 @@ namespace INT69DB_2A.Forms
             {
                 DialogFormMessage dialog;
 
-                dialog = new DialogFormMessage(17, SystemConfig.Language);
+                dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
                 smartFileIO.Close();
@@ -541,7 +541,7 @@ namespace INT69DB_2A.Forms
             {
                 DialogFormMessage dialog;
 
-                dialog = new DialogFormMessage(17, SystemConfig.Language);
+                dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
                 smartFileIO.Close();
@@ -558,30 +558,30 @@ namespace INT69DB_2A.Forms
             StructUserGroupItem tmp;
             // A new UserGroupItem supplies the defaults for records 0 and 1, so both records get
             // the same values.
-            UserGroupItem target = new UserGroupItem();
+            UserGroupItem defaults = new UserGroupItem();
             for (int i = 0; i < 2; i++)
             {
-                tmp.IsMainDisplayProductNo = target.IsMainDisplayProductNo;
-                tmp.IsMainDisplayWeightSetting = target.IsMainDisplayWeightSetting;
-                tmp.IsMainDisplayClear = target.IsMainDisplayClear;
-                tmp.IsMainDispalySubMenu = target.IsMainDisplaySubMenu;
+                tmp.IsMainDisplayProductNo = defaults.IsMainDisplayProductNo;
+                tmp.IsMainDisplayWeightSetting = defaults.IsMainDisplayWeightSetting;
+                tmp.IsMainDisplayClear = defaults.IsMainDisplayClear;
+                tmp.IsMainDispalySubMenu = defaults.IsMainDisplaySubMenu;
 
-                tmp.IsMenuTime = target.IsMenuTime;
-                tmp.IsMenuInformation = target.IsMenuInformation;
-                tmp.IsMenuDataBackup = target.IsMenuDataBackup;
-                tmp.IsMenuCalibration = target.IsMenuCalibration;
-                tmp.IsMenuCommunication = target.IsMenuCommunication;
-                tmp.IsMenuConfiguration = target.IsMenuConfiguration;
-                tmp.IsMenuSystem = target.IsMenuSystem;
-                tmp.IsMenuMotor = target.IsMenuMotor;
-                tmp.IsMenuUpdate = target.IsMenuUpdate;
-                tmp.IsMenuInitialization = target.IsMenuInitialization;
-                tmp.IsMenuEquipment = target.IsMenuEquipment;
-                tmp.IsMenuIOTest = target.IsMenuIOTest;
-                tmp.IsMenuStatistics = target.IsMenuStatistics;
-                tmp.IsMenuUser = target.IsMenuUser;
-                tmp.IsMenuUserGroupEditor = target.IsMenuUserGroupEditor;
-                tmp.IsMenuViewer = target.IsMenuViewer;
+                tmp.IsMenuTime = defaults.IsMenuTime;
+                tmp.IsMenuInformation = defaults.IsMenuInformation;
+                tmp.IsMenuDataBackup = defaults.IsMenuDataBackup;
+                tmp.IsMenuCalibration = defaults.IsMenuCalibration;
+                tmp.IsMenuCommunication = defaults.IsMenuCommunication;
+                tmp.IsMenuConfiguration = defaults.IsMenuConfiguration;
+                tmp.IsMenuSystem = defaults.IsMenuSystem;
+                tmp.IsMenuMotor = defaults.IsMenuMotor;
+                tmp.IsMenuUpdate = defaults.IsMenuUpdate;
+                tmp.IsMenuInitialization = defaults.IsMenuInitialization;
+                tmp.IsMenuEquipment = defaults.IsMenuEquipment;
+                tmp.IsMenuIOTest = defaults.IsMenuIOTest;
+                tmp.IsMenuStatistics = defaults.IsMenuStatistics;
+                tmp.IsMenuUser = defaults.IsMenuUser;
+                tmp.IsMenuUserGroupEditor = defaults.IsMenuUserGroupEditor;
+                tmp.IsMenuViewer = defaults.IsMenuViewer;
                 
                 tmp.Dummy1 = false;
                 tmp.Dummy2 = false;
@@ -731,7 +731,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;            
 
-            smartFileIO.WriteStructure_Begin(tmp, 0);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f0_Level1);
             
             tmp.IsMainDisplayProductNo = item.Level2.IsMainDisplayProductNo;
             tmp.IsMainDisplayWeightSetting = item.Level2.IsMainDisplayWeightSetting;
@@ -777,7 +777,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;
 
-            smartFileIO.WriteStructure_Begin(tmp, 1);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f1_Level2);
 
             tmp.IsMainDisplayProductNo = item.Level3.IsMainDisplayProductNo;
             tmp.IsMainDisplayWeightSetting = item.Level3.IsMainDisplayWeightSetting;
@@ -823,7 +823,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;
 
-            smartFileIO.WriteStructure_Begin(tmp, 2);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f2_Level3);
 
             tmp.IsMainDisplayProductNo = item.NotLogin.IsMainDisplayProductNo;
             tmp.IsMainDisplayWeightSetting = item.NotLogin.IsMainDisplayWeightSetting;
@@ -869,7 +869,7 @@ namespace INT69DB_2A.Forms
             tmp.Dummy19 = false;
             tmp.Dummy20 = false;
 
-            smartFileIO.WriteStructure_Begin(tmp, 3);
+            smartFileIO.WriteStructure_Begin(tmp, (int)DataStore.E_UserGroup_FileIndex.f3_NotLogin);
 
             // This ends the four WriteStructure_Begin calls above, and Close follows it.
             smartFileIO.WriteStructure_End();
@@ -927,7 +927,7 @@ namespace INT69DB_2A.Forms
             }
             catch
             {
-                DialogFormMessage dialog = new DialogFormMessage(17, SystemConfig.Language);
+                DialogFormMessage dialog = new DialogFormMessage((int)DataStore.ErrorCode_01보드.E17_초기화필요, SystemConfig.Language);
                 dialog.Location = new Point(167, 207);
                 dialog.ShowDialog();
             }

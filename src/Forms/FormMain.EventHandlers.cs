@@ -69,14 +69,14 @@ namespace INT69DB_2A.Forms
             // Only mode 4 answers Modbus requests. Every other mode ignores the frame.
             switch (SystemConfig.EthernetMode)
             {
-                case 4:
+                case (int)EthernetMode.f4_Modbus:
                     {
                         byte[] out_Data;
                         if (this.smartTCPMultiServer.ClientInfoList != null)
                         {
                             // Function code 3 reads holding registers and is answered from the
                             // live lane data.
-                            if (in_Data[7] == 3)
+                            if (in_Data[7] == ModbusFunctionCode.FunctionCode_03)
                             {
                                 try
                                 {
@@ -108,7 +108,7 @@ namespace INT69DB_2A.Forms
                                     return;
                                 }
                             }
-                            else if (in_Data[7] == 16)
+                            else if (in_Data[7] == ModbusFunctionCode.FunctionCode_16)
                             {
                                 try
                                 {
@@ -268,7 +268,7 @@ namespace INT69DB_2A.Forms
             try
             {
                 PINGRESULTINFO PingResult = new PINGRESULTINFO();
-                if (SystemConfig.EthernetOperationMode == 1)
+                if (SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
                 {
                     // With no connected client, indexing the list throws. The catch below then
                     // marks the link down and stops pinging.
@@ -346,7 +346,7 @@ namespace INT69DB_2A.Forms
                 // In server mode the ping timer is stopped and stays off. In client mode only the
                 // connection is dropped; the timer keeps running and later ticks keep trying to
                 // reconnect.
-                if (SystemConfig.EthernetOperationMode == 1)
+                if (SystemConfig.EthernetOperationMode == (int)EthernetOperationMode.Server)
                 {
                     this.ChildFormMainDisplay.UpdateEthernetStatusDisplay(false);
                     this.ChildFormCommunication.DelegateConnectedIPStatusOut("-");
