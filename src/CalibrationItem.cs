@@ -432,24 +432,23 @@ namespace INT69DB_2A
             DividedValue = RangeValue / 2;
             Level1Min = underRange;
             Level1Max = Level1Min + DividedValue;
-            // The postfix increment gives Level2Min the old Level1Max and only then raises
-            // Level1Max by one. With under 100 and pass 200, Level1 ends as 100..151 and Level2
-            // starts at 150.
-            Level2Min = Level1Max++;
+            // Level2 starts one above Level1Max. With under 100 and pass 200, Level1 ends as
+            // 100..150 and Level2 starts at 151.
+            Level2Min = Level1Max + 1;
             Level2Max = passRange;
 
             // Level 02
             RangeValue = overRange - passRange;
             DividedValue = RangeValue / 2;
-            // Same pattern: Level3Min takes passRange and Level2Max becomes passRange + 1. This
+            // Same pattern: Level3Min takes passRange + 1 and Level2Max stays passRange. This
             // must run after Level2Max is set above, so moving the second block ahead of the first
             // changes every result.
-            Level3Min = Level2Max++;
+            Level3Min = Level2Max + 1;
             Level3Max = Level3Min + DividedValue;
-            // Worked through with under 100, pass 200 and over 400, the levels end as 100..151,
-            // 150..201, 200..301 and 300..400, so neighbouring levels share the values at their
-            // boundaries.
-            Level4Min = Level3Max++;
+            // Worked through with under 100, pass 200 and over 400, the levels end as 100..150,
+            // 151..200, 201..301 and 302..400, so neighbouring levels meet without sharing a
+            // value.
+            Level4Min = Level3Max + 1;
             Level4Max = overRange;
         }
     }

@@ -88,8 +88,8 @@ namespace INT69DB_2A.Tests
                 {
                     Assert.False(Key(Get<SmartButton>(name), typed), name);
                     Assert.NotNull(panel.Board.Next("Pw00000007" + address + stored.PadLeft(7, '0')));
-                    // The feedback range follows each limit as it is typed: pass starts its third level.
-                    if (name == "buttonPass") Assert.Equal(2100, panel.UI(() => Main.CurrentFeedBackRangeItem.Level3Min));
+                    // The feedback range follows each limit as it is typed: pass ends its second level and the third starts one above.
+                    if (name == "buttonPass") Assert.Equal((2100, 2101), panel.UI(() => (Main.CurrentFeedBackRangeItem.Level2Max, Main.CurrentFeedBackRangeItem.Level3Min)));
                 }
                 ProductItem saved = panel.UI(() => { ProductItem item = new ProductItem(); Main.LoadProductFile(ref item, Main.SystemConfig.ProductNumber - 1); return item; });
                 Assert.Equal(new[] { "1500", "2100", "3200", "15" }, new[] { saved.UnderRange, saved.PassRange, saved.OverRange, saved.TareRange });
