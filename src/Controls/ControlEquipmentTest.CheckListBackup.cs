@@ -31,17 +31,19 @@ namespace INT69DB_2A.Controls
 
             ParentForm.ParentForm.smartFileIO.FilePathName = strFileName;
 
+            System.IO.FileInfo fileInfo = new System.IO.FileInfo(strFileName);
+            bVerify = fileInfo.Exists;
             // Opened in append mode with the system's default ANSI code page. A save that reuses
             // an existing name adds its rows after that file's rows instead of replacing them.
-            // Writing is shared, because smartFileIO opens the same file below.
+            // Writing is shared, because smartFileIO opens the same file below when it already
+            // existed.
             StreamWriter sw = new StreamWriter(new FileStream(strFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite), Encoding.Default);
-            System.IO.FileInfo fileInfo = new System.IO.FileInfo(strFileName);
 
-            bVerify = fileInfo.Exists;
             if (bVerify)
             {
-                // smartFileIO was pointed at the same path above, so these empty strings go into
-                // this check list.
+                // Only when a check list of this name already existed. smartFileIO was pointed at
+                // the same path above, so these empty strings are appended to it; the writer, opened
+                // at the old end, then writes its rows over them.
                 ParentForm.ParentForm.smartFileIO.Open(ParentForm.ParentForm.BufferSmartUart);
                 for (int i = 0; i < 45 /*Config Count*/; i++)
                 {
