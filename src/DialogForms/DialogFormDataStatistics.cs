@@ -208,7 +208,9 @@ namespace INT69DB_2A.DialogForms
             {
                 folder.Create();
             }
-            files = folder.GetFiles();
+            // Only the .txt backup records: the equipment test's check list (.csv) and screen
+            // capture (.jpg) in this folder also start with the date, but are no records.
+            files = folder.GetFiles("*.txt");
             foreach (FileInfo file in files)
             {
                 if (file.Name.StartsWith("20") != false)

@@ -183,6 +183,8 @@ namespace INT69DB_2A.Tests
                 Assert.True(Panel.WaitFor(() => Directory.GetFiles(Main.PathDataBackupFolder).Select(File.ReadAllLines).Sum(l => l.Length) == 13));
             }
             finally { panel.UI(() => Main.ChildFormMainDisplay.ProductChange(product)); }
+            // The equipment test's check list shares the folder; its third field is the serial number.
+            File.WriteAllText(Main.PathDataBackupFolder + DateTime.Now.ToString("yyyyMMdd_HHmm") + "_23H0000_CheckList.csv", "");
             Open(panel, "buttonStatistics");
             var statistics = Main.ChildFormDataStatistics;
             string shown = null;
