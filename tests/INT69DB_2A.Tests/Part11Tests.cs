@@ -188,6 +188,7 @@ namespace INT69DB_2A.Tests
             Open(panel, "buttonStatistics");
             var statistics = Main.ChildFormDataStatistics;
             string shown = null;
+            bool placed = false;
             void Read(string productNo)
             {
                 bool read = false;
@@ -198,11 +199,15 @@ namespace INT69DB_2A.Tests
                     TreeView tree = Panel.Field<TreeView>(d, "treeView1");
                     tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text.Split('_')[1] == productNo);
                     shown = d.Controls.Find("labelProductNo", true)[0].Text;
+                    // Read and Close lie inside the dialog, which stands centred on the screen.
+                    placed = new[] { "buttonRead", "buttonClose" }.Select(b => d.Controls.Find(b, true)[0].Bounds).All(r => d.ClientRectangle.Contains(r.X + r.Width / 2, r.Y + r.Height / 2))
+                        && Math.Abs(d.Left + d.Width / 2 - Screen.PrimaryScreen.Bounds.Width / 2) <= 1 && Math.Abs(d.Top + d.Height / 2 - Screen.PrimaryScreen.Bounds.Height / 2) <= 1;
                     Panel.Press(d, "buttonRead");
                 });
             }
             Read("12");
             Assert.Equal("12", shown);
+            Assert.True(placed);
             Assert.Equal(new[] { "0", "2", "0", "1", "3" }, new[] { "labelPassCount1", "labelPassCount2", "labelOverCount2", "labelOverCount3", "labelTotalCount" }
                 .Select(l => Text(panel, statistics, l)));
             Read(product.ToString());
